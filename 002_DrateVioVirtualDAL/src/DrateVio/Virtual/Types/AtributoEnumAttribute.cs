@@ -1,0 +1,10 @@
+using System;
+
+namespace DrateVio.Virtual.Types { 
+    /// <summary>
+    /// Marker attribute with no members.
+    /// </summary>
+    class AtributoEnumAttribute: Attribute
+    {
+    }
+}

@@ -1,0 +1,242 @@
+using System;
+using System.Data;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Text;
+using DrateVio.Virtual.OpenAccess;
+using Util;
+using DAL = DrateVio.Virtual.DAL;
+using Enums = DrateVio.Virtual.Types.Enums;
+using DrateVio.Virtual.DAL;
+using DrateVio.Virtual.Types;
+namespace DrateVio.Virtual.BLL
+{
+    /// <summary>
+    /// Esta é uma classe de negócio. Todos os tipos ainda são do formato do Virtual, este sim já usa Collections do .Net
+    /// </summary>
+    public class Gnre_Parametrizacao : BaseBLLTabela
+    {
+        /// <summary>
+        /// Construtor padrão
+        /// </summary>
+        public Gnre_Parametrizacao()
+        {
+
+        }
+        /// <summary>
+        /// Construtor padrão
+        /// </summary>
+        /// <param name="pConexao"></param>
+        public Gnre_Parametrizacao(AvaConnection pConexao) : base(pConexao)
+        {
+
+        }
+        /// <summary>
+        /// Every call builds a new data-access object bound to the given connection.
+        /// </summary>
+        private static DAL.Gnre_Parametrizacao DALFactory(DrateVio.Virtual.OpenAccess.AvaConnection pConexao)
+        {
+            return new DAL.Gnre_Parametrizacao(pConexao);
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="pConexao"></param>
+        /// <param name="pid"></param>
+        /// <returns></returns>
+        public static DrateVio.Virtual.Types.Ixlanor.Gnre_Parametrizacao Select(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, System.Int64 pid)
+        {
+            // Static read: no column list is passed, so columns chosen with AddColumn do not
+            // apply.
+            return DALFactory(pConexao).Select(pid);
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="pid"></param>
+        public DrateVio.Virtual.Types.Ixlanor.Gnre_Parametrizacao Select(System.Int64 pid)
+        {
+            // Instance read: only the columns collected through AddColumn are requested. The
+            // data-access object is disposed after the read.
+            using (DAL.Gnre_Parametrizacao DataAccessLayer = DALFactory(Conexao))
+            {
+                return DataAccessLayer.Select(pid, PegarArrayColunas());
+            }
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="puf"></param>
+        /// <param name="ppais"></param>
+        /// <param name="pCamposCarregar"></param>
+        /// <returns></returns>
+        public DrateVio.Virtual.Types.Ixlanor.Gnre_Parametrizacao SelectByUF(System.String puf, System.String ppais, System.String[] pCamposCarregar)
+        {
+            // Looks the record up by state and country. The columns to load come from
+            // pCamposCarregar, not from AddColumn. This path has no using block, unlike Select.
+            return DALFactory(Conexao).SelectByUF(puf, ppais, pCamposCarregar);
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="pConexao"></param>
+        /// <param name="gnre_ParametrizAcao"></param>
+        public static void Insert(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, DrateVio.Virtual.Types.Ixlanor.Gnre_Parametrizacao gnre_ParametrizAcao)
+        {
+            DALFactory(pConexao).Insert(gnre_ParametrizAcao);
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="gnre_ParametrizAcao"></param>
+        public void Insert(DrateVio.Virtual.Types.Ixlanor.Gnre_Parametrizacao gnre_ParametrizAcao)
+        {
+            Insert(Conexao, gnre_ParametrizAcao);
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="pConexao"></param>
+        /// <param name="pid"></param>
+        public static void Delete(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, System.Int64 pid)
+        {
+            // Builds the filter "id = n" from the numeric key and passes it to the data-access
+            // layer to delete.
+            var where = new StringBuilder();
+            where.AppendLine(String.Format("id = {0}", pid));
+            DALFactory(pConexao).Delete(where.ToString());
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="pid"></param>
+        public void Delete(System.Int64 pid)
+        {
+            Delete(Conexao, pid);
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="pConexao"></param>
+        /// <param name="Gnre_Parametrizacao"></param>
+        public static void Update(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, DrateVio.Virtual.Types.Ixlanor.Gnre_Parametrizacao Gnre_Parametrizacao)
+        {
+            DALFactory(pConexao).Update(Gnre_Parametrizacao);
+        }
+        /// <summary>
+        /// Tabela que conterá os dados necessários para emissão do comprovante de GNRE
+        /// </summary>
+        /// <param name="Gnre_Parametrizacao"></param>
+        public void Update(DrateVio.Virtual.Types.Ixlanor.Gnre_Parametrizacao Gnre_Parametrizacao)
+        {
+
+            Update(Conexao, Gnre_Parametrizacao);
+        }
+
+        /// <summary>
+        /// "Exporta" os registros desta tabela para uma lista de comandos SQL
+        /// </summary>
+        /// <param name="pConexao">Conexão com o banco</param>
+        /// <returns>Uma List<string> com todos os INSERTs da tabela</returns>
+        public static List<string> ExportarRegistros(DrateVio.Virtual.OpenAccess.AvaConnection pConexao)
+        {
+            return DALFactory(pConexao).ExportarRegistros();
+        }
+
+        /// <summary>
+        /// "Exporta" os registros desta tabela para uma lista de comandos SQL
+        /// </summary>
+        /// <param name="pConexao">Conexão com o banco</param>
+        /// <param name="pOrderBy">Campo de ordenação na query</param>
+        /// <param name="pRemoverTriggersFk">Informa se deve remover todos os comandos de habilitar/desabilitar triggers de foreign keys</param>
+        /// <returns>Uma List<string> com todos os INSERTs da tabela</returns>
+        public static List<string> ExportarRegistros(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        {
+            // String.Empty is passed as the filter, so only the ordering and the trigger option
+            // come from the caller.
+            return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
+        }
+
+        /// <summary>
+        /// "Exporta" os registros desta tabela para uma lista de comandos SQL
+        /// </summary>
+        /// <param name="pConexao">Conexão com o banco</param>
+        /// <param name="pWhere">Condição pra trazer apenas os registros desejados</param>
+        /// <param name="pOrderBy">Campo de ordenação na query</param>
+        /// <returns>Uma List<string> com todos os INSERTs da tabela</returns>
+        public static List<string> ExportarRegistros(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, string pWhere, string pOrderBy)
+        {
+            // The trigger commands are kept: false is always passed for the removal flag in this
+            // overload.
+            return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
+        }
+
+        /// <summary>
+        /// "Exporta" os registros desta tabela para uma lista de comandos SQL
+        /// </summary>
+        /// <param name="pConexao">Conexão com o banco</param>
+        /// <param name="pWhere">Condição pra trazer apenas os registros desejados</param>
+        /// <param name="pOrderBy">Campo de ordenação na query</param>
+        /// <param name="pRemoverTriggersFk">Informa se deve remover todos os comandos de habilitar/desabilitar triggers de foreign keys</param>
+        /// <returns>Uma List<string> com todos os INSERTs da tabela</returns>
+        public static List<string> ExportarRegistros(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        {
+            return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
+        }
+
+        /// <summary>
+        /// "Exporta" os registros desta tabela para uma lista de comandos SQL
+        /// </summary>
+        /// <returns>Uma List<string> com todos os INSERTs da tabela</returns>
+        public List<string> ExportarRegistros()
+        {
+            // Uses the connection held by this instance; the columns chosen with AddColumn play no
+            // part in the export.
+            return ExportarRegistros(this.Conexao);
+        }
+
+        /// <summary>
+        /// "Exporta" os registros desta tabela para uma lista de comandos SQL
+        /// </summary>
+        /// <param name="pOrderBy">Campo de ordenação na query</param>
+        /// <param name="pRemoverTriggersFk">Informa se deve remover todos os comandos de habilitar/desabilitar triggers de foreign keys</param>
+        /// <returns>Uma List<string> com todos os INSERTs da tabela</returns>
+        public List<string> ExportarRegistros(string pOrderBy, bool pRemoverTriggersFk)
+        {
+            return ExportarRegistros(this.Conexao, String.Empty, pOrderBy, pRemoverTriggersFk);
+        }
+
+        /// <summary>
+        /// "Exporta" os registros desta tabela para uma lista de comandos SQL
+        /// </summary>
+        /// <param name="pWhere">Condição pra trazer apenas os registros desejados</param>
+        /// <param name="pOrderBy">Campo de ordenação na query</param>
+        /// <returns>Uma List<string> com todos os INSERTs da tabela</returns>
+        public List<string> ExportarRegistros(string pWhere, string pOrderBy)
+        {
+            return ExportarRegistros(this.Conexao, pWhere, pOrderBy, false);
+        }
+
+        /// <summary>
+        /// "Exporta" os registros desta tabela para uma lista de comandos SQL
+        /// </summary>
+        /// <param name="pWhere">Condição pra trazer apenas os registros desejados</param>
+        /// <param name="pOrderBy">Campo de ordenação na query</param>
+        /// <param name="pRemoverTriggersFk">Informa se deve remover todos os comandos de habilitar/desabilitar triggers de foreign keys</param>
+        /// <returns>Uma List<string> com todos os INSERTs da tabela</returns>
+        public List<string> ExportarRegistros(string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        {
+            return ExportarRegistros(this.Conexao, pWhere, pOrderBy, pRemoverTriggersFk);
+        }
+        /// <summary>
+        /// The column type here comes from the Ixlanor enums, not the Enums alias. Returns this
+        /// object for chaining.
+        /// </summary>
+        public Gnre_Parametrizacao AddColumn(DrateVio.Virtual.Types.Ixlanor.Enums.Columns.Gnre_Parametrizacao pColuna)
+        {
+            this.ColunasCarregadas.Add(pColuna);
+            return this;
+        }
+
+    }
+}

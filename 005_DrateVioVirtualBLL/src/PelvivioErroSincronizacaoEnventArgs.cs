@@ -1,0 +1,90 @@
+namespace DrateVio.Virtual.BLL
+{
+	/// <summary>
+	/// Evento lançado pelo serviço de erro de sincronização.
+	/// </summary>
+	public class PelvivioErroSincronizacaoEnventArgs
+	{
+		private int quantidadeDeMensagens;
+		private int numeroDaMensagem;
+		private long sequenciaMensagem;
+		private PelvivioErroSincronizacaoTarefa tarefa;
+		private int quantidadeTarefas;
+		private int sequenciaTarefa;
+
+		/// <summary>
+		/// Sequência da tarefa atual que foi processada.
+		/// </summary>
+		public int SequenciaTarefa
+		{
+			get { return sequenciaTarefa; }
+			set { sequenciaTarefa = value; }
+		}
+
+		/// <summary>
+		/// Quantidade de tarefas que serão processadas.
+		/// </summary>
+		public int QuantidadeTarefas
+		{
+			get { return quantidadeTarefas; }
+			set { quantidadeTarefas = value; }
+		}
+
+		/// <summary>
+		/// Tarefa que está sendo executada.
+		/// </summary>
+		public PelvivioErroSincronizacaoTarefa Tarefa
+		{
+			get { return tarefa; }
+			set { tarefa = value; }
+		}
+
+		/// <summary>
+		/// Sequência da mensagem que está sendo executada.
+		/// </summary>
+		public long SequenciaMensagem
+		{
+			get { return sequenciaMensagem; }
+			set { sequenciaMensagem = value; }
+		}
+
+		/// <summary>
+		/// Número da mensagem atual.
+		/// </summary>
+		public int NumeroDaMensagem
+		{
+			get { return numeroDaMensagem; }
+			set { numeroDaMensagem = value; }
+		}
+
+		/// <summary>
+		/// Quandidade de mensagems a serem processas na tarefa atual.
+		/// </summary>
+		public int QuantidadeDeMensagens
+		{
+			get { return quantidadeDeMensagens; }
+			set { quantidadeDeMensagens = value; }
+		}
+
+        /// <summary>
+        /// Construtor vazio obrigatório pelo framework.
+        /// </summary>
+        public PelvivioErroSincronizacaoEnventArgs()
+		{
+
+		}
+
+		/// <summary>
+		/// Construtor com todos os parâmetros exigidos pelo evento.
+		/// </summary>
+		public PelvivioErroSincronizacaoEnventArgs(PelvivioErroSincronizacaoTarefa pTarefa, int pSequenciaTarefa, int pQuantidadeTarefas, long pSequenciaMensagem, int pNumeroDaMensamem, int pQuantidadeMensagens)
+		{
+			tarefa = pTarefa;
+			SequenciaTarefa = pSequenciaTarefa;
+			quantidadeTarefas = pQuantidadeTarefas;
+			sequenciaMensagem = pSequenciaMensagem;
+			numeroDaMensagem = pNumeroDaMensamem;
+			quantidadeDeMensagens = pQuantidadeMensagens;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+
+namespace DrateVio.Virtual.BLL
+{
+    /// <summary>
+    /// Holds no state or behaviour.
+    /// </summary>
+    public class RadGridViewHelper
+    {
+        public RadGridViewHelper()
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DrateVio.Virtual.Types.AvaColetaEntrega
+{
+    public class RetornoSincronizarOcorrencia
+    {
+        public bool sucesso { get; set; }
+        public string mensagem { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DrateVio.Virtual.Types.AvaJornada
+{
+    public class RetornoSincronizar
+    {
+        public bool sucesso { get; set; }
+        public string mensagem { get; set; }
+    }
+}

@@ -1,0 +1,86 @@
+namespace DrateVio.Virtual.Types.Enums.Columns
+{
+	/// <summary>
+	/// Column positions for the invoices carried by a bill. The first seven columns are the bill
+	/// key, and NumeroNotaFiscal at 7 adds the invoice. The positions are zero-based and contiguous
+	/// up to 70, and new columns are appended after it.
+	/// </summary>
+	public enum Conhecimento_NotaFiscal
+	{
+		Grupo = 0,
+		Empresa = 1,
+		Filial = 2,
+		Unidade = 3,
+		DiferenciadorNumero = 4,
+		Serie = 5,
+		Numero = 6,
+		/// <summary>
+		/// The invoice number sits at 7 in both this table and the item table. That lets items be
+		/// matched to their invoice by the same positions.
+		/// </summary>
+		NumeroNotaFiscal = 7,
+		SerieNotaFiscal = 8,
+		SubSerieNotaFiscal = 9,
+		Modelo = 10,
+		DtInc = 11,
+		DtAlt = 12,
+		DtEmissao = 13,
+		DtChegada = 14,
+		DtEntrega = 15,
+		DtBaixa = 16,
+		Quantidade = 17,
+		Peso = 18,
+		PesoCubado = 19,
+		PesoBruto = 20,
+		PesoImpureza = 21,
+		ValorMercadoria = 22,
+		NumeroPedido = 23,
+		TipoReembolso = 24,
+		FilialEntrega = 25,
+		UnidadeEntrega = 26,
+		NaturezaMercadoria = 27,
+		EspecieMercadoria = 28,
+		RecebedorEntrega = 29,
+		M3 = 30,
+		DataEntregaViaComprovante = 31,
+		DtComprovante = 32,
+		DtComprovanteArquivo = 33,
+		QuantidadeCalculoFrete = 34,
+		UsuarioMarkLiberarImpressaoDocumentoDigitacaoNotaFiscal = 35,
+		FilialUsuarioDigitador = 36,
+		UnidadeUsuarioDigitador = 37,
+		UsuarioDigitador = 38,
+		PesoLiquido = 39,
+		ValorMercadoriaCalculoFrete = 40,
+		NumeroNotaFiscalTemporario = 41,
+		ValorBaseCalculoICMS = 42,
+		ValorICMS = 43,
+		ValorBaseCalculoICMSSubstituicaoTributaria = 44,
+		ValorICMSSubstituicaoTributaria = 45,
+		ValorProduto = 46,
+		EmissaoEletronica = 47,
+		ChaveAcessoNFe = 48,
+		CnpjCpfCodigoEmissor = 49,
+		ObservacaoEtiquetaIdentificacaoVolume = 50,
+		QuantidadeEtiquetas = 51,
+		NaturezaOperacao = 52,
+		DescricaoOutros = 53,
+		BPallet = 54,
+		QuintaVia = 55,
+		Comprovante = 56,
+		ValorMercadoriaEfeitoSeguro = 57,
+		PINSuframa = 58,
+		DocumentoRecebedorEntrega = 59,
+		NumeroDtaDI = 60,
+		NumeroDocumento = 61,
+		CnpjCpfCodigoDestinatarioCliente = 62,
+		VinculoCnpjCpfCodigoDestinatarioCliente = 63,
+		QuantidadeEtiquetasIdentificacaoVolume = 64,
+		NumeroRomaneio = 65,
+		NumeroPedidoDestinatario = 66,
+		NumeroInstrucaoEmbarque = 67,
+		Pesobalanca = 68,
+		OrderReleaseID = 69,
+		BuyShipment = 70
+	}
+}

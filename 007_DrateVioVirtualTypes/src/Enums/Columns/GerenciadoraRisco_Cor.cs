@@ -1,0 +1,15 @@
+namespace DrateVio.Virtual.Types.Enums.Columns
+{
+/// <summary>
+/// Column positions of GerenciadoraRisco_Cor, contiguous from 0 to 5.
+/// </summary>
+public enum GerenciadoraRisco_Cor
+{
+id = 0,
+idGerenciadoraRisco = 1,
+CodigoCorGerenciadora = 2,
+Descricao = 3,
+DtInc = 4,
+DtAlt = 5
+}
+}

@@ -1,0 +1,77 @@
+namespace DrateVio.Virtual.Types.Enums.Columns
+{
+    /// <summary>
+    /// Column positions for the toll voucher table, 0 to 62 with no gaps. The first six members are
+    /// the leading columns that ValePedagio_Arquivo and ValePedagio_PRacaPedagio repeat at the same
+    /// positions.
+    /// </summary>
+    public enum ValePedagio
+    {
+	Grupo = 0,
+		Empresa = 1,
+		Filial = 2,
+		Unidade = 3,
+		DiferenciadorSequencia = 4,
+		Sequencia = 5,
+		DTInc = 6,
+		DtAlt = 7,
+		DtEmissao = 8,
+		Trajeto = 9,
+		TipoFrota = 10,
+		Veiculo = 11,
+		Carreta1 = 12,
+		Carreta2 = 13,
+		Carreta3 = 14,
+		BancoVinculado = 15,
+		AgenciaVinculado = 16,
+		ContaVinculado = 17,
+		DtMovimentoVinculado = 18,
+		SequenciaVinculado = 19,
+		ValorCartao = 20,
+		ReduzidoCredito = 21,
+		ReduzidoDebito = 22,
+		HistoricoCredito = 23,
+		HistoricoDebito = 24,
+		Observacao = 25,
+		UsuarioEmissor = 26,
+		/// <summary>
+		/// The card number is held split into four parts here and whole in NumeroCartao at 50.
+		/// </summary>
+		NumeroCartaoParte1 = 27,
+		NumeroCartaoParte2 = 28,
+		NumeroCartaoParte3 = 29,
+		NumeroCartaoParte4 = 30,
+		TipoVale = 31,
+		Motorista = 32,
+		VinculoMotorista = 33,
+		FilialManifesto = 34,
+		UnidadeManifesto = 35,
+		DiferenciadorNumeroManifesto = 36,
+		SerieManifesto = 37,
+		NumeroManifesto = 38,
+		DtCancelamento = 39,
+		CentroCustoCredito = 40,
+		CentroCustoDebito = 41,
+		EmpresalocadoVeiculo = 42,
+		FilialLocadoVeiculo = 43,
+		UnidadeLocadoVeiculo = 44,
+		AtividadeVeiculo = 45,
+		IDViagemAdministradora = 46,
+		SituacaoInterno = 47,
+		SituacaoAdministradora = 48,
+		AdministradoraPEF = 49,
+		NumeroCartao = 50,
+		DtTransmissao = 51,
+		IntegracaoAdministradora = 52,
+		CnpjCpfCodigoAdministradora = 53,
+		VinculoAdministradora = 54,
+		TipoFavorecido = 55,
+		IDViagemInterno = 56,
+		FormaPagamento = 57,
+		NumeroTag = 58,
+		IdaVolta = 59,
+		Caminho = 60,
+		Solucao = 61,
+		AmbienteEmissao = 62,
+		}
+}

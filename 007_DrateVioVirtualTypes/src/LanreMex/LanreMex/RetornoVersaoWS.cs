@@ -1,0 +1,7 @@
+namespace DrateVio.Virtual.Types.LanreMex.LanreMex
+{
+    public class RetornoVersaoWS
+    {
+        public string versaows { get; set; }
+    }
+}
