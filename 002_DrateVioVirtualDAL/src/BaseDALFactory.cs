@@ -38,9 +38,9 @@ namespace DrateVio.Virtual.DAL
         [ThreadStatic]
         private Type typeOfTypeObject;
         [ThreadStatic]
-        private PelvivioConnection pelvivioConection = new PelvivioConnection();
+        private AvaConnection pelvivioConection = new AvaConnection();
 
-        internal PelvivioConnection PelvivioConection
+        internal AvaConnection PelvivioConection
         {
             get { return pelvivioConection; }
             set { pelvivioConection = value; }
@@ -111,7 +111,7 @@ namespace DrateVio.Virtual.DAL
         /// Construtor que vai criar a conexão   
         /// </summary>
         /// <param name="pConnection">Informação necessária para a conexão com o banco de dados</param>
-        public BaseDALFactory(PelvivioConnection pConnection)
+        public BaseDALFactory(AvaConnection pConnection)
         {
             factory = DbProviderFactories.GetFactory(pConnection.ProviderName);                        
 

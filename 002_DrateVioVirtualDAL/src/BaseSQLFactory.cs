@@ -14,9 +14,9 @@ namespace DrateVio.Virtual.DAL
         private bool inTransaction;
         private DbProviderFactory factory;
         private string providerName;
-        private PelvivioConnection pelvivioConection = new PelvivioConnection();
+        private AvaConnection pelvivioConection = new AvaConnection();
 
-        internal PelvivioConnection PelvivioConection
+        internal AvaConnection PelvivioConection
         {
             get { return pelvivioConection; }
             set { pelvivioConection = value; }
@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.DAL
         /// Construtor que vai criar a conexão   
         /// </summary>
         /// <param name="pConnection">Informação necessária para a conexão com o banco de dados</param>
-        public BaseSQLFactory(PelvivioConnection pConnection)
+        public BaseSQLFactory(AvaConnection pConnection)
         {
             factory = DbProviderFactories.GetFactory(pConnection.ProviderName);
 

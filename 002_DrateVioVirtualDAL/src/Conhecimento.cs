@@ -134,7 +134,7 @@ namespace DrateVio.Virtual.DAL
 
             try
             {
-                PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(this.AvaConection, query.ToString());
+                PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, query.ToString());
 
                 while (dr.Read())
                 {
@@ -284,7 +284,7 @@ namespace DrateVio.Virtual.DAL
 
             query.AppendLine("WHERE ").Append(where.ToString());
 
-            PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(AvaConection, query.ToString());
+            PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, query.ToString());
 
             while (dr.Read())
             {
@@ -341,7 +341,7 @@ namespace DrateVio.Virtual.DAL
             funcParams.Append("boolean",pValidaDados);
             string query = "SELECT * FROM fnc_cte_select2(" + funcParams.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<DrateVioVirtual2.CTe.CTeSelect2Retorno>>(this.AvaConection, query);
+            return Generico.SelectByQueryString<List<DrateVioVirtual2.CTe.CTeSelect2Retorno>>(this.PelvivioConection, query);
         }
 
         public List<DrateVioVirtual2.CTe.CTeSelect3Retorno> SelectEnvioCTe300(int pGrupo,
@@ -364,7 +364,7 @@ namespace DrateVio.Virtual.DAL
             funcParams.Append("boolean", pValidaDados);
             string query = "SELECT * FROM fnc_cte_300_select(" + funcParams.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<DrateVioVirtual2.CTe.CTeSelect3Retorno>>(this.AvaConection, query);
+            return Generico.SelectByQueryString<List<DrateVioVirtual2.CTe.CTeSelect3Retorno>>(this.PelvivioConection, query);
         }
 
         public DrateVioVirtual2.CTe.QueryModalRodoRetorno SelectModalRodo(int pGrupo,
@@ -433,7 +433,7 @@ namespace DrateVio.Virtual.DAL
             where.Add("cte.numero", "int", OperadorRelacional.Igual, pNumero, OperadorLogico.AND);
             query.AppendLine(" WHERE " + where.ToString());
 
-            using (Generico db = new Generico(this.AvaConection))
+            using (Generico db = new Generico(this.PelvivioConection))
             {
                 DbDataReader dr = db.SelectByQueryString<DbDataReader>(query.ToString());
                 string lastPlaca = string.Empty;

@@ -144,7 +144,7 @@ namespace DrateVio.Virtual.DAL
             {
                 // The column names read below must match the SELECT list above; renaming one side
                 // alone makes the indexer throw.
-                dr = Generico.SelectByQueryString<PgSqlDataReader>(AvaConection, vSQL.ToString());
+                dr = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, vSQL.ToString());
                 while (dr.Read())
                 {
                     // BancoDados.Cast converts each column, so database NULLs are left to its

@@ -14,7 +14,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class ContaAPagar_Composicao : global::DrateVio.Virtual.DAL.BaseDALFactory
     {
-        public ContaAPagar_Composicao(PelvivioConnection pConexao)
+        public ContaAPagar_Composicao(AvaConnection pConexao)
             : base(pConexao)
         {
             Schema = "public";

@@ -14,7 +14,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class DmsDeclaracao : global::DrateVio.Virtual.DAL.BaseDALFactory
     {
-        public DmsDeclaracao(PelvivioConnection pConexao)
+        public DmsDeclaracao(AvaConnection pConexao)
             : base(pConexao)
         {
             Schema = "ixlanor";

@@ -13,7 +13,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class DmsDeclaracao_Xml : global::DrateVio.Virtual.DAL.BaseDALFactory
     {
-        public DmsDeclaracao_Xml(PelvivioConnection pConexao)
+        public DmsDeclaracao_Xml(AvaConnection pConexao)
             : base(pConexao)
         {
             Schema = "ixlanor";

@@ -12,7 +12,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class DmsGuia : global::DrateVio.Virtual.DAL.BaseDALFactory
     {
-        public DmsGuia(PelvivioConnection pConexao)
+        public DmsGuia(AvaConnection pConexao)
             : base(pConexao)
         {
             Schema = "ixlanor";

@@ -12,7 +12,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class DocumentoEletronicoLote_DocumentoqrCode : global::DrateVio.Virtual.DAL.BaseDALFactory
     {
-        public DocumentoEletronicoLote_DocumentoqrCode(PelvivioConnection pConexao)
+        public DocumentoEletronicoLote_DocumentoqrCode(AvaConnection pConexao)
             : base(pConexao)
         {
             Schema = "public";

@@ -12,7 +12,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class Fatura : global::DrateVio.Virtual.DAL.BaseDALFactory
     {
-        public Fatura(PelvivioConnection pConexao)
+        public Fatura(AvaConnection pConexao)
             : base(pConexao)
         {
             Schema = "public";

@@ -13,7 +13,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class Filial_GerenciadoraRisco : global::DrateVio.Virtual.DAL.BaseDALFactory
     {
-        public Filial_GerenciadoraRisco(PelvivioConnection pConexao)
+        public Filial_GerenciadoraRisco(AvaConnection pConexao)
             : base(pConexao)
         {
             Schema = "public";

@@ -21,7 +21,7 @@ namespace DrateVio.Virtual.DAL
         /// Wrapped connection settings; ProviderName, ConnectionString, InTransaction and LogFile
         /// are all read from it for each command.
         /// </summary>
-        private PelvivioConnection connection;
+        private AvaConnection connection;
 
         /// <summary>
         /// Per thread, this holds the last connection a method here finished with, so
@@ -34,7 +34,7 @@ namespace DrateVio.Virtual.DAL
         /// Método construtor passando uma conexão
         /// </summary>
         /// <param name="pConexao">Conexão com o banco</param>
-        public Generico(PelvivioConnection pConexao)
+        public Generico(AvaConnection pConexao)
         {
             connection = pConexao;
         }
@@ -65,7 +65,7 @@ namespace DrateVio.Virtual.DAL
         /// <typeparam name="T">Objeto de retorno do resultado</typeparam>
         /// <param name="pConnection">Conexão com o banco</param>
         /// <param name="pQueryString">Query para realizar a seleção dos dados</param>
-        public static T SelectByQueryString<T>(PelvivioConnection pConnection, string pQueryString) where T : class
+        public static T SelectByQueryString<T>(AvaConnection pConnection, string pQueryString) where T : class
         {
             using (Generico generico = new Generico(pConnection))
             {
@@ -311,7 +311,7 @@ namespace DrateVio.Virtual.DAL
         /// Retorna uma lista, com o nome de todas as DataBases existentes no servidor de conexão
         /// </summary>
         /// <param name="pConnection">Conexão com o banco</param>
-        public static List<string> GetAllDataBases(PelvivioConnection pConnection)
+        public static List<string> GetAllDataBases(AvaConnection pConnection)
         {
             List<string> result = new List<string>();
 
@@ -382,7 +382,7 @@ namespace DrateVio.Virtual.DAL
         /// </summary>
         /// <param name="pConnection">Conexão com o banco</param>
         /// <param name="pQueryString">Comando sql para executar no banco</param>
-        public static void ExecuteByQueryString(PelvivioConnection pConnection, string pQueryString)
+        public static void ExecuteByQueryString(AvaConnection pConnection, string pQueryString)
         {
             DbProviderFactory factory = DbProviderFactories.GetFactory(pConnection.ProviderName);
             // This overload logs before it opens the connection, so a failed connect still leaves
@@ -430,7 +430,7 @@ namespace DrateVio.Virtual.DAL
         /// <typeparam name="T">List&lt;string&gt; ou string</typeparam>
         /// <param name="pConnection">Conexão com o banco</param>
         /// <param name="pQueryString">Comando sql para executar no banco</param>
-        public static T ExecuteByQueryString<T>(PelvivioConnection pConnection, string pQueryString) where T : class
+        public static T ExecuteByQueryString<T>(AvaConnection pConnection, string pQueryString) where T : class
         {
             DbProviderFactory factory = DbProviderFactories.GetFactory(pConnection.ProviderName);
             DbConnection dbConnection = Generico.CreateConnection(pConnection);
@@ -496,7 +496,7 @@ namespace DrateVio.Virtual.DAL
         /// </summary>
         /// <param name="pConnection">Conexão com o banco</param>
         /// <param name="pQuery">Comando sql para executar no banco</param>
-        public static object ExecuteScalar(PelvivioConnection pConnection, string pQuery)
+        public static object ExecuteScalar(AvaConnection pConnection, string pQuery)
         {
             DbProviderFactory factory = DbProviderFactories.GetFactory(pConnection.ProviderName);
             DbConnection dbConnection = Generico.CreateConnection(pConnection);
@@ -543,7 +543,7 @@ namespace DrateVio.Virtual.DAL
         /// Opens and closes a connection only to confirm that it can connect; a failure surfaces as
         /// the exception from CreateConnection.
         /// </summary>
-        public static void TentaConectar(PelvivioConnection pConnection)
+        public static void TentaConectar(AvaConnection pConnection)
         {
             DbProviderFactory factory = DbProviderFactories.GetFactory(pConnection.ProviderName);
             DbConnection dbConnection = null;
@@ -567,7 +567,7 @@ namespace DrateVio.Virtual.DAL
         /// Metodo que cria a conexão de acordo comm oplatform informados, busca a conexão de uma
         /// transação ativa ou cria uma nova conexão para o objeto atual
         /// </summary>
-        public static DbConnection CreateConnection(PelvivioConnection pConnection)
+        public static DbConnection CreateConnection(AvaConnection pConnection)
         {
             DbProviderFactory factory = DbProviderFactories.GetFactory(pConnection.ProviderName);
             DbConnection result = null;
@@ -606,7 +606,7 @@ namespace DrateVio.Virtual.DAL
         /// Grava mensagem de erro no log de erros definido na conexão
         /// </summary>
         /// <param name="pComandoSql">Comando sql que gerou o erro</param>
-        public static void GravaLog(Exception ex, string pComandoSql, PelvivioConnection pConnection)
+        public static void GravaLog(Exception ex, string pComandoSql, AvaConnection pConnection)
         {
             string _sHeader;
             string _sMessage;
@@ -642,7 +642,7 @@ namespace DrateVio.Virtual.DAL
         /// Grava o comando sql no log definido na conexão
         /// </summary>
         /// <param name="pComandoSql">Comando sql executado</param>
-        public static void GravaLog(string pComandoSql, PelvivioConnection pConnection)
+        public static void GravaLog(string pComandoSql, AvaConnection pConnection)
         {
             // The PowerArchitect model gets no header, so its log holds only bare SQL.
             string _Header = (pConnection.LogFile.Modelo == ModeloLog.ModeloPowerArchitect) ?
@@ -657,7 +657,7 @@ namespace DrateVio.Virtual.DAL
         /// </summary>
         /// <param name="pConnection">Conexão com o banco</param>
         /// <param name="pLog">Mensagem a gravar</param>
-        public static void GravaLog(PelvivioConnection pConnection, string pLog)
+        public static void GravaLog(AvaConnection pConnection, string pLog)
         {
             string _Header = "";
             pConnection.LogFile.AddMensagem(_Header, pLog, TipoMensagemLog.Log);
@@ -667,7 +667,7 @@ namespace DrateVio.Virtual.DAL
         /// Busca a data e hora do servidor informado
         /// </summary>
         /// <param name="pConnection">Conexão a ser usada para buscar a data e hora do banco de dados</param>
-        public static DateTime DataHoraServidor(PelvivioConnection pConnection)
+        public static DateTime DataHoraServidor(AvaConnection pConnection)
         {
             string strComandoSql = "";
             string _ProviderName = pConnection.ProviderName;
@@ -696,7 +696,7 @@ namespace DrateVio.Virtual.DAL
         /// </summary>
         /// <param name="pConnection">Conexão com o banco</param>
         /// <returns>nome do client encoding</returns>
-        public static string GetClientEncoding(PelvivioConnection pConnection)
+        public static string GetClientEncoding(AvaConnection pConnection)
         {
             // This is PostgreSQL's SHOW syntax, so it only works on PostgreSQL connections.
             return DrateVio.Virtual.DAL.BancoDados.Cast.ToString(ExecuteScalar(pConnection, "show client_encoding"));

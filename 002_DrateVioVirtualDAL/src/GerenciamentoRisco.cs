@@ -123,7 +123,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select("+ab.ToString()+")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectRetorno>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectRetorno>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRisco/2
@@ -136,7 +136,7 @@ namespace DrateVio.Virtual.DAL
 
             // Maps the function's rows to a list of deliveries for the given risk-management
             // sequence.
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectEntregasRetorno>>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectEntregasRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRisco/3
@@ -166,7 +166,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_produtos(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectProdutosRetorno>>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectProdutosRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoNotasFiscais
@@ -190,7 +190,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_notasfiscais(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectNotasFiscaisRetorno>>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectNotasFiscaisRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoMotorista
@@ -209,7 +209,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_motorista(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectMotoristaRetorno>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectMotoristaRetorno>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoCliente
@@ -224,7 +224,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_cliente(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectClienteRetorno>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectClienteRetorno>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoMotoristaReferencias
@@ -243,7 +243,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_motoristareferencias(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectMotoristaReferenciasRetorno>>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectMotoristaReferenciasRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoVeiculo
@@ -258,7 +258,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_veiculo(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectVeiculoRetorno>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectVeiculoRetorno>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoTrajeto
@@ -279,7 +279,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_trajeto(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectTrajetoRetorno>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectTrajetoRetorno>(PelvivioConection, sqlComando);
         }
         #endregion
         #region ProcessarDadosAdicionaisGerenciamentoRisco
@@ -299,7 +299,7 @@ namespace DrateVio.Virtual.DAL
             // This function is schema-qualified as ixlanor, while the other calls in this class
             // go through the search path.
             string sqlComando = "SELECT * FROM ixlanor.fnc_gerenciamentorisco_processar_dadosadicionais(" + ab.ToString() + ")";
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoProcessarDadosAdicionais>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoProcessarDadosAdicionais>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoPontosApisul
@@ -311,7 +311,7 @@ namespace DrateVio.Virtual.DAL
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
             ab.Append("bigint", pSequencia);
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_pontosapisul(" + ab.ToString() + ")";
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectPontosApisulRetorno>>(AvaConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectPontosApisulRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #endregion

@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.DAL
         /// Método construtor passando uma conexão
         /// </summary>
         /// <param name="pConexao">Conexão com o banco</param>
-        public Grupo(PelvivioConnection pConexao)
+        public Grupo(AvaConnection pConexao)
             : base(pConexao)
         {
             // Table name used by the inherited base queries.
@@ -49,7 +49,7 @@ namespace DrateVio.Virtual.DAL
             return (Int64)this.ExecuteScalar(lSql);
         }
 
-        public static DataTable DataSourceBrowse(PelvivioConnection pConnection)
+        public static DataTable DataSourceBrowse(AvaConnection pConnection)
         {
             StringBuilder Comando = new StringBuilder();
             Comando.AppendLine("SELECT ");

@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.DAL
         /// das propriedade de Schema, Tabela, e a conexão com o banco de dados
         /// </summary>
         /// <param name="pConexao">Conexão com o banco de dados para efetuar as operações</param>
-        public IntegracaoInfor(PelvivioConnection pConexao)
+        public IntegracaoInfor(AvaConnection pConexao)
             : base(pConexao)
         {
             // Schema and table together name the target for the inherited base queries.

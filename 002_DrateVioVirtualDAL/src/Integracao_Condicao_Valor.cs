@@ -15,7 +15,7 @@ namespace DrateVio.Virtual.DAL
 		/// Método construtor passando uma conexão
 		/// </summary>
 		/// <param name="pConexao">Conexão com o banco</param>
-		public Integracao_Condicao_Valor(PelvivioConnection pConexao) : base(pConexao)
+		public Integracao_Condicao_Valor(AvaConnection pConexao) : base(pConexao)
 		{
 			// No schema is set here, unlike the sibling classes, so the base class default
 			// applies.

@@ -17,7 +17,7 @@ namespace DrateVio.Virtual.DAL
 		/// das propriedade de Schema, Tabela, e a conexão com o banco de dados 
 		/// </summary>
 		/// <param name="pConexao">Conexão com o banco de dados para efetuar as operações</param>
-		public LogEmailEnviado(PelvivioConnection pConexao) : base(pConexao)
+		public LogEmailEnviado(AvaConnection pConexao) : base(pConexao)
 		{
 			this.Schema		= "public";
 			this.Tabela		= "logemailenviado";

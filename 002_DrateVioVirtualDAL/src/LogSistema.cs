@@ -17,7 +17,7 @@ namespace DrateVio.Virtual.DAL
         /// das propriedade de Schema, Tabela, e a conexão com o banco de dados 
         /// </summary>
         /// <param name="pConexao">Conexão com o banco de dados para efetuar as operações</param>
-        public LogSistema(PelvivioConnection pConexao)
+        public LogSistema(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Schema = "public";
@@ -78,7 +78,7 @@ namespace DrateVio.Virtual.DAL
         /// </summary>
         /// <param name="pConexao">Conexão com o banco</param>
         /// <param name="pContexto">Contexto do log</param>
-        public string ConsultaLogSistema(PelvivioConnection pConexao, string pContexto)
+        public string ConsultaLogSistema(AvaConnection pConexao, string pContexto)
         {
             // Any failure is swallowed and an empty string returned, so this lookup never breaks
             // the logging that calls it.

@@ -14,7 +14,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class NotaFiscalSaida : BaseDALFactory
     {
-        public NotaFiscalSaida(PelvivioConnection pConexao) : base(pConexao)
+        public NotaFiscalSaida(AvaConnection pConexao) : base(pConexao)
         {
             this.Schema = "public";
             this.Tabela = "notafiscalsaida";

@@ -129,7 +129,7 @@ namespace DrateVio.Virtual.DAL
 
       try
       {
-        PgSqlDataReader lRetorno = Generico.SelectByQueryString<PgSqlDataReader>(AvaConection, lSql.ToString());
+        PgSqlDataReader lRetorno = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, lSql.ToString());
         while (lRetorno.Read())
         {
           // The list is created only once a row is read, which is why zero rows gives null.

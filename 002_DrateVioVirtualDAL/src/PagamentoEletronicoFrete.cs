@@ -19,7 +19,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class PagamentoEletronicoFrete : BaseDALFactory
     {
-        public PagamentoEletronicoFrete(PelvivioConnection pConexao)
+        public PagamentoEletronicoFrete(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Schema = "public";

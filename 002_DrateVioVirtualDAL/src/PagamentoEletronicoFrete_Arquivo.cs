@@ -13,7 +13,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class PagamentoEletronicoFrete_Arquivo : BaseDALFactory
     {
-        public PagamentoEletronicoFrete_Arquivo(PelvivioConnection pConexao)
+        public PagamentoEletronicoFrete_Arquivo(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Tabela = "pagamentoeletronicofrete_arquivo";

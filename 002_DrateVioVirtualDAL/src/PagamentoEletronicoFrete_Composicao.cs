@@ -13,7 +13,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class PagamentoEletronicoFrete_Composicao : BaseDALFactory
     {
-        public PagamentoEletronicoFrete_Composicao(PelvivioConnection pConexao)
+        public PagamentoEletronicoFrete_Composicao(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Tabela = "pagamentoeletronicofrete_composicao";

@@ -13,7 +13,7 @@ namespace DrateVio.Virtual.DAL
     /// </summary>
     public class PagamentoEletronicoFrete_LogEnvio : BaseDALFactory
     {
-        public PagamentoEletronicoFrete_LogEnvio(PelvivioConnection pConexao)
+        public PagamentoEletronicoFrete_LogEnvio(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Tabela = "pagamentoeletronicofrete_logenvio";

@@ -97,7 +97,7 @@ namespace DrateVio.Virtual.DAL
               GravaLog(ex, command.ToString());            
               // The driver error is wrapped together with the statement text, so callers receive
               // the SQL that failed.
-              throw new DrateVio.Virtual.OpenAccess.Exceptions.AvaSqlException(ex, command.ToString());
+              throw new DrateVio.Virtual.OpenAccess.Exceptions.PelvivioSqlException(ex, command.ToString());
           }
           finally
           {
@@ -134,7 +134,7 @@ namespace DrateVio.Virtual.DAL
           // formatted in place. A null pXml fails before any query is sent.
           command.AppendFormat("SELECT * FROM fnc_manifestacaodestinatario_incluir({0}, {1}, {2}, {3})", pGrupo, pEmpresa, pFilial, pXml.ToSqlValue());
 
-          var dbDataReader = this.Generico.SelectByQueryString<System.Data.Common.DbDataReader>(AvaConection, command.ToString());
+          var dbDataReader = this.Generico.SelectByQueryString<System.Data.Common.DbDataReader>(PelvivioConection, command.ToString());
           // The function is expected to return one row. If it returns several rows, only the last
           // is kept; if it returns none, null is returned.
           while (dbDataReader.Read())

@@ -125,7 +125,7 @@ namespace DrateVio.Virtual.DAL
 
 			try
 			{
-				using (Generico dal = new Generico(this.AvaConection))
+				using (Generico dal = new Generico(this.PelvivioConection))
 				{
 					DbDataReader dr = dal.SelectByQueryString<DbDataReader>(cmdSql.ToString());
 

@@ -74,7 +74,7 @@ namespace DrateVio.WinServices.PelvivioMail
         /// Confirms that the default unit named in appSettings exists in this database. Throws
         /// ConfiguracaoUnidadeException if it does not.
         /// </summary>
-        public void Carregar(PelvivioConnection conexao)
+        public void Carregar(AvaConnection conexao)
         {
             // Builds its own AppConfig from appSettings instead of using the caller's.
             AppConfig config = AppConfig.Criar();
@@ -102,7 +102,7 @@ namespace DrateVio.WinServices.PelvivioMail
 
         public AppConfig AppConfig { get; set; }
         public DbConfig DbConfig { get; set; }
-        public PelvivioConnection Connection { get; set; }
+        public AvaConnection Connection { get; set; }
         #endregion
 
         #region Propriedades
@@ -129,7 +129,7 @@ namespace DrateVio.WinServices.PelvivioMail
         public void Carregar(string connectionStringName)
         {
             // Each connection writes its log under Log\<connection string name>.
-            this.Connection = Virtual.OpenAccess.PelvivioConnectionBase.LoadFromConfig(connectionStringName, @"Log\" + connectionStringName);
+            this.Connection = Virtual.OpenAccess.AvaConnectionBase.LoadFromConfig(connectionStringName, @"Log\" + connectionStringName);
 
             AppConfig.Carregar();
             DbConfig.Carregar(Connection);

@@ -21,7 +21,7 @@ namespace DrateVio.Virtual.BLL
         /// its own connection field and has no column list to narrow a Select. Setting this
         /// property changes the connection that every later instance call uses.
         /// </summary>
-        public PelvivioConnection Conexao
+        public AvaConnection Conexao
         {
             // Returns the connection fixed at construction or by the setter. It is never null
             // unless a caller assigns null.
@@ -31,7 +31,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Propriedade contendo a conexão com o banco de dados
         /// </summary>
-        private PelvivioConnection conexao = new PelvivioConnection();
+        private AvaConnection conexao = new AvaConnection();
 
         /// <summary>
         /// Construtor da template que você pode usar como base
@@ -44,7 +44,7 @@ namespace DrateVio.Virtual.BLL
         /// Construtor da template que você pode usar como base, sobrecarregado para receber a conexão como parâmetro
         /// </summary>
         /// <param name="pConexao">Conexão com o banco de dados</param>
-        public AdministradoraPEF_MensagemRetorno(PelvivioConnection pConexao)
+        public AdministradoraPEF_MensagemRetorno(AvaConnection pConexao)
         {
             // Replaces the connection created by the field initializer, so every instance method
             // on this object runs on the caller's connection. The connection handed in stays owned
@@ -59,7 +59,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão que será usada na geração da DAL</param>
         /// <returns>DAL correspondente a essa BLL</returns>
-        private static AdministradoraPEF_MensagemRetornoDAL DALFactory(PelvivioConnection pConexao)
+        private static AdministradoraPEF_MensagemRetornoDAL DALFactory(AvaConnection pConexao)
         {
             // A new DAL is built on every call, so no DAL state is carried between operations. All
             // state shared between calls lives in the connection.
@@ -72,7 +72,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pCodigo">Código da Administradora</param>
         /// <param name="pCodigoMensagem">Código da mensagem</param>
         /// <returns>Tipo preenchido com os dados retornados do banco de dados</returns>
-        public static AdministradoraPEF_MensagemRetornoType Select(PelvivioConnection pConexao, int pCodigo, string pCodigoMensagem)
+        public static AdministradoraPEF_MensagemRetornoType Select(AvaConnection pConexao, int pCodigo, string pCodigoMensagem)
         {
             // The composite key is the administrator code plus the message code. Both must match
             // for a record to come back.
@@ -97,7 +97,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="administradoraPEF_MensagemRetorno">Tipo a ser salvo</param>
-        public static void Insert(PelvivioConnection pConexao, AdministradoraPEF_MensagemRetornoType administradoraPEF_MensagemRetorno)
+        public static void Insert(AvaConnection pConexao, AdministradoraPEF_MensagemRetornoType administradoraPEF_MensagemRetorno)
         {
             // The record must carry both key fields. Whether a duplicate key fails or is merged is
             // left to the DAL and the table.
@@ -121,7 +121,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="pCodigo">Código da Administradora</param>
         /// <param name="pCodigoMensagem">Código da mensagem</param>
-        public static void Delete(PelvivioConnection pConexao, int pCodigo, string pCodigoMensagem)
+        public static void Delete(AvaConnection pConexao, int pCodigo, string pCodigoMensagem)
         {
             // Builds the filter text handed to the DAL's Delete as a WHERE body, one AppendLine
             // per key column. Each column is joined with AND, so all key parts must match.
@@ -155,7 +155,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="AdministradoraPEF_MensagemRetorno">Tipo a ser salvo</param>
-        public static void Update(PelvivioConnection pConexao, AdministradoraPEF_MensagemRetornoType AdministradoraPEF_MensagemRetorno)
+        public static void Update(AvaConnection pConexao, AdministradoraPEF_MensagemRetornoType AdministradoraPEF_MensagemRetorno)
         {
             // The DAL locates the row to change from the key fields inside the object. Changing a
             // key field therefore targets a different row; it does not rename this one.
@@ -177,7 +177,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             // Exports every record with no filter or ordering, relying on the DAL's defaults.
             return DALFactory(pConexao).ExportarRegistros();
@@ -189,7 +189,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             // Passes an empty filter, so all records are exported, in the order requested.
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -201,7 +201,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pWhere">Filtro dos registros exportados</param>
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             // Passes false, so foreign-key triggers are kept in the exported script.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -214,7 +214,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             // Full form of the export. The other overloads all end up here or at the DAL's own
             // defaults.
@@ -269,7 +269,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <returns>Sequencia</returns>
-        public static long GeraSequencia(PelvivioConnection pConexao)
+        public static long GeraSequencia(AvaConnection pConexao)
         {
             // The next value comes from the DAL for this table. Consecutive calls give distinct
             // values only as far as the DAL's source guarantees it.

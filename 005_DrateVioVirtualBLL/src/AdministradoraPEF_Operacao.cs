@@ -26,7 +26,7 @@ namespace DrateVio.Virtual.BLL
         /// Construtor da template que você pode usar como base, sobrecarregado para receber a conexão como parâmetro
         /// </summary>
         /// <param name="pConexao">Conexão com o banco de dados</param>
-        public AdministradoraPEF_Operacao(PelvivioConnection pConexao) : base(pConexao) { }
+        public AdministradoraPEF_Operacao(AvaConnection pConexao) : base(pConexao) { }
         #endregion
 
         #region Métodos Estáticos
@@ -35,7 +35,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão que será usada na geração da DAL</param>
         /// <returns>DAL correspondente a essa BLL</returns>
-        private static AdministradoraPEF_OperacaoDAL DALFactory(PelvivioConnection pConexao)
+        private static AdministradoraPEF_OperacaoDAL DALFactory(AvaConnection pConexao)
         {
             // A new DAL for each call. The instance Select disposes its DAL through using, but the
             // static methods do not wrap it.
@@ -51,7 +51,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pCodigo">Código interno da operação</param>
         /// <param name="pCodigoexternoOperacao">Código externo da operação</param>
         /// <returns>Tipo preenchido com os dados retornados do banco de dados</returns>
-        public static AdministradoraPEF_OperacaoType Select(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pCodigo, string pCodigoexternoOperacao)
+        public static AdministradoraPEF_OperacaoType Select(AvaConnection pConexao, int pGrupo, int pEmpresa, int pCodigo, string pCodigoexternoOperacao)
         {
             // The static path passes no column list, so the DAL loads its default column set.
             // Columns added with AddColumn do not apply here.
@@ -81,7 +81,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="administradoraPEF_Operacao">Tipo a ser salvo</param> 
-        public static void Insert(PelvivioConnection pConexao, AdministradoraPEF_OperacaoType administradoraPEF_Operacao)
+        public static void Insert(AvaConnection pConexao, AdministradoraPEF_OperacaoType administradoraPEF_Operacao)
         {
             // The key is group, company, internal code and external code. All four must be set on
             // the record.
@@ -105,7 +105,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pEmpresa">Código da empresa</param>
         /// <param name="pCodigo">Código interno da operação</param>
         /// <param name="pCodigoexternoOperacao">Código externo da operação</param>
-        public static void Delete(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pCodigo, string pCodigoexternoOperacao)
+        public static void Delete(AvaConnection pConexao, int pGrupo, int pEmpresa, int pCodigo, string pCodigoexternoOperacao)
         {
             // The four key parts are ANDed into one WHERE body for the DAL.
             StringBuilder str = new StringBuilder();
@@ -138,7 +138,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="AdministradoraPEF_Operacao">Tipo a ser salvo</param>
 
-        public static void Update(PelvivioConnection pConexao, AdministradoraPEF_OperacaoType AdministradoraPEF_Operacao)
+        public static void Update(AvaConnection pConexao, AdministradoraPEF_OperacaoType AdministradoraPEF_Operacao)
         {
             // The row is chosen by the key fields held in the object.
             DALFactory(pConexao).Update(AdministradoraPEF_Operacao);
@@ -158,7 +158,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             // Exports all records with the DAL defaults.
             return DALFactory(pConexao).ExportarRegistros();
@@ -170,7 +170,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             // An empty filter exports all records.
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -182,7 +182,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pWhere">Filtro dos registros exportados</param>
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             // Foreign-key triggers are kept.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -195,7 +195,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             // Full export form.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);

@@ -26,7 +26,7 @@ namespace DrateVio.Virtual.BLL
         /// Construtor da template que você pode usar como base, sobrecarregado para receber a conexão como parâmetro
         /// </summary>
         /// <param name="pConexao">Conexão com o banco de dados</param>
-        public AdministradoraPEF_Situacao(PelvivioConnection pConexao) : base(pConexao) { }
+        public AdministradoraPEF_Situacao(AvaConnection pConexao) : base(pConexao) { }
         #endregion
 
         #region Métodos Estáticos
@@ -35,7 +35,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão que será usada na geração da DAL</param>
         /// <returns>DAL correspondente a essa BLL</returns>
-        private static AdministradoraPEF_SituacaoDAL DALFactory(PelvivioConnection pConexao)
+        private static AdministradoraPEF_SituacaoDAL DALFactory(AvaConnection pConexao)
         {
             // A new DAL for each call.
             return new AdministradoraPEF_SituacaoDAL(pConexao);
@@ -50,7 +50,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pVersao">Versão PEF</param>
         /// <param name="pCodigoSituacao">Código externo da administradora</param>
         /// <returns>Tipo preenchido com os dados retornados do banco de dados</returns>
-        public static AdministradoraPEF_SituacaoType Select(PelvivioConnection pConexao, int pCodigo, int pTipo, string pVersao, string pCodigoSituacao)
+        public static AdministradoraPEF_SituacaoType Select(AvaConnection pConexao, int pCodigo, int pTipo, string pVersao, string pCodigoSituacao)
         {
             // The key is administrator code, operation type, version and status code. Version and
             // status code are text and must match exactly.
@@ -76,7 +76,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="administradoraPEF_Situacao">Tipo a ser salvo</param> 
-        public static void Insert(PelvivioConnection pConexao, AdministradoraPEF_SituacaoType administradoraPEF_Situacao)
+        public static void Insert(AvaConnection pConexao, AdministradoraPEF_SituacaoType administradoraPEF_Situacao)
         {
             // All four key fields must be set on the record.
             DALFactory(pConexao).Insert(administradoraPEF_Situacao);
@@ -99,7 +99,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pTipo">Tipo de Operação</param>
         /// <param name="pVersao">Versão PEF</param>
         /// <param name="pCodigoSituacao">Código externo da administradora</param>
-        public static void Delete(PelvivioConnection pConexao, int pCodigo, int pTipo, string pVersao, string pCodigoSituacao)
+        public static void Delete(AvaConnection pConexao, int pCodigo, int pTipo, string pVersao, string pCodigoSituacao)
         {
             // Builds the WHERE body with two integer keys and two text keys.
             StringBuilder str = new StringBuilder();
@@ -132,7 +132,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="AdministradoraPEF_Situacao">Tipo a ser salvo</param>
 
-        public static void Update(PelvivioConnection pConexao, AdministradoraPEF_SituacaoType AdministradoraPEF_Situacao)
+        public static void Update(AvaConnection pConexao, AdministradoraPEF_SituacaoType AdministradoraPEF_Situacao)
         {
             // The row is chosen by the key fields held in the object.
             DALFactory(pConexao).Update(AdministradoraPEF_Situacao);
@@ -152,7 +152,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             // Exports all records.
             return DALFactory(pConexao).ExportarRegistros();
@@ -164,7 +164,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             // An empty filter exports all records.
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -176,7 +176,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pWhere">Filtro dos registros exportados</param>
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             // Triggers are kept.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -189,7 +189,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             // Full export form.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
@@ -247,7 +247,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <returns>Sequencia</returns>
-        public static long GeraSequencia(PelvivioConnection pConexao)
+        public static long GeraSequencia(AvaConnection pConexao)
         {
             // Sequence value comes from the DAL for this table.
             return DALFactory(pConexao).GeraSequencia();

@@ -26,7 +26,7 @@ namespace DrateVio.Virtual.BLL
         /// Construtor da template que você pode usar como base, sobrecarregado para receber a conexão como parâmetro
         /// </summary>
         /// <param name="pConexao">Conexão com o banco de dados</param>
-        public AdministradoraPEF_URLWebService(PelvivioConnection pConexao) : base(pConexao) { }
+        public AdministradoraPEF_URLWebService(AvaConnection pConexao) : base(pConexao) { }
         #endregion
 
         #region Métodos Estáticos
@@ -35,7 +35,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão que será usada na geração da DAL</param>
         /// <returns>DAL correspondente a essa BLL</returns>
-        private static AdministradoraPEF_URLWebServiceDAL DALFactory(PelvivioConnection pConexao)
+        private static AdministradoraPEF_URLWebServiceDAL DALFactory(AvaConnection pConexao)
         {
             // A new DAL for each call.
             return new AdministradoraPEF_URLWebServiceDAL(pConexao);
@@ -48,7 +48,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pCodigo">Código da Administradora</param>
         /// <param name="pOperacao">Código da operação</param>
         /// <returns>Tipo preenchido com os dados retornados do banco de dados</returns>
-        public static AdministradoraPEF_URLWebServiceType Select(PelvivioConnection pConexao, int pCodigo, int pOperacao)
+        public static AdministradoraPEF_URLWebServiceType Select(AvaConnection pConexao, int pCodigo, int pOperacao)
         {
             // The key is administrator code plus operation code, both integers.
             return DALFactory(pConexao).Select(pCodigo, pOperacao);
@@ -71,7 +71,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="administradoraPEF_URLWebService">Tipo a ser salvo</param> 
-        public static void Insert(PelvivioConnection pConexao, AdministradoraPEF_URLWebServiceType administradoraPEF_URLWebService)
+        public static void Insert(AvaConnection pConexao, AdministradoraPEF_URLWebServiceType administradoraPEF_URLWebService)
         {
             // Both key fields must be set on the record.
             DALFactory(pConexao).Insert(administradoraPEF_URLWebService);
@@ -92,7 +92,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="pCodigo">Código da Administradora</param>
         /// <param name="pOperacao">Código da operação</param>
-        public static void Delete(PelvivioConnection pConexao, int pCodigo, int pOperacao)
+        public static void Delete(AvaConnection pConexao, int pCodigo, int pOperacao)
         {
             // Both keys are integers, so neither needs quoting or escaping.
             StringBuilder str = new StringBuilder();
@@ -118,7 +118,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="AdministradoraPEF_URLWebService">Tipo a ser salvo</param>
 
-        public static void Update(PelvivioConnection pConexao, AdministradoraPEF_URLWebServiceType AdministradoraPEF_URLWebService)
+        public static void Update(AvaConnection pConexao, AdministradoraPEF_URLWebServiceType AdministradoraPEF_URLWebService)
         {
             // The row is chosen by the key fields held in the object.
             DALFactory(pConexao).Update(AdministradoraPEF_URLWebService);
@@ -138,7 +138,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             // Exports all records.
             return DALFactory(pConexao).ExportarRegistros();
@@ -150,7 +150,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             // An empty filter exports all records.
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -162,7 +162,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pWhere">Filtro dos registros exportados</param>
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             // Triggers are kept.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -175,7 +175,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             // Full export form.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
@@ -233,7 +233,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <returns>Sequencia</returns>
-        public static long GeraSequencia(PelvivioConnection pConexao)
+        public static long GeraSequencia(AvaConnection pConexao)
         {
             // Sequence value comes from the DAL for this table.
             return DALFactory(pConexao).GeraSequencia();

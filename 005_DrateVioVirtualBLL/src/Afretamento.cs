@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.BLL
         /// Construtor da template que você pode usar como base, sobrecarregado para receber a conexão como parâmetro
         /// </summary>
         /// <param name="pConexao">Conexão com o banco de dados</param>
-        public Afretamento(PelvivioConnection pConexao) : base(pConexao) { }
+        public Afretamento(AvaConnection pConexao) : base(pConexao) { }
         #endregion
 
         #region Métodos Estáticos
@@ -36,7 +36,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão que será usada na geração da DAL</param>
         /// <returns>DAL correspondente a essa BLL</returns>
-        private static AfretamentoDAL DALFactory(PelvivioConnection pConexao)
+        private static AfretamentoDAL DALFactory(AvaConnection pConexao)
         {
             // A new DAL for each call.
             return new AfretamentoDAL(pConexao);
@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pDiferenciadorNumero">Diferenciador do Número</param>
         /// <param name="pNumero">Número do Afretamento</param>
         /// <returns>Tipo preenchido com os dados retornados do banco de dados</returns>
-        public static AfretamentoType Select(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadorNumero, int pNumero)
+        public static AfretamentoType Select(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadorNumero, int pNumero)
         {
             // The six-part key is group, company, branch, unit, number differentiator and number.
             // The static path loads the default columns.
@@ -85,7 +85,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="afretamento">Tipo a ser salvo</param> 
-        public static void Insert(PelvivioConnection pConexao, AfretamentoType afretamento)
+        public static void Insert(AvaConnection pConexao, AfretamentoType afretamento)
         {
             // All six key fields must be set on the record.
             DALFactory(pConexao).Insert(afretamento);
@@ -110,7 +110,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pUnidade">Código da Unidade</param>
         /// <param name="pDiferenciadorNumero">Diferenciador do Número</param>
         /// <param name="pNumero">Número do Afretamento</param>
-        public static void Delete(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadorNumero, int pNumero)
+        public static void Delete(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadorNumero, int pNumero)
         {
             // Every key part is an integer, so the WHERE body needs no quoting.
             StringBuilder str = new StringBuilder();
@@ -146,7 +146,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <param name="Afretamento">Tipo a ser salvo</param>
 
-        public static void Update(PelvivioConnection pConexao, AfretamentoType Afretamento)
+        public static void Update(AvaConnection pConexao, AfretamentoType Afretamento)
         {
             // The row is chosen by the six key fields held in the object.
             DALFactory(pConexao).Update(Afretamento);
@@ -166,7 +166,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pConexao">Conexão a ser usada na operação</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             // Exports all records.
             return DALFactory(pConexao).ExportarRegistros();
@@ -178,7 +178,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             // An empty filter exports all records.
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -190,7 +190,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pWhere">Filtro dos registros exportados</param>
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             // Triggers are kept.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -203,7 +203,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pOrderBy">Ordenação dos registros exportados</param>
         /// <param name="pRemoverTriggersFk">Se deve remover as triggers de FK ao importar</param>
         /// <returns>Comandos </returns>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             // Full export form.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
@@ -270,7 +270,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Retorna a lista de afretamentos não impressos conforme a data de referência e chave primária do documento
         /// </summary>
-        public IList<AfretamentoType> porDocumentoImpressao(PelvivioConnection pConexao, int pGrupo, int pEmpresa,
+        public IList<AfretamentoType> porDocumentoImpressao(AvaConnection pConexao, int pGrupo, int pEmpresa,
             int pFilial, int pUnidade, DateTime pDtEmissao)
         {
             // Runs on the connection passed in, not on this object's base connection. The DAL is
@@ -284,7 +284,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Método para atualizar o flag DocumentoImpresso do afretamento conforme chave primária
         /// </summary>
-        public void marcaComoImpresso(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pFilial,
+        public void marcaComoImpresso(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial,
             int pUnidade, int pDiferenciadorNumero, int pNumero)
         {
             // Like the listing, this uses the connection given as a parameter, so callers can mark

@@ -28,7 +28,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// External Access Constructor (Used by External Project)
         /// </summary>
-        public LoteExportacaoEdi(PelvivioConnection pConexao)
+        public LoteExportacaoEdi(AvaConnection pConexao)
             : base(pConexao)
         {
         }
@@ -36,7 +36,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Internal Access Constructor
         /// </summary>
-        private static Dal.LoteExportacaoEdi DALFactory(PelvivioConnection pConexao)
+        private static Dal.LoteExportacaoEdi DALFactory(AvaConnection pConexao)
         {
             // Each call builds a new DAL object on the given connection. Only the instance Select
             // disposes it.
@@ -51,7 +51,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pempresa">empresa</param>
         /// <param name="psequencia">sequencia</param>
         /// <returns>Retorna os registros selecionados de LoteExportacaoEdi</returns>
-        public static DrateVio.Virtual.Types.LoteExportacaoEdi Select(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequencia)
+        public static DrateVio.Virtual.Types.LoteExportacaoEdi Select(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequencia)
         {
             // Unlike the instance overload, this one passes no column list, so it does not use
             // columns registered through AddColumn.
@@ -80,7 +80,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pconexao">Conexão com o banco de dados</param>
         /// <param name="pLoteExportacaoEdi">Objeto LoteExportacaoEdi</param>
-        public static void Insert(PelvivioConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi loteExportacaoEdi)
+        public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi loteExportacaoEdi)
         {
             DALFactory(pConexao).Insert(loteExportacaoEdi);
         }
@@ -101,7 +101,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pgrupo">grupo</param>
         /// <param name="pempresa">empresa</param>
         /// <param name="psequencia">sequencia</param>
-        public static void Delete(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequencia)
+        public static void Delete(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequencia)
         {
             // The condition matches the full key (grupo, empresa, sequencia). Each clause goes on
             // its own line, so the DAL gets the text "grupo = 3\nAND empresa = 7\nAND sequencia =
@@ -129,7 +129,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pconexao">Conexão com o banco de dados</param>
         /// <param name="pLoteExportacaoEdi">Objeto LoteExportacaoEdi</param>
-        public static void Update(PelvivioConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi LoteExportacaoEdi)
+        public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi LoteExportacaoEdi)
         {
             DALFactory(pConexao).Update(LoteExportacaoEdi);
         }
@@ -147,7 +147,7 @@ namespace DrateVio.Virtual.BLL
         /// Metodo para transforma em insert os dados de LoteExportacaoEdi
         /// </summary>
         /// <param name="pconexao">Conexão com o banco de dados</param>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
@@ -158,7 +158,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pconexao">Conexão com o banco de dados</param>
         /// <param name="pOrderBy">Ordem da exportação</param>
         /// <param name="pRemoverTriggersFk">Informa se serão removidas as triggers de fk</param>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             // An empty filter is passed, so every row is exported in the given order.
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -170,7 +170,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pconexao">Conexão com o banco de dados</param>
         /// <param name="pWhere">Filtros da exportação</param>
         /// <param name="pOrderBy">Ordem da exportação</param>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             // This overload never asks for the foreign key triggers to be removed.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -183,7 +183,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pWhere">Filtros da exportação</param>
         /// <param name="pOrderBy">Ordem da exportação</param>
         /// <param name="pRemoverTriggersFk">Informa se serão removidas as triggers de fk</param>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }
@@ -232,7 +232,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Metodo para gerar a sequencia de LoteExportacaoEdi
         /// </summary>
-        public static long GeraSequencia(PelvivioConnection pConexao, int pGrupo, int pEmpresa)
+        public static long GeraSequencia(AvaConnection pConexao, int pGrupo, int pEmpresa)
         {
             // The number depends on grupo and empresa, so each group and company pair has its own
             // sequence of batches.
@@ -261,7 +261,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Busca sequencia da remessa
         /// </summary>
-        public static long BuscaSequenciaRemessa(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI)
+        public static long BuscaSequenciaRemessa(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI)
         {
             // Neither a document nor a date is given, so both are passed as null to the full
             // overload.
@@ -271,7 +271,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Busca sequencia da remessa
         /// </summary>
-        public static long BuscaSequenciaRemessa(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI, System.DateTime pData)
+        public static long BuscaSequenciaRemessa(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI, System.DateTime pData)
         {
             // The date is passed on and the document stays null.
             return BuscaSequenciaRemessa(pConexao, pGrupo, pEmpresa, pSequenciaEDI, null, pData);
@@ -280,7 +280,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Busca sequencia da remessa
         /// </summary>
-        public static long BuscaSequenciaRemessa(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI, string pCnpjCpfCodigo)
+        public static long BuscaSequenciaRemessa(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI, string pCnpjCpfCodigo)
         {
             // The document is passed on and the date stays null.
             return BuscaSequenciaRemessa(pConexao, pGrupo, pEmpresa, pSequenciaEDI, pCnpjCpfCodigo, null);
@@ -289,7 +289,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Busca sequencia da remessa
         /// </summary>
-        public static long BuscaSequenciaRemessa(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI, string pCnpjCpfCodigo, System.DateTime? pData)
+        public static long BuscaSequenciaRemessa(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI, string pCnpjCpfCodigo, System.DateTime? pData)
         {
             // All the shorter overloads end here. Null stands for "not given" in both the document
             // and the date.
@@ -299,7 +299,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Busca sequencia da remessa por mês
         /// </summary>
-        public static long BuscaSequenciaRemessaPorMes(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI, System.DateTime pData)
+        public static long BuscaSequenciaRemessaPorMes(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaEDI, System.DateTime pData)
         {
             // Unlike BuscaSequenciaRemessa, this one always needs a date, which it passes to the
             // month-based lookup.
@@ -410,7 +410,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pTipoMensagem">Tipo de mensagem entre log de sucesso, aviso e erro.</param>
         /// <param name="pObservacao">Observação para o lote caso necessário.</param>
         public static DrateVio.Virtual.Types.LoteExportacaoEdi CreateGenericWithLog(
-            PelvivioConnection pConexao,
+            AvaConnection pConexao,
             int pGrupo, int pEmpresa, List<string> pMensagens,
             int pTipoMensagem, string pObservacao = null)
         {
@@ -436,7 +436,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pTipoMensagem">Tipo de mensagem entre log de sucesso, aviso e erro.</param>
         /// <param name="pObservacao">Observação para o lote caso necessário.</param>
         public static DrateVio.Virtual.Types.LoteExportacaoEdi CreateGenericWithLog(
-            PelvivioConnection pConexao,
+            AvaConnection pConexao,
             int pGrupo, int pEmpresa, List<MessageWithComplement> pMensagens,
             int pTipoMensagem, string pObservacao = null)
         {

@@ -17,7 +17,7 @@ namespace DrateVio.Virtual.BLL
     public class LoteExportacaoEdi_Log
     {
 
-        public PelvivioConnection Conexao
+        public AvaConnection Conexao
         {
             get { return conexao; }
             set { conexao = value; }
@@ -26,7 +26,7 @@ namespace DrateVio.Virtual.BLL
         /// The parameterless constructor leaves this new, unconfigured connection in place until
         /// Conexao is set.
         /// </summary>
-        private PelvivioConnection conexao = new PelvivioConnection();
+        private AvaConnection conexao = new AvaConnection();
 
         /// <summary>
         /// External access method
@@ -38,7 +38,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// External Access Constructor (Used by External Project)
         /// </summary>
-        public LoteExportacaoEdi_Log(PelvivioConnection pConexao)
+        public LoteExportacaoEdi_Log(AvaConnection pConexao)
         {
             this.conexao = pConexao;
         }
@@ -46,7 +46,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Internal Access Constructor
         /// </summary>
-        private static Dal.LoteExportacaoEdi_Log DALFactory(PelvivioConnection pConexao)
+        private static Dal.LoteExportacaoEdi_Log DALFactory(AvaConnection pConexao)
         {
             return new Dal.LoteExportacaoEdi_Log(pConexao);
         }
@@ -60,7 +60,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="psequencia">sequencia</param>
         /// <param name="psequencialog">sequencialog</param>
         /// <returns>Retorna os registros selecionados de LoteExportacaoEdi_Log</returns>
-        public static DrateVio.Virtual.Types.LoteExportacaoEdi_Log Select(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pSequencia, int pSequenciaLog)
+        public static DrateVio.Virtual.Types.LoteExportacaoEdi_Log Select(AvaConnection pConexao, int pGrupo, int pEmpresa, int pSequencia, int pSequenciaLog)
         {
             // The batch number is an int here, while the list overload at the end of this class
             // takes a long.
@@ -86,7 +86,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pconexao">Conexão com o banco de dados</param>
         /// <param name="pLoteExportacaoEdi_Log">Objeto LoteExportacaoEdi_Log</param>
-        public static void Insert(PelvivioConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Log loteExportacaoEdi_Log)
+        public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Log loteExportacaoEdi_Log)
         {
             DALFactory(pConexao).Insert(loteExportacaoEdi_Log);
         }
@@ -108,7 +108,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pempresa">empresa</param>
         /// <param name="psequencia">sequencia</param>
         /// <param name="psequencialog">sequencialog</param>
-        public static void Delete(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pSequencia, int pSequenciaLog)
+        public static void Delete(AvaConnection pConexao, int pGrupo, int pEmpresa, int pSequencia, int pSequenciaLog)
         {
             // The condition matches the full key, including sequencialog, so it removes at most
             // the one log with that key.
@@ -137,7 +137,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         /// <param name="pconexao">Conexão com o banco de dados</param>
         /// <param name="pLoteExportacaoEdi_Log">Objeto LoteExportacaoEdi_Log</param>
-        public static void Update(PelvivioConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Log LoteExportacaoEdi_Log)
+        public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Log LoteExportacaoEdi_Log)
         {
             DALFactory(pConexao).Update(LoteExportacaoEdi_Log);
         }
@@ -155,7 +155,7 @@ namespace DrateVio.Virtual.BLL
         /// Metodo para transforma em insert os dados de LoteExportacaoEdi_Log
         /// </summary>
         /// <param name="pconexao">Conexão com o banco de dados</param>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
 			return DALFactory(pConexao).ExportarRegistros();
         }
@@ -166,7 +166,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pconexao">Conexão com o banco de dados</param>
         /// <param name="pOrderBy">Ordem da exportação</param>
         /// <param name="pRemoverTriggersFk">Informa se serão removidas as triggers de fk</param>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
 			// An empty filter exports all logs.
 			return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -178,7 +178,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pconexao">Conexão com o banco de dados</param>
         /// <param name="pWhere">Filtros da exportação</param>
         /// <param name="pOrderBy">Ordem da exportação</param>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
 			// Triggers are never removed by this overload.
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -191,7 +191,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pWhere">Filtros da exportação</param>
         /// <param name="pOrderBy">Ordem da exportação</param>
         /// <param name="pRemoverTriggersFk">Informa se serão removidas as triggers de fk</param>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }
@@ -238,7 +238,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Metodo para gerar a sequencia de LoteExportacaoEdi_Log
         /// </summary>
-        public static long GeraSequencia(PelvivioConnection pConexao)
+        public static long GeraSequencia(AvaConnection pConexao)
         {
             // Unlike the batch sequence, this one takes no grupo or empresa.
             return DALFactory(pConexao).GeraSequencia();
@@ -255,7 +255,7 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Returns all logs of one batch, not a single one by its full key.
 		/// </summary>
-		public static List<DrateVio.Virtual.Types.LoteExportacaoEdi_Log> Select (PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaLote)
+		public static List<DrateVio.Virtual.Types.LoteExportacaoEdi_Log> Select (AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaLote)
 		{
 			// The DAL object is built directly and not disposed here.
 			return new Dal.LoteExportacaoEdi_Log(pConexao).Select(pGrupo, pEmpresa, pSequenciaLote);

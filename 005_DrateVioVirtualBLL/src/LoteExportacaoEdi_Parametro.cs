@@ -17,7 +17,7 @@ namespace DrateVio.Virtual.BLL
    public class LoteExportacaoEdi_Parametro
    {
 
-		public PelvivioConnection Conexao
+		public AvaConnection Conexao
 		{
 			get { return conexao; }
 			set { conexao = value; }
@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Stays as a fresh connection unless the constructor or the Conexao setter replaces it.
 		/// </summary>
-		private PelvivioConnection conexao = new PelvivioConnection();
+		private AvaConnection conexao = new AvaConnection();
 
 		/// <summary>
       /// External access method
@@ -37,7 +37,7 @@ namespace DrateVio.Virtual.BLL
       /// <summary>
       /// External Access Constructor (Used by External Project)
       /// </summary>
-		public LoteExportacaoEdi_Parametro(PelvivioConnection pConexao)
+		public LoteExportacaoEdi_Parametro(AvaConnection pConexao)
       {
          this.conexao = pConexao;
       }
@@ -45,7 +45,7 @@ namespace DrateVio.Virtual.BLL
       /// <summary>
       /// Internal Access Constructor
       /// </summary>
-		private static Dal.LoteExportacaoEdi_Parametro DALFactory(PelvivioConnection pConexao)
+		private static Dal.LoteExportacaoEdi_Parametro DALFactory(AvaConnection pConexao)
       {
 			return new Dal.LoteExportacaoEdi_Parametro(pConexao);
       }
@@ -59,7 +59,7 @@ namespace DrateVio.Virtual.BLL
       /// <param name="psequencia">sequencia</param>
       /// <param name="psequenciaparametro">sequenciaparametro</param>
       /// <returns>Retorna os registros selecionados de LoteExportacaoEdi_Parametro</returns>
-		public static DrateVio.Virtual.Types.LoteExportacaoEdi_Parametro Select(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequencia, int pSequenciaParametro)
+		public static DrateVio.Virtual.Types.LoteExportacaoEdi_Parametro Select(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequencia, int pSequenciaParametro)
       {
 			// The key is grupo, empresa, batch sequencia and sequenciaparametro. The batch number
 			// is a long, matching the batch class.
@@ -84,7 +84,7 @@ namespace DrateVio.Virtual.BLL
       /// </summary>
       /// <param name="pconexao">Conexão com o banco de dados</param>
       /// <param name="pLoteExportacaoEdi_Parametro">Objeto LoteExportacaoEdi_Parametro</param>
-		public static void Insert(PelvivioConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Parametro loteExportacaoEdi_Parametro)
+		public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Parametro loteExportacaoEdi_Parametro)
       {
 			DALFactory(pConexao).Insert(loteExportacaoEdi_Parametro);
 		}
@@ -106,7 +106,7 @@ namespace DrateVio.Virtual.BLL
       /// <param name="pempresa">empresa</param>
       /// <param name="psequencia">sequencia</param>
       /// <param name="psequenciaparametro">sequenciaparametro</param>
-		public static void Delete(PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequencia, int pSequenciaParametro)
+		public static void Delete(AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequencia, int pSequenciaParametro)
       {
 			// Each clause goes on its own line. All four key fields are used, so only one
 			// parameter matches.
@@ -135,7 +135,7 @@ namespace DrateVio.Virtual.BLL
 		/// </summary>
 		/// <param name="pconexao">Conexão com o banco de dados</param>
 		/// <param name="pLoteExportacaoEdi_Parametro">Objeto LoteExportacaoEdi_Parametro</param>
-		public static void Update(PelvivioConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Parametro LoteExportacaoEdi_Parametro)
+		public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Parametro LoteExportacaoEdi_Parametro)
 		{
 			DALFactory(pConexao).Update(LoteExportacaoEdi_Parametro);
 		}
@@ -153,7 +153,7 @@ namespace DrateVio.Virtual.BLL
 		/// Metodo para transforma em insert os dados de LoteExportacaoEdi_Parametro
 		/// </summary>
 		/// <param name="pconexao">Conexão com o banco de dados</param>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+		public static List<string> ExportarRegistros(AvaConnection pConexao)
 		{
 			return DALFactory(pConexao).ExportarRegistros();
 		}
@@ -164,7 +164,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pconexao">Conexão com o banco de dados</param>
 		/// <param name="pOrderBy">Ordem da exportação</param>
 		/// <param name="pRemoverTriggersFk">Informa se serão removidas as triggers de fk</param>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			// An empty filter exports all parameters.
 			return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -176,7 +176,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pconexao">Conexão com o banco de dados</param>
 		/// <param name="pWhere">Filtros da exportação</param>
 		/// <param name="pOrderBy">Ordem da exportação</param>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
 		{
 			// This overload always keeps the foreign key triggers.
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -189,7 +189,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pWhere">Filtros da exportação</param>
 		/// <param name="pOrderBy">Ordem da exportação</param>
 		/// <param name="pRemoverTriggersFk">Informa se serão removidas as triggers de fk</param>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
 		}
@@ -236,7 +236,7 @@ namespace DrateVio.Virtual.BLL
       /// <summary>
       /// Metodo para gerar a sequencia de LoteExportacaoEdi_Parametro
       /// </summary>
-      public static long GeraSequencia(PelvivioConnection pConexao)
+      public static long GeraSequencia(AvaConnection pConexao)
       {
          // The sequence takes no grupo, empresa or batch, unlike the batch sequence.
          return DALFactory(pConexao).GeraSequencia();
@@ -253,7 +253,7 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Returns every parameter of one batch. The DAL object is not disposed here.
 		/// </summary>
-		public static List<DrateVio.Virtual.Types.LoteExportacaoEdi_Parametro> Select (PelvivioConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaLote)
+		public static List<DrateVio.Virtual.Types.LoteExportacaoEdi_Parametro> Select (AvaConnection pConexao, int pGrupo, int pEmpresa, long pSequenciaLote)
 		{
 			return new Dal.LoteExportacaoEdi_Parametro(pConexao).Select(pGrupo, pEmpresa, pSequenciaLote);
 		}

@@ -15,7 +15,7 @@ namespace DrateVio.Virtual.BLL
 	public class LoteExportacaoEdi_Registro
 	{
 
-		public PelvivioConnection Conexao
+		public AvaConnection Conexao
 		{
 			get { return conexao; }
 			set { conexao = value; }
@@ -23,7 +23,7 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Stays as a fresh connection until the constructor or the Conexao setter replaces it.
 		/// </summary>
-		private PelvivioConnection conexao = new PelvivioConnection();
+		private AvaConnection conexao = new AvaConnection();
 
 		/// <summary>
       /// External access method
@@ -35,7 +35,7 @@ namespace DrateVio.Virtual.BLL
       /// <summary>
       /// External Access Constructor (Used by External Project)
       /// </summary>
-		public LoteExportacaoEdi_Registro(PelvivioConnection pConexao)
+		public LoteExportacaoEdi_Registro(AvaConnection pConexao)
       {
          this.conexao = pConexao;
       }
@@ -43,7 +43,7 @@ namespace DrateVio.Virtual.BLL
       /// <summary>
       /// Internal Access Constructor
       /// </summary>
-		private static Dal.LoteExportacaoEdi_Registro DALFactory(PelvivioConnection pConexao)
+		private static Dal.LoteExportacaoEdi_Registro DALFactory(AvaConnection pConexao)
       {
 			return new Dal.LoteExportacaoEdi_Registro(pConexao);
       }
@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.BLL
       /// </summary>
       /// <param name="pconexao">Conexão com o banco de dados</param>
       /// <param name="pLoteExportacaoEdi_Registro">Objeto LoteExportacaoEdi_Registro</param>
-		public static void Insert(PelvivioConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Registro loteExportacaoEdi_Registro)
+		public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Registro loteExportacaoEdi_Registro)
       {
 			DALFactory(pConexao).Insert(loteExportacaoEdi_Registro);
 		}
@@ -72,7 +72,7 @@ namespace DrateVio.Virtual.BLL
 		/// </summary>
 		/// <param name="pconexao">Conexão com o banco de dados</param>
 		/// <param name="pLoteExportacaoEdi_Registro">Objeto LoteExportacaoEdi_Registro</param>
-		public static void Update(PelvivioConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Registro LoteExportacaoEdi_Registro)
+		public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.LoteExportacaoEdi_Registro LoteExportacaoEdi_Registro)
 		{
 			DALFactory(pConexao).Update(LoteExportacaoEdi_Registro);
 		}
@@ -90,7 +90,7 @@ namespace DrateVio.Virtual.BLL
 		/// Metodo para transforma em insert os dados de LoteExportacaoEdi_Registro
 		/// </summary>
 		/// <param name="pconexao">Conexão com o banco de dados</param>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+		public static List<string> ExportarRegistros(AvaConnection pConexao)
 		{
 			return DALFactory(pConexao).ExportarRegistros();
 		}
@@ -101,7 +101,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pconexao">Conexão com o banco de dados</param>
 		/// <param name="pOrderBy">Ordem da exportação</param>
 		/// <param name="pRemoverTriggersFk">Informa se serão removidas as triggers de fk</param>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			// An empty filter exports every record.
 			return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
@@ -113,7 +113,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pconexao">Conexão com o banco de dados</param>
 		/// <param name="pWhere">Filtros da exportação</param>
 		/// <param name="pOrderBy">Ordem da exportação</param>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
 		{
 			// This overload never removes the foreign key triggers.
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
@@ -126,7 +126,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pWhere">Filtros da exportação</param>
 		/// <param name="pOrderBy">Ordem da exportação</param>
 		/// <param name="pRemoverTriggersFk">Informa se serão removidas as triggers de fk</param>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
 		}
@@ -173,7 +173,7 @@ namespace DrateVio.Virtual.BLL
       /// <summary>
       /// Metodo para gerar a sequencia de LoteExportacaoEdi_Registro
       /// </summary>
-      public static long GeraSequencia(PelvivioConnection pConexao)
+      public static long GeraSequencia(AvaConnection pConexao)
       {
          // The sequence takes no grupo, empresa or batch.
          return DALFactory(pConexao).GeraSequencia();

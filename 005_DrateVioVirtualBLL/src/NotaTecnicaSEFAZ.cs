@@ -17,10 +17,10 @@ namespace DrateVio.Virtual.BLL
         public NotaTecnicaSEFAZ() : base()
         {}
 
-        public NotaTecnicaSEFAZ(PelvivioConnection pConexao) : base(pConexao)
+        public NotaTecnicaSEFAZ(AvaConnection pConexao) : base(pConexao)
         {}
 
-        private static DAL.NotaTecnicaSEFAZ DALFactory(PelvivioConnection pConexao)
+        private static DAL.NotaTecnicaSEFAZ DALFactory(AvaConnection pConexao)
         {
             return new DAL.NotaTecnicaSEFAZ(pConexao);
         }
@@ -28,7 +28,7 @@ namespace DrateVio.Virtual.BLL
         /// Static path passes no column list, so the DAL picks its own columns; the instance
         /// overload passes the columns added through AddColumn.
         /// </summary>
-        public static Types.NotaTecnicaSEFAZ Select(PelvivioConnection pConexao, string pNome, int pTipoDocumento)
+        public static Types.NotaTecnicaSEFAZ Select(AvaConnection pConexao, string pNome, int pTipoDocumento)
         {
             return DALFactory(pConexao).Select(pNome, pTipoDocumento);
         }
@@ -43,7 +43,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.NotaTecnicaSEFAZ notaTecnicaSEFAZ)
+        public static void Insert(AvaConnection pConexao, Types.NotaTecnicaSEFAZ notaTecnicaSEFAZ)
         {
             DALFactory(pConexao).Insert(notaTecnicaSEFAZ);
         }
@@ -58,7 +58,7 @@ namespace DrateVio.Virtual.BLL
         /// 'O''Brien'. A null name is treated as empty and matches only rows whose name is the
         /// empty string.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, string pNome, int pTipoDocumento)
+        public static void Delete(AvaConnection pConexao, string pNome, int pTipoDocumento)
         {
             // Each condition goes on its own line, and every line after the first begins with AND,
             // so the condition order must be kept when adding fields.
@@ -74,7 +74,7 @@ namespace DrateVio.Virtual.BLL
             Delete(Conexao, pNome, pTipoDocumento);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.NotaTecnicaSEFAZ NotaTecnicaSEFAZ)
+        public static void Update(AvaConnection pConexao, Types.NotaTecnicaSEFAZ NotaTecnicaSEFAZ)
         {
             DALFactory(pConexao).Update(NotaTecnicaSEFAZ);
         }
@@ -85,22 +85,22 @@ namespace DrateVio.Virtual.BLL
         }
 
 		#region === Exportação de Carga Inicial
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+		public static List<string> ExportarRegistros(AvaConnection pConexao)
 		{
 			return DALFactory(pConexao).ExportarRegistros();
 		}
 		/// <summary>
 		/// An empty where string means no filter, so this exports every row in the given order.
 		/// </summary>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
 		}
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
 		{
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy);
 		}
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
 		}
@@ -126,7 +126,7 @@ namespace DrateVio.Virtual.BLL
         /// Returns the next value from the table's sequence, taken from the database, so two calls
         /// never share a value within the same sequence.
         /// </summary>
-        public static long GeraSequencia(PelvivioConnection pConexao)
+        public static long GeraSequencia(AvaConnection pConexao)
         {
             return DALFactory(pConexao).GeraSequencia();
         }
@@ -195,7 +195,7 @@ namespace DrateVio.Virtual.BLL
         /// Static entry points build a short-lived instance over the caller's connection and
         /// dispose it after the install.
         /// </summary>
-        public static bool ImplementarNTCTe(PelvivioConnection pConexao, Types.Enums.NTCTeSefaz pNomeNT, Types.Enums.Ambiente pAmbientenEmissao)
+        public static bool ImplementarNTCTe(AvaConnection pConexao, Types.Enums.NTCTeSefaz pNomeNT, Types.Enums.Ambiente pAmbientenEmissao)
         {
             using (var nca = new NotaTecnicaSEFAZ(pConexao))
             {
@@ -203,7 +203,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static bool ImplementarNTNFe(PelvivioConnection pConexao, Types.Enums.NTNFeSefaz pNomeNT, Types.Enums.Ambiente pAmbientenEmissao)
+        public static bool ImplementarNTNFe(AvaConnection pConexao, Types.Enums.NTNFeSefaz pNomeNT, Types.Enums.Ambiente pAmbientenEmissao)
         {
             using (var nca = new NotaTecnicaSEFAZ(pConexao))
             {
@@ -211,7 +211,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static bool ImplementarNTMDFe(PelvivioConnection pConexao, Types.Enums.NTMDFeSefaz pNomeNT, Types.Enums.Ambiente pAmbientenEmissao)
+        public static bool ImplementarNTMDFe(AvaConnection pConexao, Types.Enums.NTMDFeSefaz pNomeNT, Types.Enums.Ambiente pAmbientenEmissao)
         {
             using (var nca = new NotaTecnicaSEFAZ(pConexao))
             {

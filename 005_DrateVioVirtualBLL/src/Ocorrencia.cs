@@ -16,14 +16,14 @@ namespace DrateVio.Virtual.BLL
         public Ocorrencia() : base()
         {}
 
-        public Ocorrencia(PelvivioConnection pConexao) : base(pConexao)
+        public Ocorrencia(AvaConnection pConexao) : base(pConexao)
         {}
 
-        private static DAL.Ocorrencia DALFactory(PelvivioConnection pConexao)
+        private static DAL.Ocorrencia DALFactory(AvaConnection pConexao)
         {
             return new DAL.Ocorrencia(pConexao);
         }
-        public static Types.Ocorrencia Select(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pCodigo)
+        public static Types.Ocorrencia Select(AvaConnection pConexao, int pGrupo, int pEmpresa, int pCodigo)
         {
             return DALFactory(pConexao).Select(pGrupo, pEmpresa, pCodigo);
         }
@@ -40,7 +40,7 @@ namespace DrateVio.Virtual.BLL
         /// pCodigo is accepted but only group and company reach the DAL, so every code for that
         /// pair resolves to the same record.
         /// </summary>
-        public static Types.Ocorrencia SelectOcorrenciaEasyDoc(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pCodigo)
+        public static Types.Ocorrencia SelectOcorrenciaEasyDoc(AvaConnection pConexao, int pGrupo, int pEmpresa, int pCodigo)
         {
             return DALFactory(pConexao).SelectOcorrenciaEasyDoc(pGrupo, pEmpresa);
         }
@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.Ocorrencia ocorrencia)
+        public static void Insert(AvaConnection pConexao, Types.Ocorrencia ocorrencia)
         {
             DALFactory(pConexao).Insert(ocorrencia);
         }
@@ -67,7 +67,7 @@ namespace DrateVio.Virtual.BLL
         /// All keys are ints, so they are formatted straight into the filter without quoting; a
         /// zero value matches only rows stored with zero.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pCodigo)
+        public static void Delete(AvaConnection pConexao, int pGrupo, int pEmpresa, int pCodigo)
         {
             StringBuilder where = new StringBuilder();
 			
@@ -82,7 +82,7 @@ namespace DrateVio.Virtual.BLL
             Delete(Conexao, pGrupo, pEmpresa, pCodigo);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.Ocorrencia Ocorrencia)
+        public static void Update(AvaConnection pConexao, Types.Ocorrencia Ocorrencia)
         {
             DALFactory(pConexao).Update(Ocorrencia);
         }
@@ -93,7 +93,7 @@ namespace DrateVio.Virtual.BLL
         }
 
 		#region === Exportação de Carga Inicial
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+		public static List<string> ExportarRegistros(AvaConnection pConexao)
 		{
 			return DALFactory(pConexao).ExportarRegistros();
 		}
@@ -101,15 +101,15 @@ namespace DrateVio.Virtual.BLL
 		/// Passing an empty where exports the whole table; pRemoverTriggersFk is forwarded
 		/// unchanged for the DAL to apply.
 		/// </summary>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
 		}
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
 		{
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy);
 		}
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
 		}

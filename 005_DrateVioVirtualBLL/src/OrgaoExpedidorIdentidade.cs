@@ -16,10 +16,10 @@ namespace DrateVio.Virtual.BLL
         public OrgaoExpedidorIdentidade() : base()
         {}
 
-        public OrgaoExpedidorIdentidade(PelvivioConnection pConexao) : base(pConexao)
+        public OrgaoExpedidorIdentidade(AvaConnection pConexao) : base(pConexao)
         {}
 
-        private static DAL.OrgaoExpedidorIdentidade DALFactory(PelvivioConnection pConexao)
+        private static DAL.OrgaoExpedidorIdentidade DALFactory(AvaConnection pConexao)
         {
             return new DAL.OrgaoExpedidorIdentidade(pConexao);
         }
@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.BLL
         /// With no column list the DAL chooses the columns; the instance overload limits them to
         /// those added with AddColumn.
         /// </summary>
-        public static Types.OrgaoExpedidorIdentidade Select(PelvivioConnection pConexao, int pid)
+        public static Types.OrgaoExpedidorIdentidade Select(AvaConnection pConexao, int pid)
         {
             return DALFactory(pConexao).Select(pid);
         }
@@ -40,7 +40,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.OrgaoExpedidorIdentidade orgaoExpedidorIdentidade)
+        public static void Insert(AvaConnection pConexao, Types.OrgaoExpedidorIdentidade orgaoExpedidorIdentidade)
         {
             DALFactory(pConexao).Insert(orgaoExpedidorIdentidade);
         }
@@ -54,7 +54,7 @@ namespace DrateVio.Virtual.BLL
         /// Removes at most the row with this id; an id with no row deletes nothing at the level of
         /// the filter.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, int pid)
+        public static void Delete(AvaConnection pConexao, int pid)
         {
             StringBuilder where = new StringBuilder();
 			
@@ -67,7 +67,7 @@ namespace DrateVio.Virtual.BLL
             Delete(Conexao, pid);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.OrgaoExpedidorIdentidade OrgaoExpedidorIdentidade)
+        public static void Update(AvaConnection pConexao, Types.OrgaoExpedidorIdentidade OrgaoExpedidorIdentidade)
         {
             DALFactory(pConexao).Update(OrgaoExpedidorIdentidade);
         }
@@ -78,22 +78,22 @@ namespace DrateVio.Virtual.BLL
         }
 
 		#region === Exportação de Carga Inicial
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+		public static List<string> ExportarRegistros(AvaConnection pConexao)
 		{
 			return DALFactory(pConexao).ExportarRegistros();
 		}
 		/// <summary>
 		/// An empty where string exports every row in the given order.
 		/// </summary>
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
 		}
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
 		{
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy);
 		}
-		public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+		public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
 		{
 			return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
 		}

@@ -11,24 +11,24 @@ namespace DrateVio.Virtual.BLL
     /// </summary>
     public class PadraoEdi
     {
-        private PelvivioConnection conexao = new PelvivioConnection();
+        private AvaConnection conexao = new AvaConnection();
 
         public PadraoEdi()
         {
         }
 
-        public PelvivioConnection Conexao
+        public AvaConnection Conexao
         {
             get { return conexao; }
             set { conexao = value; }
         }
 
-        private static DAL.PadraoEdi DALFactory(PelvivioConnection pConexao)
+        private static DAL.PadraoEdi DALFactory(AvaConnection pConexao)
         {
             return new DAL.PadraoEdi(pConexao);
         }
         
-        public static Types.PadraoEdi Select(PelvivioConnection pConexao, int pSequencia)
+        public static Types.PadraoEdi Select(AvaConnection pConexao, int pSequencia)
         {
             try
             {
@@ -40,7 +40,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static List<Types.PadraoEdi> SelectAll(PelvivioConnection pConexao)
+        public static List<Types.PadraoEdi> SelectAll(AvaConnection pConexao)
         {
             try
             {
@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.PadraoEdi padraoEdi)
+        public static void Insert(AvaConnection pConexao, Types.PadraoEdi padraoEdi)
         {
             try
             {
@@ -65,7 +65,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static void Delete(PelvivioConnection pConexao, int pSequencia)
+        public static void Delete(AvaConnection pConexao, int pSequencia)
         {
             // The builder is created outside the try, so only failures while building or running
             // the delete go through the rethrow.
@@ -82,7 +82,7 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.PadraoEdi PadraoEdi)
+        public static void Update(AvaConnection pConexao, Types.PadraoEdi PadraoEdi)
         {
             try
             {
@@ -95,22 +95,22 @@ namespace DrateVio.Virtual.BLL
         }
 
         #region === Exportação de Carga Inicial
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
         /// <summary>
         /// The where filter is empty, so every layout is exported in the given order.
         /// </summary>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy);
         }
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy);
         }
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
         }

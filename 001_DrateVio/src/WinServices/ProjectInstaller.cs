@@ -190,7 +190,7 @@ namespace DrateVio.WinServices
         {
             try
             {
-                Generico.TentaConectar(new PelvivioConnection(providerName, connStr.ToString()));
+                Generico.TentaConectar(new AvaConnection(providerName, connStr.ToString()));
             }
             catch (Exception)
             {

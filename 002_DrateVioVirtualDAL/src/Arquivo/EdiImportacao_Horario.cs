@@ -22,7 +22,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
         /// Binds this factory to one table through the base class; every query built below is
         /// filtered against the schema and table set here.
         /// </summary>
-        public EdiImportacao_Horario(PelvivioConnection pConexao)
+        public EdiImportacao_Horario(AvaConnection pConexao)
              : base(pConexao)
         {
             // Schema and table must match the database object exactly, since the base Select

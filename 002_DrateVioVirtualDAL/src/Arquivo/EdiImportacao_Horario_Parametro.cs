@@ -22,7 +22,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
         /// Binds this factory to one table; the base class reads Schema and Tabela to build each
         /// query.
         /// </summary>
-        public EdiImportacao_Horario_Parametro(PelvivioConnection pConexao)
+        public EdiImportacao_Horario_Parametro(AvaConnection pConexao)
              : base(pConexao)
         {
             // Schema and table name must match the database object, because the base Select builds

@@ -22,7 +22,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
         /// Binds this factory to one table; the base class uses Schema and Tabela when it builds
         /// each query.
         /// </summary>
-        public EdiImportacao_processado(PelvivioConnection pConexao)
+        public EdiImportacao_processado(AvaConnection pConexao)
              : base(pConexao)
         {
             // These names are passed into the generated query as they stand, so they must match

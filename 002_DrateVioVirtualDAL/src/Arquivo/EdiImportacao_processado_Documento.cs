@@ -22,7 +22,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
         /// Binds this factory to one table; unlike its sibling tables, its key is an int rather
         /// than a long.
         /// </summary>
-        public EdiImportacao_processado_Documento(PelvivioConnection pConexao)
+        public EdiImportacao_processado_Documento(AvaConnection pConexao)
              : base(pConexao)
         {
             // Schema and table must match the database object, since queries are built from them.

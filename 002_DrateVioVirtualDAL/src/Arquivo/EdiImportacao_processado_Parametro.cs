@@ -21,7 +21,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
         /// <summary>
         /// Binds this factory to one table; the base class reads Schema and Tabela for each query.
         /// </summary>
-        public EdiImportacao_processado_Parametro(PelvivioConnection pConexao)
+        public EdiImportacao_processado_Parametro(AvaConnection pConexao)
              : base(pConexao)
         {
             // Names must match the database object exactly, because the base Select builds its

@@ -200,7 +200,7 @@ namespace DrateVio.Virtual.DAL.BancoDados
 			catch (Exception ex)
 			{
 				Generico.GravaLog(ex, cmd.CommandText, pConnection);
-				throw new AvaSqlException(ex, cmd.CommandText);
+				throw new PelvivioSqlException(ex, cmd.CommandText);
 			}
 			finally
 			{

@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// Binds this factory to one table; the base class builds its queries from the Schema and
         /// Tabela set here.
         /// </summary>
-        public AdministradoraCotacaoEletronica_Configuracao(PelvivioConnection pConexao)
+        public AdministradoraCotacaoEletronica_Configuracao(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case schema and table, matching how PostgreSQL stores unquoted identifiers.

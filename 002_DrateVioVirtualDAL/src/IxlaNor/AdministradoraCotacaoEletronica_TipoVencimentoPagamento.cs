@@ -22,7 +22,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// Binds this factory to one table; the namespace spelling IxlaNor differs from the
         /// IxlaNor namespace used by its sibling tables.
         /// </summary>
-        public AdministradoraCotacaoEletronica_TipoVencimentoPagamento(PelvivioConnection pConexao)
+        public AdministradoraCotacaoEletronica_TipoVencimentoPagamento(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case names are used as they are stored in PostgreSQL, where unquoted

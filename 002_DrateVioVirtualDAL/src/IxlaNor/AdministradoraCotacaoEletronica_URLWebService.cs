@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// Binds this factory to one table. Its key lookup filters on
         /// idadministradoracotacaoeletronica, not on an id column.
         /// </summary>
-        public AdministradoraCotacaoEletronica_URLWebService(PelvivioConnection pConexao)
+        public AdministradoraCotacaoEletronica_URLWebService(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case names, as PostgreSQL stores unquoted identifiers.

@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// <summary>
         /// Binds this factory to one table; the key overloads use an int8 id.
         /// </summary>
-        public Afretamento_Parametro(PelvivioConnection pConexao)
+        public Afretamento_Parametro(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case identifiers, matching how PostgreSQL stores unquoted names.

@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// <summary>
         /// Binds this factory to one table; the key lookup by id is long/int8.
         /// </summary>
-        public Conhecimento_Parametro(PelvivioConnection pConexao)
+        public Conhecimento_Parametro(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case identifiers, as PostgreSQL stores unquoted names.

@@ -67,7 +67,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // Only quotes in situation 3 count as pending here.
             sql.AppendLine(@"AND situacao = 3 ");
 
-            return Generico.SelectByQueryString<List<Tipagem.CotacaoEletronica>>(AvaConection, sql.ToString());
+            return Generico.SelectByQueryString<List<Tipagem.CotacaoEletronica>>(PelvivioConection, sql.ToString());
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // must match the order of Append calls.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_enviarcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarEnviarCotacaoEletronica>(AvaConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarEnviarCotacaoEletronica>(PelvivioConection, sql);
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_processar_enviarcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarEnviarCotacaoEletronica>(AvaConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarEnviarCotacaoEletronica>(PelvivioConection, sql);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_produto(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoProdutoCotacaoEletronica>>(AvaConection, sql);
+            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoProdutoCotacaoEletronica>>(PelvivioConection, sql);
         }
 
 
@@ -133,7 +133,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_processar_consultarcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarConsultaCotacaoEletronica>(AvaConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarConsultaCotacaoEletronica>(PelvivioConection, sql);
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // function.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_fecharcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoFecharCotacaoEletronica>>(AvaConection, sql);
+            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoFecharCotacaoEletronica>>(PelvivioConection, sql);
         }
 
 
@@ -165,7 +165,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_usuariocomprador(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarCadastrarUsuarioComprador>(AvaConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarCadastrarUsuarioComprador>(PelvivioConection, sql);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // calling RetornarFecharCotacaoEletronica.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_valida_fecharcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornoValidaFecharCotacao>(AvaConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornoValidaFecharCotacao>(PelvivioConection, sql);
         }
     }
 

@@ -24,7 +24,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// <summary>
         /// Binds this factory to one table, keyed by grupo and empresa with no surrogate id.
         /// </summary>
-        public Empresa_Configuracao(PelvivioConnection pConexao)
+        public Empresa_Configuracao(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case identifiers match PostgreSQL's folding of unquoted names; the message

@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// <summary>
         /// Binds this factory to one table; the key lookup uses an int8 id.
         /// </summary>
-        public ManifestoEletronico_Parametro(PelvivioConnection pConexao)
+        public ManifestoEletronico_Parametro(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case identifiers, as PostgreSQL stores unquoted names.

@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// <summary>
         /// Binds this factory to one table; the key lookup uses an int8 id.
         /// </summary>
-        public Manifesto_Parametro(PelvivioConnection pConexao)
+        public Manifesto_Parametro(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case identifiers, as stored by PostgreSQL for unquoted names.

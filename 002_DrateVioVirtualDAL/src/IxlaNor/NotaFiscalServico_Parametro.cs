@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         /// <summary>
         /// Binds this factory to one table; the key lookup uses an int8 id.
         /// </summary>
-        public NotaFiscalServico_Parametro(PelvivioConnection pConexao)
+        public NotaFiscalServico_Parametro(AvaConnection pConexao)
              : base(pConexao)
         {
             // Lower-case identifiers, matching PostgreSQL's storage of unquoted names.

@@ -15,7 +15,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public FilaImportacaoXmlNFPribedex_Xml(PelvivioConnection pConexao)
+        public FilaImportacaoXmlNFPribedex_Xml(AvaConnection pConexao)
             : base(pConexao)
         {
             // Schema and table name tell the inherited Select helpers which table they query.

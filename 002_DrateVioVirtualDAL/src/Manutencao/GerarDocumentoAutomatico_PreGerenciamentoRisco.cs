@@ -17,7 +17,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public GerarDocumentoAutomatico_PreGerenciamentoRisco(PelvivioConnection pConexao)
+        public GerarDocumentoAutomatico_PreGerenciamentoRisco(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Schema = "manutencao";
@@ -90,7 +90,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public GerarDocumentoAutomatico_PreGerenciamentoRisco_Aviso(PelvivioConnection pConexao)
+        public GerarDocumentoAutomatico_PreGerenciamentoRisco_Aviso(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Schema = "manutencao";
@@ -179,7 +179,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public GerarDocumentoAutomatico_PreGerenciamentoRisco_Xml(PelvivioConnection pConexao)
+        public GerarDocumentoAutomatico_PreGerenciamentoRisco_Xml(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Schema = "manutencao";

@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public GerenciamentoServico(PelvivioConnection pConexao)
+        public GerenciamentoServico(AvaConnection pConexao)
             : base(pConexao)
         {
             // This table is keyed by codigoservico instead of an id column.
@@ -79,7 +79,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public GerenciamentoServico_Parametro(PelvivioConnection pConexao)
+        public GerenciamentoServico_Parametro(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Schema = "manutencao";
@@ -132,7 +132,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public GerenciamentoServico_Parametro_Lista(PelvivioConnection pConexao) :
+        public GerenciamentoServico_Parametro_Lista(AvaConnection pConexao) :
             base(pConexao)
         {
             this.Schema = "manutencao";

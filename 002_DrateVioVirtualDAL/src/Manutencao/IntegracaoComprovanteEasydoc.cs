@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public IntegracaoComprovanteEasydoc(PelvivioConnection pConexao)
+        public IntegracaoComprovanteEasydoc(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Schema = "manutencao";

@@ -15,7 +15,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
         /// Construtor da classe
         /// </summary>
         /// <param name="pConexao">Conexão com o Banco de Dados desejado</param>
-        public Integracaofusion_Carga(PelvivioConnection pConexao)
+        public Integracaofusion_Carga(AvaConnection pConexao)
             : base(pConexao)
         {
             this.Schema = "manutencao";

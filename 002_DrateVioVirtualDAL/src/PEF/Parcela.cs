@@ -87,7 +87,7 @@ namespace DrateVio.Virtual.DAL.PEF
             // and the statement ends with no trailing newline.
             sql.AppendLine("WHERE ").Append(where.ToString());
             List<ContaAPagar> lista = new List<ContaAPagar>();
-            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(AvaConection, sql.ToString());
+            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, sql.ToString());
             // Each item carries grupo and empresa from the arguments because the query selects
             // only filial, unidade and sequencia. An empty result gives an empty list, never null.
             while (r.Read() == true)
@@ -126,7 +126,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             List<long> lista = new List<long>();
 
-            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(AvaConection, sql.ToString());
+            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, sql.ToString());
             while (r.Read() == true)
             {
                 lista.Add(Convert.ToInt64(r["sequencia"]));
@@ -161,7 +161,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             List<long> lista = new List<long>();
 
-            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(AvaConection, sql.ToString());
+            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, sql.ToString());
             while (r.Read() == true)
             {
                 lista.Add(Convert.ToInt64(r["sequencia"]));
@@ -176,7 +176,7 @@ namespace DrateVio.Virtual.DAL.PEF
         /// </summary>
         public string ObterSituacaoAdministradora(Adiministradora pAdministradora, string pVersao, SituacaoParcela pSituacaoInterna)
         {
-            using(AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(AvaConection))
+            using(AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
             {
                 return situacao.ObterSituacaoAdministradora(pAdministradora, pVersao, (int)pSituacaoInterna, 2);
             }
@@ -188,7 +188,7 @@ namespace DrateVio.Virtual.DAL.PEF
         public SituacaoParcela ObterSituacaoInterna(Adiministradora pAdministradora, string pVersao, string pSituacaoAdministradora)
         {
             string sit;
-            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(AvaConection))
+            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
             {
                 sit = situacao.ObterSituacaoInterna(pAdministradora, pVersao, pSituacaoAdministradora, 2);
             }

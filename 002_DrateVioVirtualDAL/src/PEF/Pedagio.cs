@@ -30,7 +30,7 @@ namespace DrateVio.Virtual.DAL.PEF
         /// <param name="pSituacaoInterna">Enum de PEF SituacaoPedagio</param>
         public string ObterSituacaoAdministradora(Adiministradora pAdministradora, string pVersao, SituacaoPedagio pSituacaoInterna)
         {
-            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(AvaConection))
+            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
             {
                 // Category 3 keeps toll statuses apart from instalment statuses (2) that may share
                 // the same codes.
@@ -46,7 +46,7 @@ namespace DrateVio.Virtual.DAL.PEF
         public SituacaoPedagio ObterSituacaoInterna(Adiministradora pAdministradora, string pVersao, string pSituacaoAdministradora)
         {
             string sit;
-            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(AvaConection))
+            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
             {
                 sit = situacao.ObterSituacaoInterna(pAdministradora, pVersao, pSituacaoAdministradora, 3);
             }

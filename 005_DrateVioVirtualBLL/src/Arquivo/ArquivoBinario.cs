@@ -27,13 +27,13 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// Construtor da BLL
         /// </summary>
         /// <param name="pConexao">Conexão que será usada na BLL</param>
-        public ArquivoBinario(PelvivioConnection pConexao) : base(pConexao) { }
+        public ArquivoBinario(AvaConnection pConexao) : base(pConexao) { }
 
         /// <summary>
         /// Each call builds a new DAL on the given connection; instance methods pass this.Conexao
         /// so all work shares the BLL's connection.
         /// </summary>
-        private static DAL.ArquivoBinario DALFactory(PelvivioConnection pConexao)
+        private static DAL.ArquivoBinario DALFactory(AvaConnection pConexao)
         {
             return new DAL.ArquivoBinario(pConexao);
         }
@@ -45,7 +45,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// <summary>
         /// Builds a DAL and returns null without querying; callers get null for any id.
         /// </summary>
-        public static Types.arquivo.ArquivoBinario Select(PelvivioConnection pConexao, long pid)
+        public static Types.arquivo.ArquivoBinario Select(AvaConnection pConexao, long pid)
         {
             DAL.ArquivoBinario DAL = DALFactory(pConexao);
             return null;
@@ -66,7 +66,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.arquivo.ArquivoBinario arquivobinario)
+        public static void Insert(AvaConnection pConexao, Types.arquivo.ArquivoBinario arquivobinario)
         {
             DALFactory(pConexao).Insert(arquivobinario);
         }
@@ -80,7 +80,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// The id is formatted as a number into the filter text, so only that single record's id
         /// ends up in the condition.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, long pid)
+        public static void Delete(AvaConnection pConexao, long pid)
         {
             StringBuilder where = new StringBuilder();
             where.AppendLine(string.Format("id = {0}", pid));
@@ -92,7 +92,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             Delete(this.Conexao, pid);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.arquivo.ArquivoBinario Arquivobinario)
+        public static void Update(AvaConnection pConexao, Types.arquivo.ArquivoBinario Arquivobinario)
         {
             DALFactory(pConexao).Update(Arquivobinario);
         }
@@ -102,7 +102,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             Update(this.Conexao, Arquivobinario);
         }
 
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
@@ -110,7 +110,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// <summary>
         /// An empty filter is passed, so every record is exported in the given order.
         /// </summary>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
         }
@@ -118,12 +118,12 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// <summary>
         /// Foreign-key triggers are kept (false) in this overload.
         /// </summary>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -27,9 +27,9 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// Construtor da BLL
         /// </summary>
         /// <param name="pConexao">Conexão que será usada na BLL</param>
-        public FilaImpressao_Documento(PelvivioConnection pConexao) : base(pConexao) { }
+        public FilaImpressao_Documento(AvaConnection pConexao) : base(pConexao) { }
 
-        private static DAL.Arquivo.FilaImpressao_Documento DALFactory(PelvivioConnection pConexao)
+        private static DAL.Arquivo.FilaImpressao_Documento DALFactory(AvaConnection pConexao)
         {
             return new DAL.Arquivo.FilaImpressao_Documento(pConexao);
         }
@@ -41,7 +41,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// <summary>
         /// Uses a DAL that is not disposed, unlike the instance Select, and reads all columns.
         /// </summary>
-        public static Types.Arquivo.FilaImpressao_Documento Select(PelvivioConnection pConexao, long pid)
+        public static Types.Arquivo.FilaImpressao_Documento Select(AvaConnection pConexao, long pid)
         {
             return DALFactory(pConexao).Select(pid);
         }
@@ -58,7 +58,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.Arquivo.FilaImpressao_Documento filaImpressao_Documento)
+        public static void Insert(AvaConnection pConexao, Types.Arquivo.FilaImpressao_Documento filaImpressao_Documento)
         {
             DALFactory(pConexao).Insert(filaImpressao_Documento);
         }
@@ -68,7 +68,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             Insert(this.Conexao, filaImpressao_Documento);
         }
 
-        public static void Delete(PelvivioConnection pConexao, long pid)
+        public static void Delete(AvaConnection pConexao, long pid)
         {
             StringBuilder where = new StringBuilder();
             where.AppendLine(string.Format("id = {0}", pid));
@@ -80,7 +80,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             Delete(this.Conexao, pid);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.Arquivo.FilaImpressao_Documento FilaImpressao_Documento)
+        public static void Update(AvaConnection pConexao, Types.Arquivo.FilaImpressao_Documento FilaImpressao_Documento)
         {
             DALFactory(pConexao).Update(FilaImpressao_Documento);
         }
@@ -90,22 +90,22 @@ namespace DrateVio.Virtual.BLL.Arquivo
             Update(this.Conexao, FilaImpressao_Documento);
         }
 
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
 
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
         }
 
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -24,13 +24,13 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// Construtor da BLL
         /// </summary>
         /// <param name="pConexao">Conexão que será usada na BLL</param>
-        public FilaImpressao_Parametro(PelvivioConnection pConexao) : base(pConexao) { }
+        public FilaImpressao_Parametro(AvaConnection pConexao) : base(pConexao) { }
 
         /// <summary>
         /// A new DAL is built on each call; instance methods pass this.Conexao so they share the
         /// BLL's connection.
         /// </summary>
-        private static DAL.Arquivo.FilaImpressao_Parametro DALFactory(PelvivioConnection pConexao)
+        private static DAL.Arquivo.FilaImpressao_Parametro DALFactory(AvaConnection pConexao)
         {
             return new DAL.Arquivo.FilaImpressao_Parametro(pConexao);
         }
@@ -42,7 +42,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// <summary>
         /// Uses a DAL that is not disposed, unlike the instance Select, and reads all columns.
         /// </summary>
-        public static Types.Arquivo.FilaImpressao_Parametro Select(PelvivioConnection pConexao, long pid)
+        public static Types.Arquivo.FilaImpressao_Parametro Select(AvaConnection pConexao, long pid)
         {
             return DALFactory(pConexao).Select(pid);
         }
@@ -62,7 +62,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.Arquivo.FilaImpressao_Parametro filaImpressao_Parametro)
+        public static void Insert(AvaConnection pConexao, Types.Arquivo.FilaImpressao_Parametro filaImpressao_Parametro)
         {
             DALFactory(pConexao).Insert(filaImpressao_Parametro);
         }
@@ -76,7 +76,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// The numeric id is formatted into the filter text, so the condition matches that single
         /// id.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, long pid)
+        public static void Delete(AvaConnection pConexao, long pid)
         {
             StringBuilder where = new StringBuilder();
             where.AppendLine(string.Format("id = {0}", pid));
@@ -88,7 +88,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             Delete(this.Conexao, pid);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.Arquivo.FilaImpressao_Parametro FilaImpressao_Parametro)
+        public static void Update(AvaConnection pConexao, Types.Arquivo.FilaImpressao_Parametro FilaImpressao_Parametro)
         {
             DALFactory(pConexao).Update(FilaImpressao_Parametro);
         }
@@ -98,7 +98,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
             Update(this.Conexao, FilaImpressao_Parametro);
         }
 
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
@@ -106,7 +106,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// <summary>
         /// An empty filter is passed, so every parameter record is exported in the given order.
         /// </summary>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
         }
@@ -114,12 +114,12 @@ namespace DrateVio.Virtual.BLL.Arquivo
         /// <summary>
         /// Foreign-key triggers are kept (false) in this overload.
         /// </summary>
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<string> ExportarRegistros(PelvivioConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -13,7 +13,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2
         /// <summary>
         /// Classe de conexao com o banco de dados, a propriedade Context armazena o contexto definido
         /// </summary>
-        PelvivioConnection Conexao
+        AvaConnection Conexao
         {
             // Both accessors are required, so an implementation cannot expose the connection as
             // read-only; callers may swap it after construction.

@@ -20,7 +20,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2
         /// <summary>
         /// Classe de conexao com o banco de dados, a propriedade Context armazena o contexto definido
         /// </summary>
-        PelvivioConnection Conexao
+        AvaConnection Conexao
         {
             // Both accessors are required; the connection is injected through this property, not
             // through a constructor.

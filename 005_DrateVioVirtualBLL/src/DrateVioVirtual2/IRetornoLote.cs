@@ -17,7 +17,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2
         /// <summary>
         /// Classe de conexao com o banco de dados, a propriedade Context armazena o contexto definido
         /// </summary>
-        PelvivioConnection Conexao
+        AvaConnection Conexao
         {
             // Settable, so one instance may be reused against another database connection.
             get;

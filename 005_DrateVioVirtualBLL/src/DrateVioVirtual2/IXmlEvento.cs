@@ -12,7 +12,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2
         /// <summary>
         /// Classe de conexao com o banco de dados, a propriedade Context armazena o contexto definido
         /// </summary>
-        PelvivioConnection Conexao
+        AvaConnection Conexao
         {
             // Settable, like the other contracts, before either method is called.
             get;

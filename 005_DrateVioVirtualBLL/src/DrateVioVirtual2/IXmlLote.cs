@@ -11,7 +11,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2
         /// <summary>
         /// Classe de conexao com o banco de dados, a propriedade Context armazena o contexto definido
         /// </summary>
-        PelvivioConnection Conexao
+        AvaConnection Conexao
         {
             get;
             set;

@@ -19,7 +19,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         public CHPLOTXLOCXID()
         { }
 
-        public CHPLOTXLOCXID(PelvivioConnection pConexao) : base(pConexao)
+        public CHPLOTXLOCXID(AvaConnection pConexao) : base(pConexao)
         { }
         #endregion construtores
 
@@ -30,7 +30,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Each call creates a new DAO on the given connection; the static methods never dispose
         /// it.
         /// </summary>
-        private static DAL.InforExchange.CHPLOTXLOCXID DALFactory(PelvivioConnection pConexao)
+        private static DAL.InforExchange.CHPLOTXLOCXID DALFactory(AvaConnection pConexao)
         {
             return new DAL.InforExchange.CHPLOTXLOCXID(pConexao);
         }
@@ -41,7 +41,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Método para retornar determinado registro
         /// </summary>
         /// <returns>tipo solicitado</returns>
-        public static DALTypes.CHPLOTXLOCXID Select(PelvivioConnection pConexao, string pLTLOT, string pLTLOC, string pLTID)
+        public static DALTypes.CHPLOTXLOCXID Select(AvaConnection pConexao, string pLTLOT, string pLTLOC, string pLTID)
         {
             return DALFactory(pConexao).Select(pLTLOT, pLTLOC, pLTID);
         }
@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
         /// <param name="pCHPLOTXLOCXID">objeto com os dados a serem inseridos</param>
-        public static void Insert(PelvivioConnection pConexao, DALTypes.CHPLOTXLOCXID pCHPLOTXLOCXID)
+        public static void Insert(AvaConnection pConexao, DALTypes.CHPLOTXLOCXID pCHPLOTXLOCXID)
         {
             DALFactory(pConexao).Insert(pCHPLOTXLOCXID);
         }
@@ -64,7 +64,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Método para excluir um determinado registro
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
-        public static void Delete(PelvivioConnection pConexao, string pLTLOT, string pLTLOC, string pLTID)
+        public static void Delete(AvaConnection pConexao, string pLTLOT, string pLTLOC, string pLTID)
         {
             // The condition is built as SQL text: null becomes an empty string and single quotes
             // are doubled so the value stays inside its quoted literal.
@@ -87,7 +87,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
         /// <param name="pCHPLOTXLOCXID">objeto com os dados a serem atualizados</param>
-        public static void Update(PelvivioConnection pConexao, DALTypes.CHPLOTXLOCXID pCHPLOTXLOCXID)
+        public static void Update(AvaConnection pConexao, DALTypes.CHPLOTXLOCXID pCHPLOTXLOCXID)
         {
             DALFactory(pConexao).Update(pCHPLOTXLOCXID);
         }

@@ -19,7 +19,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         public CHPORDERDETAIL()
         { }
 
-        public CHPORDERDETAIL(PelvivioConnection pConexao) : base(pConexao)
+        public CHPORDERDETAIL(AvaConnection pConexao) : base(pConexao)
         { }
         #endregion construtores
 
@@ -30,7 +30,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Each call creates a new DAO on the given connection; the static methods never dispose
         /// it.
         /// </summary>
-        private static DAL.InforExchange.CHPORDERDETAIL DALFactory(PelvivioConnection pConexao)
+        private static DAL.InforExchange.CHPORDERDETAIL DALFactory(AvaConnection pConexao)
         {
             return new DAL.InforExchange.CHPORDERDETAIL(pConexao);
         }
@@ -41,7 +41,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Método para retornar determinado registro
         /// </summary>
         /// <returns>tipo solicitado</returns>
-        public static DALTypes.CHPORDERDETAIL Select(PelvivioConnection pConexao, string pODORDER, string pODORDLINENUMB)
+        public static DALTypes.CHPORDERDETAIL Select(AvaConnection pConexao, string pODORDER, string pODORDLINENUMB)
         {
             return DALFactory(pConexao).Select(pODORDER, pODORDLINENUMB);
         }
@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
         /// <param name="pCHPORDERDETAIL">objeto com os dados a serem inseridos</param>
-        public static void Insert(PelvivioConnection pConexao, DALTypes.CHPORDERDETAIL pCHPORDERDETAIL)
+        public static void Insert(AvaConnection pConexao, DALTypes.CHPORDERDETAIL pCHPORDERDETAIL)
         {
             DALFactory(pConexao).Insert(pCHPORDERDETAIL);
         }
@@ -64,7 +64,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Método para excluir um determinado registro
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
-        public static void Delete(PelvivioConnection pConexao, string pODORDER, string pODORDLINENUMB)
+        public static void Delete(AvaConnection pConexao, string pODORDER, string pODORDLINENUMB)
         {
             // Null keys become empty strings and single quotes are doubled before being put into
             // the SQL condition.
@@ -84,7 +84,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
         /// <param name="pCHPORDERDETAIL">objeto com os dados a serem atualizados</param>
-        public static void Update(PelvivioConnection pConexao, DALTypes.CHPORDERDETAIL pCHPORDERDETAIL)
+        public static void Update(AvaConnection pConexao, DALTypes.CHPORDERDETAIL pCHPORDERDETAIL)
         {
             DALFactory(pConexao).Update(pCHPORDERDETAIL);
         }

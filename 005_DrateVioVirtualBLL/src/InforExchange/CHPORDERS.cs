@@ -18,7 +18,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         public CHPORDERS()
         { }
 
-        public CHPORDERS(PelvivioConnection pConexao) : base(pConexao)
+        public CHPORDERS(AvaConnection pConexao) : base(pConexao)
         { }
         #endregion construtores
 
@@ -29,7 +29,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Each call creates a new DAO on the given connection; the static methods never dispose
         /// it.
         /// </summary>
-        private static DAL.InforExchange.CHPORDERS DALFactory(PelvivioConnection pConexao)
+        private static DAL.InforExchange.CHPORDERS DALFactory(AvaConnection pConexao)
         {
             return new DAL.InforExchange.CHPORDERS(pConexao);
         }
@@ -40,7 +40,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Método para retornar determinado registro
         /// </summary>
         /// <returns>tipo solicitado</returns>
-        public static DALTypes.CHPORDERS Select(PelvivioConnection pConexao, string pOHORDER)
+        public static DALTypes.CHPORDERS Select(AvaConnection pConexao, string pOHORDER)
         {
             return DALFactory(pConexao).Select(pOHORDER);
         }
@@ -52,7 +52,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
         /// <param name="pCHPORDERS">objeto com os dados a serem inseridos</param>
-        public static void Insert(PelvivioConnection pConexao, DALTypes.CHPORDERS pCHPORDERS)
+        public static void Insert(AvaConnection pConexao, DALTypes.CHPORDERS pCHPORDERS)
         {
             DALFactory(pConexao).Insert(pCHPORDERS);
         }
@@ -63,7 +63,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Método para excluir um determinado registro
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
-        public static void Delete(PelvivioConnection pConexao, string pOHORDER)
+        public static void Delete(AvaConnection pConexao, string pOHORDER)
         {
             // A null order becomes an empty string and single quotes are doubled, so the delete
             // only matches that exact order value.
@@ -81,7 +81,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
         /// <param name="pCHPORDERS">objeto com os dados a serem atualizados</param>
-        public static void Update(PelvivioConnection pConexao, DALTypes.CHPORDERS pCHPORDERS)
+        public static void Update(AvaConnection pConexao, DALTypes.CHPORDERS pCHPORDERS)
         {
             DALFactory(pConexao).Update(pCHPORDERS);
         }

@@ -17,7 +17,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         public CHPRECEIPT()
         { }
 
-        public CHPRECEIPT(PelvivioConnection pConexao) : base(pConexao)
+        public CHPRECEIPT(AvaConnection pConexao) : base(pConexao)
         { }
         #endregion construtores
 
@@ -28,7 +28,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Each call creates a new DAO on the given connection; the static methods never dispose
         /// it.
         /// </summary>
-        private static DAL.InforExchange.CHPRECEIPT DALFactory(PelvivioConnection pConexao)
+        private static DAL.InforExchange.CHPRECEIPT DALFactory(AvaConnection pConexao)
         {
             return new DAL.InforExchange.CHPRECEIPT(pConexao);
         }
@@ -39,7 +39,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Método para retornar determinado registro
         /// </summary>
         /// <returns>tipo solicitado</returns>
-        public static DALTypes.CHPRECEIPT Select(PelvivioConnection pConexao, string pRCRECEIPT)
+        public static DALTypes.CHPRECEIPT Select(AvaConnection pConexao, string pRCRECEIPT)
         {
             return DALFactory(pConexao).Select(pRCRECEIPT);
         }
@@ -51,7 +51,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
         /// <param name="pCHPRECEIPT">objeto com os dados a serem inseridos</param>
-        public static void Insert(PelvivioConnection pConexao, DALTypes.CHPRECEIPT pCHPRECEIPT)
+        public static void Insert(AvaConnection pConexao, DALTypes.CHPRECEIPT pCHPRECEIPT)
         {
             DALFactory(pConexao).Insert(pCHPRECEIPT);
         }
@@ -62,7 +62,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// Método para excluir um determinado registro
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
-        public static void Delete(PelvivioConnection pConexao, string pRCRECEIPT)
+        public static void Delete(AvaConnection pConexao, string pRCRECEIPT)
         {
             // A null receipt becomes an empty string and single quotes are doubled before being
             // put into the SQL condition.
@@ -80,7 +80,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// </summary>
         /// <param name="pConexao">objeto com a conexão do dratevio</param>
         /// <param name="pCHPRECEIPT">objeto com os dados a serem atualizados</param>
-        public static void Update(PelvivioConnection pConexao, DALTypes.CHPRECEIPT pCHPRECEIPT)
+        public static void Update(AvaConnection pConexao, DALTypes.CHPRECEIPT pCHPRECEIPT)
         {
             DALFactory(pConexao).Update(pCHPRECEIPT);
         }
@@ -140,7 +140,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// <summary>
         /// Método para verificar se um RECEIPT existe ou nao
         /// </summary>
-        public static bool Exists(PelvivioConnection pConexao, string pRCRECEIPT)
+        public static bool Exists(AvaConnection pConexao, string pRCRECEIPT)
         {
             using (CHPRECEIPT bllCHPRECEIPT = new CHPRECEIPT(pConexao))
             {

@@ -10,7 +10,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
     /// </summary>
     public class Cadastro : BaseBLL
     {
-        public Cadastro(PelvivioConnection pConexaoDrateVio) : base(pConexaoDrateVio)
+        public Cadastro(AvaConnection pConexaoDrateVio) : base(pConexaoDrateVio)
         { }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 codigoAdministradora = new DAL.PEF.Geral(pConexao).ObterCodigoAdministrora(pGrupo, pEmpresa, pSequenciaPEF);
                 administradora = (Adiministradora)Enum.Parse(typeof(Types.Enums.OrigemEDI), Convert.ToString(codigoAdministradora.ToString()));
             }
-            catch (AvaSqlException)
+            catch (PelvivioSqlException)
             {
                 throw;
             }

@@ -61,8 +61,8 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
             set { sequenciaEDI = value; }
         }
 
-        private PelvivioConnection conexao;
-        public PelvivioConnection Conexao
+        private AvaConnection conexao;
+        public AvaConnection Conexao
         {
             get { return conexao; }
             set { conexao = value; }
@@ -91,7 +91,7 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
         /// filial, unidade and user stay 0 unless assigned through the properties before
         /// generating.
         /// </summary>
-        public ExportarEdi(PelvivioConnection pConexao, long pSequenciaEDI)
+        public ExportarEdi(AvaConnection pConexao, long pSequenciaEDI)
         {
             ediExportacaoTypes = EdiExportacao.Select(pConexao, pSequenciaEDI);
             sequenciaEDI = pSequenciaEDI;
@@ -102,14 +102,14 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
         /// The export sequence comes from the definition found for this EDI code and layout
         /// version, not from the caller.
         /// </summary>
-        public ExportarEdi(PelvivioConnection pConexao, int pCodigoEDI, string pVersaoLayout)
+        public ExportarEdi(AvaConnection pConexao, int pCodigoEDI, string pVersaoLayout)
         {
             ediExportacaoTypes = EdiExportacao.Select(pConexao, pCodigoEDI, pVersaoLayout);
             sequenciaEDI = ediExportacaoTypes.Sequencia;
             conexao = pConexao;
         }
 
-        public ExportarEdi(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pCodigoUsuario, long pSequenciaEDI)
+        public ExportarEdi(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pCodigoUsuario, long pSequenciaEDI)
         {
             conexao = pConexao;
             grupo = pGrupo;
@@ -122,7 +122,7 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
             ediExportacaoTypes = EdiExportacao.Select(pConexao, pSequenciaEDI);
         }
 
-        public ExportarEdi(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pCodigoUsuario, DrateVio.Virtual.Types.Enums.CaquEDICodigo pModeloEdi, string pVersaoLayout) :
+        public ExportarEdi(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pCodigoUsuario, DrateVio.Virtual.Types.Enums.CaquEDICodigo pModeloEdi, string pVersaoLayout) :
             this(pConexao, pGrupo, pEmpresa, pFilial, pUnidade, pCodigoUsuario, (int)pModeloEdi, pVersaoLayout)
         {
 
@@ -131,7 +131,7 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
         /// <summary>
         /// The definition is loaded first because sequenciaEDI is read from it at the end.
         /// </summary>
-        public ExportarEdi(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pCodigoUsuario, int pCodigoEDI, string pVersaoLayout)
+        public ExportarEdi(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pCodigoUsuario, int pCodigoEDI, string pVersaoLayout)
         {
             ediExportacaoTypes = EdiExportacao.Select(pConexao, pCodigoEDI, pVersaoLayout);
             
@@ -148,7 +148,7 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
         /// Only this overload sets the customer code, which selects the customer configuration and
         /// the per-customer sequences in the file name.
         /// </summary>
-        public ExportarEdi(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pCodigoUsuario, string pCnpjCpfCodigo, long pSequenciaEDI)
+        public ExportarEdi(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pCodigoUsuario, string pCnpjCpfCodigo, long pSequenciaEDI)
         {
             conexao = pConexao;
             grupo = pGrupo;
@@ -511,7 +511,7 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
         /// customer field and whose text is an existing registration; otherwise null. Only direct
         /// children are searched.
         /// </summary>
-        public static string RetornaCnpjCpfCodigoTela(PelvivioConnection pConexao, System.Windows.Forms.Control pControlContainer)
+        public static string RetornaCnpjCpfCodigoTela(AvaConnection pConexao, System.Windows.Forms.Control pControlContainer)
         {
             foreach (System.Windows.Forms.Control ctControl in pControlContainer.Controls)
             {

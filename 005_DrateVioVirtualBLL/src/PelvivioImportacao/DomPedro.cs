@@ -7,7 +7,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao
     /// </summary>
     public class DomPedro : BaseBLLTabela
     {
-        public DomPedro(PelvivioConnection pConexao) : base(pConexao) { }
+        public DomPedro(AvaConnection pConexao) : base(pConexao) { }
 
         /// <summary>
         /// Marcadoranterior, valordesconto and precoLitro may be null; the integration id and date

@@ -24,7 +24,7 @@ namespace DrateVio.Virtual.BLL.Reinf
 
         }
 
-        public ReiNF_DeclaRacao_Evento_Atividade_Economica(PelvivioConnection pConexao) : base(pConexao)
+        public ReiNF_DeclaRacao_Evento_Atividade_Economica(AvaConnection pConexao) : base(pConexao)
         {
 
         }
@@ -35,7 +35,7 @@ namespace DrateVio.Virtual.BLL.Reinf
         /// A new DAL instance per call, so static and instance members share no DAL state; only the
         /// instance Select disposes the object it creates.
         /// </summary>
-        private static DAL.Reinf.Reinf_Declaracao_Evento_Atividade_Economica DALFactory(PelvivioConnection pConexao)
+        private static DAL.Reinf.Reinf_Declaracao_Evento_Atividade_Economica DALFactory(AvaConnection pConexao)
         {
             return new DAL.Reinf.Reinf_Declaracao_Evento_Atividade_Economica(pConexao);
         }
@@ -44,7 +44,7 @@ namespace DrateVio.Virtual.BLL.Reinf
         /// Static overload reads the row with the DAL's default columns; the instance overload
         /// below restricts the read to the columns added through AddColumn.
         /// </summary>
-        public static Types.Ixlanor.Reinf_Declaracao_Evento_Atividade_Economica Select(PelvivioConnection pConexao, long pidreiNFdeclaRacaoEventoAtividade)
+        public static Types.Ixlanor.Reinf_Declaracao_Evento_Atividade_Economica Select(AvaConnection pConexao, long pidreiNFdeclaRacaoEventoAtividade)
         {
             return DALFactory(pConexao).Select(pidreiNFdeclaRacaoEventoAtividade);
         }
@@ -59,7 +59,7 @@ namespace DrateVio.Virtual.BLL.Reinf
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_Atividade_Economica reiNF_DeclaRacao_Evento_Atividade_Economica)
+        public static void Insert(AvaConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_Atividade_Economica reiNF_DeclaRacao_Evento_Atividade_Economica)
         {
             DALFactory(pConexao).Insert(reiNF_DeclaRacao_Evento_Atividade_Economica);
         }
@@ -73,7 +73,7 @@ namespace DrateVio.Virtual.BLL.Reinf
         /// Deletes by primary key; the id is a long formatted straight into the WHERE text, so only
         /// a numeric value ever reaches the SQL.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, long pidreiNFdeclaRacaoEventoAtividade)
+        public static void Delete(AvaConnection pConexao, long pidreiNFdeclaRacaoEventoAtividade)
         {
             StringBuilder sWhere = new StringBuilder();
             sWhere.AppendLine(String.Format("idreinfdeclaracaoeventoatividade = {0}", pidreiNFdeclaRacaoEventoAtividade));
@@ -86,7 +86,7 @@ namespace DrateVio.Virtual.BLL.Reinf
             Delete(this.Conexao, pidreiNFdeclaRacaoEventoAtividade);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_Atividade_Economica ReiNF_DeclaRacao_Evento_Atividade_Economica)
+        public static void Update(AvaConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_Atividade_Economica ReiNF_DeclaRacao_Evento_Atividade_Economica)
         {
            DALFactory(pConexao).Update(ReiNF_DeclaRacao_Evento_Atividade_Economica);
         }
@@ -97,26 +97,26 @@ namespace DrateVio.Virtual.BLL.Reinf
         }
 
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<String> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pOrderBy, Boolean pRemoverTriggersFk)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pOrderBy, Boolean pRemoverTriggersFk)
         {
             // An empty WHERE string is passed so the export covers the whole table, ordered by
             // pOrderBy.
             return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pWhere, String pOrderBy)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pWhere, String pOrderBy)
         {
             // This overload always keeps the foreign-key triggers, passing false for
             // pRemoverTriggersFk.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pWhere, String pOrderBy, Boolean pRemoverTriggersFk)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pWhere, String pOrderBy, Boolean pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

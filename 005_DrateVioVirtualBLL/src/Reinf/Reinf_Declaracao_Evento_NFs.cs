@@ -24,7 +24,7 @@ namespace DrateVio.Virtual.BLL.Reinf
 
         }
 
-        public Reinf_Declaracao_Evento_NFs(PelvivioConnection pConexao) : base(pConexao)
+        public Reinf_Declaracao_Evento_NFs(AvaConnection pConexao) : base(pConexao)
         {
 
         }
@@ -35,12 +35,12 @@ namespace DrateVio.Virtual.BLL.Reinf
         /// Builds a DAL bound to the connection per call; only the instance Select wraps it in
         /// using and disposes it.
         /// </summary>
-        private static DAL.Reinf.Reinf_Declaracao_Evento_NFs DALFactory(PelvivioConnection pConexao)
+        private static DAL.Reinf.Reinf_Declaracao_Evento_NFs DALFactory(AvaConnection pConexao)
         {
             return new DAL.Reinf.Reinf_Declaracao_Evento_NFs(pConexao);
         }
 
-        public static Types.Ixlanor.Reinf_Declaracao_Evento_NFs Select(PelvivioConnection pConexao, long pidreiNFdeclaRacaoEventoNFs)
+        public static Types.Ixlanor.Reinf_Declaracao_Evento_NFs Select(AvaConnection pConexao, long pidreiNFdeclaRacaoEventoNFs)
         {
             return DALFactory(pConexao).Select(pidreiNFdeclaRacaoEventoNFs);
         }
@@ -57,7 +57,7 @@ namespace DrateVio.Virtual.BLL.Reinf
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_NFs Reinf_Declaracao_Evento_NFs)
+        public static void Insert(AvaConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_NFs Reinf_Declaracao_Evento_NFs)
         {
             DALFactory(pConexao).Insert(Reinf_Declaracao_Evento_NFs);
         }
@@ -71,7 +71,7 @@ namespace DrateVio.Virtual.BLL.Reinf
         /// Deletes a single invoice row by primary key; the numeric id is formatted directly into
         /// the WHERE clause.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, long pidreiNFdeclaRacaoEventoNFs)
+        public static void Delete(AvaConnection pConexao, long pidreiNFdeclaRacaoEventoNFs)
         {
             StringBuilder sWhere = new StringBuilder();
             sWhere.AppendLine(String.Format("idreinfdeclaracaoeventonfs = {0}", pidreiNFdeclaRacaoEventoNFs));
@@ -84,7 +84,7 @@ namespace DrateVio.Virtual.BLL.Reinf
             Delete(this.Conexao, pidreiNFdeclaRacaoEventoNFs);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_NFs Reinf_Declaracao_Evento_NFs)
+        public static void Update(AvaConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_NFs Reinf_Declaracao_Evento_NFs)
         {
            DALFactory(pConexao).Update(Reinf_Declaracao_Evento_NFs);
         }
@@ -95,25 +95,25 @@ namespace DrateVio.Virtual.BLL.Reinf
         }
 
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<String> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pOrderBy, Boolean pRemoverTriggersFk)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pOrderBy, Boolean pRemoverTriggersFk)
         {
             // Empty WHERE exports every invoice row; pRemoverTriggersFk is handed to the DAL
             // unchanged.
             return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pWhere, String pOrderBy)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pWhere, String pOrderBy)
         {
             // Foreign-key triggers are always kept by this overload.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pWhere, String pOrderBy, Boolean pRemoverTriggersFk)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pWhere, String pOrderBy, Boolean pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -24,7 +24,7 @@ namespace DrateVio.Virtual.BLL.Reinf
 
         }
 
-        public Reinf_Declaracao_Evento_NFs_TipoServico(PelvivioConnection pConexao) : base(pConexao)
+        public Reinf_Declaracao_Evento_NFs_TipoServico(AvaConnection pConexao) : base(pConexao)
         {
 
         }
@@ -35,12 +35,12 @@ namespace DrateVio.Virtual.BLL.Reinf
         /// A new DAL per call on the supplied connection; static and instance paths share nothing
         /// beyond that connection.
         /// </summary>
-        private static DAL.Reinf.Reinf_Declaracao_Evento_NFs_TipoServico DALFactory(PelvivioConnection pConexao)
+        private static DAL.Reinf.Reinf_Declaracao_Evento_NFs_TipoServico DALFactory(AvaConnection pConexao)
         {
             return new DAL.Reinf.Reinf_Declaracao_Evento_NFs_TipoServico(pConexao);
         }
 
-        public static Types.Ixlanor.Reinf_Declaracao_Evento_NFs_TipoServico Select(PelvivioConnection pConexao, long pidreiNFdeclaRacaoEventoNFsTipoServico)
+        public static Types.Ixlanor.Reinf_Declaracao_Evento_NFs_TipoServico Select(AvaConnection pConexao, long pidreiNFdeclaRacaoEventoNFsTipoServico)
         {
             return DALFactory(pConexao).Select(pidreiNFdeclaRacaoEventoNFsTipoServico);
         }
@@ -57,7 +57,7 @@ namespace DrateVio.Virtual.BLL.Reinf
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_NFs_TipoServico Reinf_Declaracao_Evento_NFs_TipoServico)
+        public static void Insert(AvaConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_NFs_TipoServico Reinf_Declaracao_Evento_NFs_TipoServico)
         {
             DALFactory(pConexao).Insert(Reinf_Declaracao_Evento_NFs_TipoServico);
         }
@@ -71,7 +71,7 @@ namespace DrateVio.Virtual.BLL.Reinf
         /// Deletes a service-type row by primary key; because the id is a long, only digits are
         /// written into the WHERE text.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, long pidreiNFdeclaRacaoEventoNFsTipoServico)
+        public static void Delete(AvaConnection pConexao, long pidreiNFdeclaRacaoEventoNFsTipoServico)
         {
             StringBuilder sWhere = new StringBuilder();
             sWhere.AppendLine(String.Format("idreinfdeclaracaoeventonfstiposervico = {0}", pidreiNFdeclaRacaoEventoNFsTipoServico));
@@ -84,7 +84,7 @@ namespace DrateVio.Virtual.BLL.Reinf
             Delete(this.Conexao, pidreiNFdeclaRacaoEventoNFsTipoServico);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_NFs_TipoServico Reinf_Declaracao_Evento_NFs_TipoServico)
+        public static void Update(AvaConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_NFs_TipoServico Reinf_Declaracao_Evento_NFs_TipoServico)
         {
            DALFactory(pConexao).Update(Reinf_Declaracao_Evento_NFs_TipoServico);
         }
@@ -95,24 +95,24 @@ namespace DrateVio.Virtual.BLL.Reinf
         }
 
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<String> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pOrderBy, Boolean pRemoverTriggersFk)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pOrderBy, Boolean pRemoverTriggersFk)
         {
             // Passing String.Empty as the filter exports the whole table.
             return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pWhere, String pOrderBy)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pWhere, String pOrderBy)
         {
             // Keeps the foreign-key triggers by always passing false.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pWhere, String pOrderBy, Boolean pRemoverTriggersFk)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pWhere, String pOrderBy, Boolean pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

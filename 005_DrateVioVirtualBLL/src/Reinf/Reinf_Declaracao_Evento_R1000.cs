@@ -24,19 +24,19 @@ namespace DrateVio.Virtual.BLL.Reinf
 
         }
 
-        public Reinf_Declaracao_Evento_R1000(PelvivioConnection pConexao) : base(pConexao)
+        public Reinf_Declaracao_Evento_R1000(AvaConnection pConexao) : base(pConexao)
         {
 
         }
 
         #endregion
 
-        private static DAL.Reinf.Reinf_Declaracao_Evento_R1000 DALFactory(PelvivioConnection pConexao)
+        private static DAL.Reinf.Reinf_Declaracao_Evento_R1000 DALFactory(AvaConnection pConexao)
         {
             return new DAL.Reinf.Reinf_Declaracao_Evento_R1000(pConexao);
         }
 
-        public static Types.Ixlanor.Reinf_Declaracao_Evento_R1000 Select(PelvivioConnection pConexao, long pidreiNFdeclaRacaoEventor1000)
+        public static Types.Ixlanor.Reinf_Declaracao_Evento_R1000 Select(AvaConnection pConexao, long pidreiNFdeclaRacaoEventor1000)
         {
             return DALFactory(pConexao).Select(pidreiNFdeclaRacaoEventor1000);
         }
@@ -52,7 +52,7 @@ namespace DrateVio.Virtual.BLL.Reinf
             }
         }
 
-        public static void Insert(PelvivioConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_R1000 Reinf_Declaracao_Evento_R1000)
+        public static void Insert(AvaConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_R1000 Reinf_Declaracao_Evento_R1000)
         {
             DALFactory(pConexao).Insert(Reinf_Declaracao_Evento_R1000);
         }
@@ -65,7 +65,7 @@ namespace DrateVio.Virtual.BLL.Reinf
         /// <summary>
         /// Deletes one R-1000 row by its own primary key, not by event id.
         /// </summary>
-        public static void Delete(PelvivioConnection pConexao, long pidreiNFdeclaRacaoEventor1000)
+        public static void Delete(AvaConnection pConexao, long pidreiNFdeclaRacaoEventor1000)
         {
             StringBuilder sWhere = new StringBuilder();
             sWhere.AppendLine(String.Format("idreinfdeclaracaoeventor1000 = {0}", pidreiNFdeclaRacaoEventor1000));
@@ -78,7 +78,7 @@ namespace DrateVio.Virtual.BLL.Reinf
             Delete(this.Conexao, pidreiNFdeclaRacaoEventor1000);
         }
 
-        public static void Update(PelvivioConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_R1000 Reinf_Declaracao_Evento_R1000)
+        public static void Update(AvaConnection pConexao, Types.Ixlanor.Reinf_Declaracao_Evento_R1000 Reinf_Declaracao_Evento_R1000)
         {
            DALFactory(pConexao).Update(Reinf_Declaracao_Evento_R1000);
         }
@@ -89,23 +89,23 @@ namespace DrateVio.Virtual.BLL.Reinf
         }
 
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao)
+        public static List<String> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pOrderBy, Boolean pRemoverTriggersFk)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pOrderBy, Boolean pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(String.Empty, pOrderBy, pRemoverTriggersFk);
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pWhere, String pOrderBy)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pWhere, String pOrderBy)
         {
             // This overload always keeps the foreign-key triggers.
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<String> ExportarRegistros(PelvivioConnection pConexao, String pWhere, String pOrderBy, Boolean pRemoverTriggersFk)
+        public static List<String> ExportarRegistros(AvaConnection pConexao, String pWhere, String pOrderBy, Boolean pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.WinServices
         /// <summary>
         /// Keyed by connection string name, so a repeated name is loaded only once.
         /// </summary>
-        Dictionary<string, PelvivioConnection> conexoes = new Dictionary<string, PelvivioConnection>();
+        Dictionary<string, AvaConnection> conexoes = new Dictionary<string, AvaConnection>();
 
         public MileTec()
         {
@@ -50,20 +50,20 @@ namespace DrateVio.Virtual.WinServices
                 if (!conexoes.ContainsKey(System.Configuration.ConfigurationManager.ConnectionStrings[i].Name))
                 {
                     String logPath = System.IO.Path.Combine(@"Log\", System.Configuration.ConfigurationManager.ConnectionStrings[i].Name);
-                    PelvivioConnection cnTemp = PelvivioConnection.LoadFromConfig(System.Configuration.ConfigurationManager.ConnectionStrings[i].Name, logPath);
+                    AvaConnection cnTemp = AvaConnection.LoadFromConfig(System.Configuration.ConfigurationManager.ConnectionStrings[i].Name, logPath);
                     conexoes.Add(System.Configuration.ConfigurationManager.ConnectionStrings[i].Name, cnTemp);
                 }
             }
 
             // Each database gets its own try, so an SQL error on one database does not stop the
             // start of the next.
-            foreach (PelvivioConnection cn in new List<PelvivioConnection>(conexoes.Values))
+            foreach (AvaConnection cn in new List<AvaConnection>(conexoes.Values))
             {
                 try
                 {
                     // Each worker also receives its own clone, so no two threads share a
                     // connection object.
-                    PelvivioConnection cnClone = (PelvivioConnection)cn.Clone();
+                    AvaConnection cnClone = (AvaConnection)cn.Clone();
 
                     List<DrateVio.Virtual.Types.Filial_Configuracao> fils = new List<DrateVio.Virtual.Types.Filial_Configuracao>();
 
@@ -106,7 +106,7 @@ namespace DrateVio.Virtual.WinServices
                                 throw new Exception("Para o Protocolo Exchange a Versão do Exchange deve estar preenchida.");
                         }
 
-                        Thread tr = new Thread(new VerificaEmailFiliais((PelvivioConnection)cnClone.Clone(), f.Grupo, f.Empresa, f.Filial, Convert.ToInt32(f.TempoRecebimentoAutomaticoXml)).IniciaServico);
+                        Thread tr = new Thread(new VerificaEmailFiliais((AvaConnection)cnClone.Clone(), f.Grupo, f.Empresa, f.Filial, Convert.ToInt32(f.TempoRecebimentoAutomaticoXml)).IniciaServico);
                         // Threads are foreground by default and are not tracked, and OnStop does
                         // nothing with them.
                         tr.Start();

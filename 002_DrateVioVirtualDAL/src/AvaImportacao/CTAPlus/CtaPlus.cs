@@ -42,7 +42,7 @@ namespace DrateVio.Virtual.DAL.AvaImportacao.CTAPlus
             {
                 ExecuteNonQuery(comandoSql);
             }
-            catch (AvaSqlException ex)
+            catch (PelvivioSqlException ex)
             {
                 LogProvider.LogAtual.AddMensagem("Erro ao executar comando: \t" + ex.SqlContext + "\t" + ex.Message, TipoMensagemLog.Erro);
             }

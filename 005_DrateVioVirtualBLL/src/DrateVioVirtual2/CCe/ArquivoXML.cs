@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CCe
 
         public ArquivoXML() : base() { }
 
-        public ArquivoXML(PelvivioConnection pConexao) : base(pConexao) { }
+        public ArquivoXML(AvaConnection pConexao) : base(pConexao) { }
 
         #endregion
 
@@ -36,7 +36,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CCe
         /// </summary>
         /// <param name="pRetArquivo">Variavel de Retorno do Arquivo Gerado</param>
         /// <returns>LoteExportacaoEdi</returns>
-        public static LoteExportacaoEdi EnvCCe(PelvivioConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, String pUF, Int64 pNumeroLote, String pVersaoLayout)
+        public static LoteExportacaoEdi EnvCCe(AvaConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, String pUF, Int64 pNumeroLote, String pVersaoLayout)
         {
             // The lot object is only opened and disposed around the layout check; the check itself
             // does not use it.

@@ -28,7 +28,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CCe
         /// <param name="pDiferenciadorNumero"></param>
         /// <param name="pNumero"></param>
         /// <returns></returns>
-        public static Ambiente AmbienteEmissao(PelvivioConnection pConexao, Int32 pGrupo, Int32 pEmpresa,
+        public static Ambiente AmbienteEmissao(AvaConnection pConexao, Int32 pGrupo, Int32 pEmpresa,
                                                  Int32 pFilial, Int32 pUnidade, Int32 pDiferenciadorNumero, Int32 pNumero)
         {
             // Only the ambienteemissaocce column is loaded. A value of 1 means production; any

@@ -29,7 +29,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CCe
             return DocumentoEletronicoRetorno.Rejeicao(Conexao, TipoDocumento.CartaCorrecao, pCodigoMensagem);
         }
 
-        public Retorno(PelvivioConnection pConexao) : base(pConexao) { }
+        public Retorno(AvaConnection pConexao) : base(pConexao) { }
 
         /// <summary>
         /// Processa o XML de retorno de Envio de CCe e armazena os detalhes do retorno na tabela CartaCorrecao

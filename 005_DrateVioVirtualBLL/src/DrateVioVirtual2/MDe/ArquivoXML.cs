@@ -40,7 +40,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDe
         /// </summary>
         public ArquivoXML() { }
 
-        public ArquivoXML(PelvivioConnection pConexao) : base(pConexao) { }
+        public ArquivoXML(AvaConnection pConexao) : base(pConexao) { }
 
         #endregion
 
@@ -50,7 +50,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDe
         /// Método para solicitar a consulta das MDes
         /// </summary>
         /// <returns>LoteExportacaoEdi</returns>
-        public static LoteExportacaoEdi ConsultaMDe(PelvivioConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, String pVersaolayout, String pNSU)
+        public static LoteExportacaoEdi ConsultaMDe(AvaConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, String pVersaolayout, String pNSU)
         {
             // Checks that the query layout exists for this version before exporting; the lot
             // object is only opened and disposed around the check.
@@ -80,7 +80,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDe
         /// </summary>
         /// <param name="pRetArquivo">Variavel de Retorno do Arquivo Gerado</param>
         /// <returns>LoteExportacaoEdi</returns>
-        public static LoteExportacaoEdi EventoMDe(PelvivioConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, Int64 pSequenciaEvento,  String pVersaoLayout)
+        public static LoteExportacaoEdi EventoMDe(AvaConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, Int64 pSequenciaEvento,  String pVersaoLayout)
         {
             using (DocumentoEletronicoLote lDocElo = new DocumentoEletronicoLote(pConexao))
             {
@@ -105,7 +105,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDe
         /// </summary>
         /// <param name="pRetArquivo">Variavel de Retorno do Arquivo Gerado</param>
         /// <returns>LoteExportacaoEdi</returns>
-        public static LoteExportacaoEdi DownloadMDe(PelvivioConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, Int32 UsuarioMark, String pVersaoLayout)
+        public static LoteExportacaoEdi DownloadMDe(AvaConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, Int32 UsuarioMark, String pVersaoLayout)
         {
             // Neither download method checks that the layout exists first, so a missing layout
             // only fails inside generation.
@@ -125,7 +125,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDe
         /// </summary>
         /// <param name="pRetArquivo">Variavel de Retorno do Arquivo Gerado</param>
         /// <returns>LoteExportacaoEdi</returns>
-        public static LoteExportacaoEdi DownloadMDe_Sequencia(PelvivioConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, Int32 pSequencia, String pVersaoLayout)
+        public static LoteExportacaoEdi DownloadMDe_Sequencia(AvaConnection pConexao, out String pRetArquivo, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, Int32 pSequencia, String pVersaoLayout)
         {
             ExportarEdi lEdiExp = new ExportarEdi(pConexao, pGrupo, pEmpresa, pFilial, 1, 1,
                                                CaquEDICodigo.EnvioMDeDownloadMDesSequencial,

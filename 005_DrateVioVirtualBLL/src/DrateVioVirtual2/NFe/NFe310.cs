@@ -23,7 +23,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
     /// </summary>
     internal class NFe310 : INFe
     {
-        private PelvivioConnection Conexao;
+        private AvaConnection Conexao;
         public event DocumentoEletronicoRejeicaoEventHandler DocumentoRejeitado;
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
             get { return mensagens; }
         }
 
-        public NFe310(PelvivioConnection pConexao)
+        public NFe310(AvaConnection pConexao)
         {
             this.Conexao = pConexao;
         }

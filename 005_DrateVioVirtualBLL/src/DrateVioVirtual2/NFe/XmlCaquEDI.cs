@@ -11,7 +11,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
     /// </summary>
     internal class XmlCaquEDI
     {
-        public static LoteExportacaoEdi EventoCancelamentoNFe(PelvivioConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, long pSequenciaEvento, string pVersaoLayout)
+        public static LoteExportacaoEdi EventoCancelamentoNFe(AvaConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, long pSequenciaEvento, string pVersaoLayout)
         {
             // The DocumentoEletronicoLote is created only to scope the layout existence check. It
             // is disposed before the export runs.
@@ -30,7 +30,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
             return tabela.GerarArquivoEmMemoria(out pRetArquivo);
         }
 
-        public static LoteExportacaoEdi EventoCartaCorrecaoNFe(PelvivioConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, string pUF, long pNumeroLote, string pVersaoLayout)
+        public static LoteExportacaoEdi EventoCartaCorrecaoNFe(AvaConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, string pUF, long pNumeroLote, string pVersaoLayout)
         {
             using (var _documentoEletronicoEvento = new DocumentoEletronicoLote(pConexao))
             {
@@ -50,7 +50,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
             return tabela.GerarArquivoEmMemoria(out pRetArquivo);
         }
 
-        public static LoteExportacaoEdi EnviNFe(PelvivioConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, string pUF, long pNumeroLote, string pVersaoLayout)
+        public static LoteExportacaoEdi EnviNFe(AvaConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, string pUF, long pNumeroLote, string pVersaoLayout)
         {
             using (var _documentoEletronicoEvento = new DocumentoEletronicoLote(pConexao))
             {
@@ -72,7 +72,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
             return tabela.GerarArquivoEmMemoria(out pRetArquivo);
         }
 
-        public static LoteExportacaoEdi EventoNFe(PelvivioConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, string pUF, long pNumeroLote, string pVersaoLayout)
+        public static LoteExportacaoEdi EventoNFe(AvaConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, string pUF, long pNumeroLote, string pVersaoLayout)
         {
             using (var _documentoEletronicoEvento = new DocumentoEletronicoLote(pConexao))
             {

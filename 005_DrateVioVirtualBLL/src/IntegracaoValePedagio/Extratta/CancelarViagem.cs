@@ -13,7 +13,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio.Extratta
         public CancelarViagem()
         { }
 
-        public CancelarViagem(PelvivioConnection pConexao) : base(pConexao) { }
+        public CancelarViagem(AvaConnection pConexao) : base(pConexao) { }
         #endregion construtores
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio.Extratta
         public ConsultarCustoPedagioRota()
         { }
 
-        public ConsultarCustoPedagioRota(PelvivioConnection pConexao) : base(pConexao)
+        public ConsultarCustoPedagioRota(AvaConnection pConexao) : base(pConexao)
         { }
         #endregion construtores
 

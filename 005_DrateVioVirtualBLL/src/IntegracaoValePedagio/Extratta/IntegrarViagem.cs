@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio.Extratta
         public IntegrarViagem()
         { }
 
-        public IntegrarViagem(PelvivioConnection pConexao) : base(pConexao) { }
+        public IntegrarViagem(AvaConnection pConexao) : base(pConexao) { }
         #endregion construtores
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio.PagBem
         public Token()
         { }
 
-        public Token(PelvivioConnection pConexao) : base(pConexao) { }
+        public Token(AvaConnection pConexao) : base(pConexao) { }
         #endregion construtores
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.CTAPlus
     /// </summary>
     public class CtaPlus : BaseBLL
     {
-        public CtaPlus(PelvivioConnection pConexao) : base(pConexao) { }
+        public CtaPlus(AvaConnection pConexao) : base(pConexao) { }
 
         /// <summary>
         /// Here precoLitro may be null, unlike the other importers with this parameter list.

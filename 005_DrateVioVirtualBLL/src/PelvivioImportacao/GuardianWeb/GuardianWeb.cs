@@ -9,7 +9,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.GuardianWeb
     /// </summary>
     public class GuardianWeb : BaseBLLTabela
     {
-        public GuardianWeb(PelvivioConnection pConexao) : base(pConexao) { }
+        public GuardianWeb(AvaConnection pConexao) : base(pConexao) { }
 
         /// <summary>
         /// Marcadoranterior may be null; precoLitro, litres and amount are required.

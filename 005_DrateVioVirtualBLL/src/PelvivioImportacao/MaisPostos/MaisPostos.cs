@@ -9,7 +9,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.MaisPostos
     /// </summary>
     public class MaisPostos : BaseBLLTabela
     {
-        public MaisPostos(PelvivioConnection pConexao) : base(pConexao) { }
+        public MaisPostos(AvaConnection pConexao) : base(pConexao) { }
 
         /// <summary>
         /// Differs from similar importers in also taking the attendant code and card number.

@@ -8,7 +8,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.PortalCTF
     /// </summary>
     public class PortalCtf : BaseBLLTabela
     {
-        public PortalCtf(PelvivioConnection pConexao) : base(pConexao) { }
+        public PortalCtf(AvaConnection pConexao) : base(pConexao) { }
 
         public void GravarAbastecimento(string codigoProduto, string tipoProduto, string cNPJPosto, System.DateTime dataSituacao, string veiculo, string cpfmotorista, string bombacombustivel, int? marcadoranterior, int marcador, long idIntegracao, System.DateTime dataIntegracao, decimal? valordesconto, decimal? precoLitro, decimal qtdeLitros, decimal valorOperacao)
         {

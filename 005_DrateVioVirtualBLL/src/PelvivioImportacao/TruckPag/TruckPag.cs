@@ -8,7 +8,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.TruckPag
     /// </summary>
     public class TruckPag : BaseBLLTabela
     {
-        public TruckPag(PelvivioConnection pConexao) : base(pConexao) {}
+        public TruckPag(AvaConnection pConexao) : base(pConexao) {}
 
         public void GravarAbastecimento(string ChaveNFe, string IdTransacao, string VctoPrevisto, string Operacao, int grupo, int empresa, int filial, int unidade, int usuario)
         {

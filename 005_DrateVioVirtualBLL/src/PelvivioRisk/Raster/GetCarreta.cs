@@ -15,7 +15,7 @@ namespace DrateVio.Virtual.BLL.PelvivioRisk.Raster
             : base()
         { }
 
-        public GetCarreta(PelvivioConnection pConexao) : base(pConexao)
+        public GetCarreta(AvaConnection pConexao) : base(pConexao)
         { }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.BLL.PelvivioRisk.Raster
             : base()
         { }
 
-        public GetDocumentoPesquisaConsulta(PelvivioConnection pConexao) : base(pConexao)
+        public GetDocumentoPesquisaConsulta(AvaConnection pConexao) : base(pConexao)
         { }
 
         /// <summary>

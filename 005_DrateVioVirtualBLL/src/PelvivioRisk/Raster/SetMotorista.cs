@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.BLL.PelvivioRisk.Raster
         /// <summary>
         /// construtor da classe
         /// </summary>
-        public SetMotorista(PelvivioConnection pConexao)
+        public SetMotorista(AvaConnection pConexao)
             : base(pConexao)
         {
 

@@ -19,7 +19,7 @@ namespace DrateVio.Virtual.BLL.PelvivioRisk.Trafegus
             : base()
         { }
 
-        public EnviarViagem(PelvivioConnection pConexao)
+        public EnviarViagem(AvaConnection pConexao)
             : base(pConexao)
         { }
         

@@ -41,7 +41,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         [ThreadStatic]
         private int numeroVerificacoes; //Numero de vezes que executou o metodo
         [ThreadStatic]
-        PelvivioConnection conexao;
+        AvaConnection conexao;
         [ThreadStatic]
         DrateVio.Virtual.Types.Filial_Configuracao filialConfig;
 
@@ -59,12 +59,12 @@ namespace DrateVio.Virtual.WinServices.Apoio
         List<int> lstMsgsExcluidas = new List<int>();
         List<MailKit.UniqueId> lstUniqueIdDeleteImap = new List<MailKit.UniqueId>();
 
-        public VerificaEmail(PelvivioConnection pConexao)
+        public VerificaEmail(AvaConnection pConexao)
         {
             this.conexao = pConexao;
         }
 
-        public VerificaEmail(PelvivioConnection pConexao, int pGrupo, int pEmpresa, int pFilial)
+        public VerificaEmail(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial)
         {
             this.conexao = pConexao;
             this.grupo = pGrupo;
