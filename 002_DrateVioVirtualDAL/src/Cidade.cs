@@ -122,7 +122,7 @@ namespace DrateVio.Virtual.DAL
 
             // The connection closes only after the caller reads every row; stopping the
             // enumeration early skips this line.
-            base.Generico.CloseConnection();
+            Generico.CloseConnection();
         }
         #endregion
     }

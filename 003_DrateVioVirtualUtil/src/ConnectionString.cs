@@ -381,9 +381,8 @@ namespace DrateVio.Virtual.Util
 
         private string ExtractAndRemove(ref string pConnString, params string[] pNomeParam)
         {
-            // Values may contain only letters, digits, "_", "." and "/"; for "password=a@b" the
-            // value is cut at "@" and "@b" stays in the remaining text.
-            var regex = new Regex(string.Format("({0})=(?<valor>[0-9a-zA-Z_./]*);?", string.Join("|", pNomeParam)), RegexOptions.IgnoreCase);
+            // A value runs up to the next ";", so "password=a-b@c" gives "a-b@c".
+            var regex = new Regex(string.Format("({0})=(?<valor>[^;]*);?", string.Join("|", pNomeParam)), RegexOptions.IgnoreCase);
             string ret = regex.Match(pConnString).Groups["valor"].Value;
             // Every occurrence of the key is removed, but only the first value is returned.
             pConnString = regex.Replace(pConnString, string.Empty).Trim();

@@ -1,15 +1,7 @@
-using DrateVio.Virtual.BLL.DrateVioVirtual;
-using DrateVio.Virtual.BLL.DrateVioVirtual2;
-using DrateVio.Virtual.Constants;
 using DrateVio.Virtual.OpenAccess;
-using DrateVio.Virtual.Types.DrateVioVirtual;
-using DrateVio.Virtual.Types.DrateVioVirtual.Enums;
 using DrateVio.Virtual.Util;
-using Dn = DrateVio.Virtual.DAL.DrateVioVirtual;
 using Dn2 = DrateVio.Virtual.DAL.DrateVioVirtual2;
-using Tp = DrateVio.Virtual.Types.DrateVioVirtual;
 using Tp2 = DrateVio.Virtual.Types.DrateVioVirtual2;
-using DrateVio.Virtual.Exceptions;
 
 namespace DrateVio.Virtual.BLL
 {

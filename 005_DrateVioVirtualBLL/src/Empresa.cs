@@ -160,7 +160,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         public static Types.FormSelecao DataSourceBrowse(AvaConnection pConexao, int pGrupoFiltro)
         {
-            Types.FormSelecao lResultado = new FormSelecao()
+            Types.FormSelecao lResultado = new Types.FormSelecao()
             {
                 DataSource = DAL.Empresa.DataSourceBrowse(pConexao, pGrupoFiltro),
                 Colunas =

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using System.IO;
 using DrateVio.Virtual.Types.Enums.BancoDados;
-using Util;
 using System.Xml;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.OpenAccess;
@@ -25,7 +24,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The event declared with this type is never raised in the code shown here.
         /// </summary>
-        public delegate void AvaErrorSincronizacaoEventHandler(object sender, AvaErroSincronizacaoEnventArgs e);
+        public delegate void AvaErrorSincronizacaoEventHandler(object sender, PelvivioErroSincronizacaoEnventArgs e);
 
         #region Eventos
 
@@ -289,7 +288,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         public List<Types.LogSistema> SincronizarSistemaPadrao(string pCaminhoXml, DateTime pDataHoraUltimaSincronizacao, int pSequenciaSistema, long pSequenciaUltimaMsg)
         {
-            AvaErroSincronizacaoEnventArgs e = new AvaErroSincronizacaoEnventArgs();
+            PelvivioErroSincronizacaoEnventArgs e = new PelvivioErroSincronizacaoEnventArgs();
             // Counts the steps that have work to do. In this method it is only incremented, never
             // read.
             int processos = 0;
@@ -606,7 +605,7 @@ namespace DrateVio.Virtual.BLL
             // Takes a new sequence from the DAL before inserting. The sequence and the insert are
             // two separate calls.
             log.Sequencia = GeraSequencia(pConexao);
-            log.Sistema = (int)Sistema.Servicos;
+            log.Sistema = (int)Util.Enums.Sistema.Servicos;
             log.DataHora = DateTime.Now;
             log.Computador = System.Environment.MachineName;
             log.Resolvido = (int)SimNao.Nao;
@@ -642,7 +641,7 @@ namespace DrateVio.Virtual.BLL
                 log.Contexto = pContexto;
                 log.Mensagem = pMensagem;
                 log.Rotina = pRotina;
-                log.Sistema = (int)Sistema.FrontEnd;
+                log.Sistema = (int)Util.Enums.Sistema.FrontEnd;
 
                 Insert(pConexao, log);
             }

@@ -8,7 +8,7 @@ namespace DrateVio.Virtual.BLL
 		private int quantidadeDeMensagens;
 		private int numeroDaMensagem;
 		private long sequenciaMensagem;
-		private PelvivioErroSincronizacaoTarefa tarefa;
+		private AvaErroSincronizacaoTarefa tarefa;
 		private int quantidadeTarefas;
 		private int sequenciaTarefa;
 
@@ -33,7 +33,7 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Tarefa que está sendo executada.
 		/// </summary>
-		public PelvivioErroSincronizacaoTarefa Tarefa
+		public AvaErroSincronizacaoTarefa Tarefa
 		{
 			get { return tarefa; }
 			set { tarefa = value; }
@@ -77,7 +77,7 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Construtor com todos os parâmetros exigidos pelo evento.
 		/// </summary>
-		public PelvivioErroSincronizacaoEnventArgs(PelvivioErroSincronizacaoTarefa pTarefa, int pSequenciaTarefa, int pQuantidadeTarefas, long pSequenciaMensagem, int pNumeroDaMensamem, int pQuantidadeMensagens)
+		public PelvivioErroSincronizacaoEnventArgs(AvaErroSincronizacaoTarefa pTarefa, int pSequenciaTarefa, int pQuantidadeTarefas, long pSequenciaMensagem, int pNumeroDaMensamem, int pQuantidadeMensagens)
 		{
 			tarefa = pTarefa;
 			SequenciaTarefa = pSequenciaTarefa;

@@ -3,7 +3,6 @@ namespace DrateVio.Virtual.Types
     using System;
     using System.Data;
 
-    [Serializable()]
     public partial class Empresa_Parametro : BaseTypes
     {
         /// <summary>

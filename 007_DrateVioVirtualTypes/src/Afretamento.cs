@@ -1,5 +1,4 @@
 using System;
-using DrateVio.Virtual.Utility;
 
 namespace DrateVio.Virtual.Types
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Data;
 
-using Util;
 
 namespace DrateVio.Virtual.Types
 {

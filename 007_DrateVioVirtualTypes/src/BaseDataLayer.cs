@@ -339,7 +339,7 @@ namespace DrateVio.Virtual.Types
 
         private System.Nullable<long> xmlDocumentoEletronico;
 
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="grupo", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="grupo", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null)]
         public int Grupo {
             get {
                 return this.grupo;
@@ -351,7 +351,7 @@ namespace DrateVio.Virtual.Types
             }
         }
 
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="empresa", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="empresa", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null)]
         public int Empresa {
             get {
                 return this.empresa;
@@ -363,7 +363,7 @@ namespace DrateVio.Virtual.Types
             }
         }
 
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="filial", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="filial", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null)]
         public int Filial {
             get {
                 return this.filial;
@@ -378,7 +378,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// The sequence is int8 here, while the batch record uses int4 for its Sequencia.
         /// </summary>
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="sequencia", TipoSql="int8", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="sequencia", TipoSql="int8", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null)]
         public long Sequencia {
             get {
                 return this.sequencia;
@@ -393,7 +393,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// DtInc and DtAlt are optional inclusion and change timestamps, stored as timestamptz.
         /// </summary>
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="dtinc", TipoSql="timestamptz", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtinc", TipoSql="timestamptz", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public System.Nullable<System.DateTime> DtInc {
             get {
                 return this.dtInc;
@@ -405,7 +405,7 @@ namespace DrateVio.Virtual.Types
             }
         }
 
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="dtalt", TipoSql="timestamptz", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtalt", TipoSql="timestamptz", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public System.Nullable<System.DateTime> DtAlt {
             get {
                 return this.dtAlt;
@@ -421,7 +421,7 @@ namespace DrateVio.Virtual.Types
         /// IdMensagem, ContaEmailRemetente and NomeArquivo identify the source message, its sender
         /// account and the attachment name.
         /// </summary>
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="idmensagem", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="idmensagem", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public string IdMensagem {
             get {
                 return this.idMensagem;
@@ -433,7 +433,7 @@ namespace DrateVio.Virtual.Types
             }
         }
 
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="dtmensagem", TipoSql="timestamptz", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtmensagem", TipoSql="timestamptz", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public System.Nullable<System.DateTime> DtMensagem {
             get {
                 return this.dtMensagem;
@@ -445,7 +445,7 @@ namespace DrateVio.Virtual.Types
             }
         }
 
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="contaemailremetente", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="contaemailremetente", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public string ContaEmailRemetente {
             get {
                 return this.contaEmailRemetente;
@@ -457,7 +457,7 @@ namespace DrateVio.Virtual.Types
             }
         }
 
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="nomearquivo", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="nomearquivo", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public string NomeArquivo {
             get {
                 return this.nomeArquivo;
@@ -471,7 +471,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Optional int8 link, stays null until an electronic document is associated.
         /// </summary>
-        [DrateVio.Virtual.Types.AtributoCampoAttribute(NomeCampo="xmldocumentoeletronico", TipoSql="int8", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo="xmldocumentoeletronico", TipoSql="int8", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null)]
         public System.Nullable<long> XmlDocumentoEletronico {
             get {
                 return this.xmlDocumentoEletronico;

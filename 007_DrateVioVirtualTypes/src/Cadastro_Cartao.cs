@@ -1,4 +1,3 @@
-using DrateVio.Util;
 using System;
 using System.Data;
 

@@ -1,6 +1,4 @@
 using System;
-using DrateVio.Virtual.Common;
-using DrateVio.Virtual.Common.Utilitarios;
 
 namespace DrateVio.Virtual.Types
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data; 
-using OpenAccessFramework;
 
 namespace DrateVio.Virtual.Types
 {

@@ -4,7 +4,6 @@ namespace DrateVio.Virtual.Types
     using System.ComponentModel;
     using System.Data;
     using System.Xml.XPath;
-    using DrateVio.Util;
 
     public partial class Conhecimento : BaseTypes
     {
@@ -12,7 +11,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Unidade do destino
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="unidadedestinotabela", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="unidadedestinotabela", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? UnidadeDestinoTabela
         {
             // This maps to a nullable int4 column with no default. A null here means no
@@ -36,7 +35,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// É utilizado a tabela de afretamento para cálculo do frete.
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="utilizartabelaafretamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="utilizartabelaafretamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int UtilizarTabelaAfretamento
         {
             // The column is required and int4 with a default of 2. The property is therefore a
@@ -55,7 +54,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Valor frete que o Freteiro vai pagar para a Transportadora
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="valorfretefreteiro", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false,Decimais=6, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="valorfretefreteiro", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false,Decimais=6, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public decimal? ValorFreteFreteiro
         {
             // numeric(15,6) keeps six fractional digits and leaves 15 - 6 = 9 integer digits. The
@@ -74,7 +73,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Pedágio pago pelo freteiro.
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="valorpedagiofreteiro", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="valorpedagiofreteiro", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public decimal? ValorPedagioFreteiro
         {
             // numeric(15,2) leaves 13 integer digits and rounds to cents. A value such as 12.345
@@ -90,7 +89,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Data de exportaçãoaa para o cliente.
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="dtexportacaocliente", TipoSql="date", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Date)]
+        [AtributoCampo(NomeCampo="dtexportacaocliente", TipoSql="date", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Date)]
         public DateTime? DtExportacaoCliente
         {
             // The SQL type is date and the DbType is Date, so only the calendar day is persisted.
@@ -106,7 +105,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Cubagem utilizada para cálculo do frete.
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="m3", TipoSql="numeric", TamanhoSql=8, PrimaryKey=false,Decimais=5, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="m3", TipoSql="numeric", TamanhoSql=8, PrimaryKey=false,Decimais=5, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public decimal? M3
         {
             // numeric(8,5) leaves only 8 - 5 = 3 integer digits. The largest cubage that fits is
@@ -121,7 +120,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Valor contabil do conhecimento
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="valorcontabil", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="valorcontabil", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public decimal? ValorContabil
         {
             // Like the other money fields, this is numeric(15,2) with a default of 0. A null in
@@ -137,7 +136,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Prazo em dias ou horas para entrega das cargas.
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="tipoprazoentrega", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="tipoprazoentrega", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int TipoPrazoEntrega
         {
             // The column is required with a default of 1. The summary says the value selects days
@@ -154,7 +153,7 @@ namespace DrateVio.Virtual.Types
         /// CT-e de Devolução: usado para CT-e em que a prestação de serviço seja referente à devolução de produtos.
         ///0=Não;1=Sim;2=Informar Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="devolucao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="devolucao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int Devolucao
         {
             // Valid codes per the summary are 0, 1 and 2, and the stored default is 2, meaning
@@ -174,7 +173,7 @@ namespace DrateVio.Virtual.Types
         /// 2 - Outros
         /// 3 - Sem Frete
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="tipofrete", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="tipofrete", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? TipoFrete
         {
             // Codes 0 to 3 are listed in the summary. The column is nullable with no default, so
@@ -189,7 +188,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Número da pasta identificada pela exportadora.
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="numeropasta", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
+        [AtributoCampo(NomeCampo="numeropasta", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
         public string NumeroPasta
         {
             // varchar(20) limits the folder number to 20 characters. The setter does not truncate,
@@ -204,7 +203,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Número do Draw-Back
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="numerodtadi", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
+        [AtributoCampo(NomeCampo="numerodtadi", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
         public string NumeroDtADI
         {
             // This is a varchar(20) text field even though it is called a number. Leading zeros
@@ -227,7 +226,7 @@ namespace DrateVio.Virtual.Types
         /// 5 - Vazio
         /// 6 - Deslocamento
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="tipocarga", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="tipocarga", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? TipoCarga
         {
             // Seven codes, 0 to 6, are listed. The column is nullable with no default, so null
@@ -245,7 +244,7 @@ namespace DrateVio.Virtual.Types
         /// 2 - De outro estado
         /// 3 - Exterior
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="estabelecimentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="estabelecimentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? EstabelecimentoOrigem
         {
             // The codes 1, 2 and 3 match the leading digit of the CFOP scheme for the origin. Null
@@ -263,7 +262,7 @@ namespace DrateVio.Virtual.Types
         /// 2 - De outro estado
         /// 3 - Exterior
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="estabelecimentodestino", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="estabelecimentodestino", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? EstabelecimentoDestino
         {
             // This mirrors EstabelecimentoOrigem for the destination side: codes 1 to 3, nullable,
@@ -278,7 +277,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Percentaul da base de IMCS - só utilizado nos estados que possuem percentual reduzido na base da do ICMS.
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="percbasecalculoicms", TipoSql="numeric", TamanhoSql=5, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percbasecalculoicms", TipoSql="numeric", TamanhoSql=5, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public decimal? PercBaseCalculoICMS
         {
             // numeric(5,2) allows at most 999.99. A full base of 100.00 fits. Three integer digits
@@ -296,7 +295,7 @@ namespace DrateVio.Virtual.Types
         /// 2 - Informar Manualmente
         /// 3 - Sem Pedágio
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="embutiricmspedagio", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="embutiricmspedagio", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int EmbutirICMSPedagio
         {
             // The codes run from 0 to 3, and 3 is "Sem Pedágio". The stored default is 2,
@@ -311,7 +310,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Cnpj/Cpf/Código Pagador do Frete PEsquisado Via Código Filho - Importação XML 2.00
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="cnpjcpfcodigopagadorfrete", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
+        [AtributoCampo(NomeCampo="cnpjcpfcodigopagadorfrete", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
         public string CnpjCpfCodigoPagadorFrete
         {
             // varchar(20) holds either a CNPJ, a CPF or an internal code. A CNPJ formatted with
@@ -329,7 +328,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Sim
         /// 2 - Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="alteradoimpostosmanualmente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="alteradoimpostosmanualmente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int AlteradoImpostosManualmente
         {
             // These codes are shared by the other "...Manualmente" flags: 0 - Não, 1 - Sim, 2 -
@@ -344,7 +343,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Cadastro Mão de Obra - VG-5177
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="naturezamercadoria", TipoSql="varchar", TamanhoSql=40, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
+        [AtributoCampo(NomeCampo="naturezamercadoria", TipoSql="varchar", TamanhoSql=40, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
         public string NaturezaMercadoria
         {
             // varchar(40) caps the nature text at 40 characters. InformarNaturezaMercadoria
@@ -359,7 +358,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Cadastro Mão de Obra - VG-5177
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="especiemercadoria", TipoSql="varchar", TamanhoSql=40, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
+        [AtributoCampo(NomeCampo="especiemercadoria", TipoSql="varchar", TamanhoSql=40, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
         public string EspecieMercadoria
         {
             // varchar(40) caps the species text at 40 characters. It is paired with
@@ -377,7 +376,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Sim
         /// 2 - Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="tipofreteinformadomanualmente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="tipofreteinformadomanualmente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int TipoFreteInformadoManualmente
         {
             // This uses the same 0/1/2 code set as AlteradoImpostosManualmente, with a default of
@@ -396,7 +395,7 @@ namespace DrateVio.Virtual.Types
         /// 2 - Manualmente
         /// 3 - Faturado
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="cortesia", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="cortesia", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int Cortesia
         {
             // This flag has four codes, 0 to 3, and is the only one here to add 3 - "Faturado".
@@ -414,7 +413,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Sim
         /// 2 - Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="alteradosegurosmanualmente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="alteradosegurosmanualmente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int AlteradoSegurosManualmente
         {
             // This uses the same 0/1/2 code set as the other manual-change flags, with a default
@@ -429,7 +428,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Usuário que emitiu o Conhecimento- VG-5633
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="usuarioemissor", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="usuarioemissor", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? UsuarioEmissor
         {
             // This nullable int4 holds a user id. Null means no issuing user is recorded.
@@ -443,7 +442,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Grupo AWB-Aéreo - VG-5621
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="grupoconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="grupoconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? GrupoConhecimentoAereo
         {
             // This and the following AWB fields are all nullable with no default. They are filled
@@ -458,7 +457,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Empresa Cnpj AWB-Aéreo - VG-5621
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="empresaconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="empresaconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? EmpresaConhecimentoAereo
         {
             // This holds an int4 id for the issuing company of the AWB. It is nullable.
@@ -472,7 +471,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Filial Cnpj AWB-Aéreo - VG-5621
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="filialconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="filialconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? FilialConhecimentoAereo
         {
             // This holds an int4 id for the issuing branch of the AWB. It is nullable.
@@ -486,7 +485,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Unidade AWB-Aéreo - VG-5621
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="unidadeconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="unidadeconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? UnidadeConhecimentoAereo
         {
             // This holds an int4 id for the AWB unit. It is nullable.
@@ -500,7 +499,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Cnpj/Cpf/Código Exemissor AWB-Aéreo - VG-5621
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="cnpjcpfcodigoemissorconhecimentoaereo", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
+        [AtributoCampo(NomeCampo="cnpjcpfcodigoemissorconhecimentoaereo", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
         public string CnpjCpfCodigoEmissorConhecimentoAereo
         {
             // varchar(20) holds a CNPJ, CPF or code for the AWB issuer and has the same length
@@ -515,7 +514,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Dígito Verificador AWB-Aéreo - VG-5621
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="diferenciadornumeroconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="diferenciadornumeroconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? DiferenciadorNumeroConhecimentoAereo
         {
             // The summary calls this a check digit, but it is stored as int4, so a leading zero is
@@ -530,7 +529,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Série AWB-Aéreo - VG-5621
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="serieconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="serieconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? SerieConhecimentoAereo
         {
             // The AWB series is stored as int4 and is nullable.
@@ -544,7 +543,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Número AWB-Aéreo
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="numeroconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="numeroconhecimentoaereo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
         public int? NumeroConhecimentoAereo
         {
             // The AWB number is stored as int4, so the largest storable value is 2147483647. Null
@@ -559,7 +558,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Percentual do Seguro RCTAC - VG-5636
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="percsegurorctac", TipoSql="numeric", TamanhoSql=8, PrimaryKey=false,Decimais=4, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percsegurorctac", TipoSql="numeric", TamanhoSql=8, PrimaryKey=false,Decimais=4, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public decimal? PercSeguroRCTAC
         {
             // numeric(8,4) keeps four decimal places with at most four integer digits, for a
@@ -574,7 +573,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Valor do Seguro RCTAC - VG-5636
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="valorsegurorctac", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="valorsegurorctac", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public decimal? ValorSeguroRCTAC
         {
             // The RCTAC insurance value is numeric(15,2) and defaults to 0.
@@ -589,7 +588,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Data de Entrega Prevista - VG-5629
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="dtentrega", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.DateTime)]
+        [AtributoCampo(NomeCampo="dtentrega", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.DateTime)]
         public DateTime? DtEntrega
         {
             // Unlike DtExportacaoCliente, this column is timestamp with DbType.DateTime, so the
@@ -606,7 +605,7 @@ namespace DrateVio.Virtual.Types
         /// 0 - Não
         /// 1 - Sim
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="informarnaturezamercadoria", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="informarnaturezamercadoria", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int InformarNaturezaMercadoria
         {
             // Only 0 and 1 are listed, and the default is 1, "Sim". The column is required.
@@ -622,7 +621,7 @@ namespace DrateVio.Virtual.Types
         /// 0 - Não
         /// 1 - Sim
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="informarespeciemercadoria", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="informarespeciemercadoria", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int InformarEspecieMercadoria
         {
             // Only 0 and 1 are listed, and the default is 1, "Sim". The column is required.
@@ -636,7 +635,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Quantidade alterada manulmente - VG-5609
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="quantidadecalculofrete", TipoSql="numeric", TamanhoSql=12, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="quantidadecalculofrete", TipoSql="numeric", TamanhoSql=12, PrimaryKey=false,Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public decimal? QuantidadeCalculoFrete
         {
             // numeric(12,2) leaves 10 integer digits. Quantities are kept to two decimals, so
@@ -653,7 +652,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Sim
         /// 2 - Informar Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="utilizarquantidadecalculofrete", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="utilizarquantidadecalculofrete", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int UtilizarQuantidadeCalculoFrete
         {
             // The codes are 0, 1 and 2, and the default is 2. This flag decides whether
@@ -671,7 +670,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Sim
         /// 2 - Informar Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="remetenteinscricaoestadualdiferenciada", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="remetenteinscricaoestadualdiferenciada", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int RemetenteInscricaoEstadualDiferenciada
         {
             // The codes are 0, 1 and 2, and the default is 2. The four IE flags below for the
@@ -689,7 +688,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Sim
         /// 2 - Informar Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="destinatarioinscricaoestadualdiferenciada", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="destinatarioinscricaoestadualdiferenciada", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int DestinatarioInscricaoEstadualDiferenciada
         {
             // This uses the same codes and default of 2 as RemetenteInscricaoEstadualDiferenciada.
@@ -703,7 +702,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// IE do Consignatario - VG-5730
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="consignatarioinscricaoestadualdiferenciada", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="consignatarioinscricaoestadualdiferenciada", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int ConsignatarioInscricaoEstadualDiferenciada
         {
             // The column is required with a default of 2, the same as the other IE flags.
@@ -717,7 +716,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// IE do Redespachador - VG-5730
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="redespachoinscricaoestadualdiferenciada", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="redespachoinscricaoestadualdiferenciada", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int RedespachoInscricaoEstadualDiferenciada
         {
             // The column is required with a default of 2, the same as the other IE flags.
@@ -733,7 +732,7 @@ namespace DrateVio.Virtual.Types
         /// 0 - Não
         /// 1 - Sim
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="liberarimpressaodocumentodigitacaonotafiscal", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="liberarimpressaodocumentodigitacaonotafiscal", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int LiberarImpressaoDocumentoDigitacaoNotaFiscal
         {
             // Only 0 and 1 are listed, and the default is 1, "Sim".
@@ -749,7 +748,7 @@ namespace DrateVio.Virtual.Types
         /// 0 - Não
         /// 1 - Sim
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="informadoredespacho", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="informadoredespacho", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int InformadoRedespacho
         {
             // Only 0 and 1 are listed, and the default is 1, "Sim".
@@ -766,7 +765,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Empresa
         /// 2 - Cooperativa
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="tipoinclusao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="tipoinclusao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int TipoInclusao
         {
             get{ return this.tipoInclusao; }
@@ -781,7 +780,7 @@ namespace DrateVio.Virtual.Types
         /// 0 - Não
         /// 1 - Sim
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="complementarimposto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="complementarimposto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int ComplementarImposto
         {
             // The column is required and int4. The summary lists the codes 0 and 1.
@@ -795,7 +794,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Observação Livro Fiscal - VG-4904
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="observacaolivrofiscal", TipoSql="varchar", TamanhoSql=200, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
+        [AtributoCampo(NomeCampo="observacaolivrofiscal", TipoSql="varchar", TamanhoSql=200, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
         public string ObservacaoLivroFiscal
         {
             // varchar(200) caps the fiscal book note at 200 characters.
@@ -812,7 +811,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Sim
         /// 2 - Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="tipocargainformadomanualmente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="tipocargainformadomanualmente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int TipoCargaInformadoManualmente
         {
             // This uses the same 0/1/2 code set as the other manual flags, with a default of 2. It
@@ -830,7 +829,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Documento digitação
         /// 2 - DtA
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="tiponumerodtadi", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="tiponumerodtadi", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int TipoNumeroDtADI
         {
             // The codes are 0 to 2, and the default is 1, "Documento digitação". This value
@@ -845,7 +844,7 @@ namespace DrateVio.Virtual.Types
         /// <summary>
         /// Despachante - VG-5062
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="despachante", TipoSql="varchar", TamanhoSql=100, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
+        [AtributoCampo(NomeCampo="despachante", TipoSql="varchar", TamanhoSql=100, PrimaryKey=false,Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.String)]
         public string Despachante
         {
             // varchar(100) caps the customs broker text at 100 characters.
@@ -862,7 +861,7 @@ namespace DrateVio.Virtual.Types
         /// 1 - Sim
         /// 2 - Informar Manualmente
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo="estufagem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="estufagem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false,Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int Estufagem
         {
             // The codes are 0, 1 and 2, and the default is 2, "Informar Manualmente". The column

@@ -1,7 +1,6 @@
 			#region Using Directives;
 using System;
 using DrateVio.Virtual.Util;
-using DrateVio.Virtual.OpenAccess.Virtual;
 
 #endregion
 

@@ -1,7 +1,5 @@
 using DrateVio.Virtual.Util;
 
-using Pelvivio;
-using Pelvivio.Interface.Types;
 
 using System;
 using System.Data.SqlClient;

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using Util;
 
-using DrateVio.Virtual.Business;
 using DrateVio.Virtual.OpenAccess;
 
 namespace DrateVio.Virtual.Types

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 
-using Util;
 
-using DrateVio.Virtual.Business;
 using DrateVio.Virtual.OpenAccess;
 
 namespace DrateVio.Virtual.Types

@@ -1,6 +1,5 @@
 using System;
 using DrateVio.Virtual.Types;
-using Util;
 using System.Xml.Serialization; 
 using System.Data;
 

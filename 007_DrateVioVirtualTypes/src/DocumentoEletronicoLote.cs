@@ -216,7 +216,7 @@ namespace DrateVio.Virtual.Types
         /// Declared non-nullable with Obrigatorio false, so an unset value reads and writes as 0
         /// rather than null.
         /// </summary>
-        [AtributoCampoAttribute(NomeCampo = "qtdtentativatransmissao", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, DbType = System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo = "qtdtentativatransmissao", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, DbType = System.Data.DbType.Int32)]
         public int Qtdtentativatransmissao
         {
             get { return this.qtdtentativatransmissao; }

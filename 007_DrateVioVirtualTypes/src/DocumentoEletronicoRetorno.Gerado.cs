@@ -1,6 +1,4 @@
 using System;
-using DrateVio.Virtual.Common;
-using DrateVio.Virtual.Common.Utilitarios;
 using System.Data;
 
 namespace DrateVio.Virtual.Types

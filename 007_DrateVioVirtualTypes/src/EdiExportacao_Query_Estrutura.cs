@@ -1,7 +1,6 @@
 namespace DrateVio.Virtual.Types {
 	using System;
 	using System.Security.Cryptography;
-	using DrateVio.Virtual.Framework;
 
 	/// <summary>
 	/// Row shape for one result column of an export query. Its key is Sequencia, QueryAlias and

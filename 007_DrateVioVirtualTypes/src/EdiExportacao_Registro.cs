@@ -3,7 +3,6 @@ namespace DrateVio.Virtual.Types {
 	using System.Collections.Generic;
 	using System.Security.Cryptography;
 	using System.Data;
-	using DrateVio.Virtual.Framework;
 
     /// <summary>
     /// One record layout of an export. The lists below hold its nested records, fields, XML

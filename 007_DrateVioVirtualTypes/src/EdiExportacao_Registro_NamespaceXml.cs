@@ -2,7 +2,6 @@ namespace DrateVio.Virtual.Types {
 	using System;
 	using System.Security.Cryptography;
 	using System.Data;
-	using DrateVio.Virtual.Framework;
 
 	/// <summary>
 	/// One XML namespace declared for a record layout. The key is Sequencia, SequenciaRegistro and

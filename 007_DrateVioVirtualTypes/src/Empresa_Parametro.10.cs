@@ -1,9 +1,7 @@
 using System;
-using DrateVio.DataAccess.Metadata;
 
 namespace DrateVio.Virtual.Types
 {
-    [Serializable()]
 	public partial class Empresa_Parametro : BaseTypes
 	{
         #region Public Properties

@@ -5,10 +5,7 @@ using System.Resources;
 using System.Runtime.Serialization.Formatters;
 using System.Timers;
 using System.Xml.Serialization;
-using CacheTypes;
-using Virtual;
 using System.Linq.Expressions;
-using Mensagens;
 
 namespace DrateVio.Virtual.Types
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using DrateVio.Types;
-using DrateVio.AccessData;
 
 namespace DrateVio.Virtual.Types
 {

@@ -1,6 +1,5 @@
 using System;
 using DrateVio.Virtual.OpenAccess;
-using Typelib;
 
 #pragma warning disable 1591
 #pragma warning disable 1573

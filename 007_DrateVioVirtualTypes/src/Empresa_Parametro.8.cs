@@ -1,4 +1,3 @@
-using Paradigma.Framework;
 
 namespace DrateVio.Virtual.Types {
     /// <summary>

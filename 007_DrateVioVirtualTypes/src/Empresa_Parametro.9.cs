@@ -1,10 +1,7 @@
 namespace DrateVio.Virtual.Types
 {
 	using System;
-	using RenvaRix.Util;
 	using System.Data;
-	using RenvaRix.Framework.Types;
-	using RenvaRix.Framework.Data;
 	
 	/// <summary>
 	/// Summary description for Empresa_Paramertros.

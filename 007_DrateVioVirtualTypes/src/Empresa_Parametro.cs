@@ -4,7 +4,7 @@ namespace DrateVio.Virtual.Types
 { 
 
 	[Serializable]
-	public partial class Empresa_Parametro : Framework.Types.BaseTypes
+	public partial class Empresa_Parametro : BaseTypes
 	{
 
 		#region Private members for properties

@@ -1,10 +1,5 @@
 using System;
 using System.Data;
-using DrateVio.Library.Xml.Base.Serialization;
-using SerializerBase=DrateVio.Library.Xml.Base.Serialization.Base;
-using ADO = DrateVio.Virtual.Data.ADO;
-using DrateVio.Library.Xml.Base;
-using DrateVio.Virtual.Utilities;
 
 namespace DrateVio.Virtual.Types
 {

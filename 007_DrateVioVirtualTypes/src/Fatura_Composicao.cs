@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using DrateVio.Virtual.Collections;
 using System.Xml.Serialization;
-using DrateVio.Virtual.Validation;
 namespace DrateVio.Virtual.Types
 {
 	/// <summary>

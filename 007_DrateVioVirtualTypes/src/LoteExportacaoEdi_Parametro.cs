@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Util;
 using DrateVio.Virtual;
 using DrateVio.Virtual.Util;
 

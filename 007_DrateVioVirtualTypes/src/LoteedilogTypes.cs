@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-using DrateVio.Types.Virtual;
 
 #region Tabelas
 

@@ -1,4 +1,3 @@
-using DrateVio.Virtual.Generics;
 using System;
 using System.Data;
 

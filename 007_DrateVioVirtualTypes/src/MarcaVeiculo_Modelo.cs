@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DrateVio.Virtual.Util.Types.Clipper;
 
 using System.Xml.Serialization;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 
-using Util.BancoDados;
-using Util.BancoDados.Atributos;
-using Util.BancoDados.Tools;
 
 namespace DrateVio.Virtual.Types
 {

@@ -1,8 +1,6 @@
 namespace DrateVio.Virtual.Types
 {
     using System;
-    using DrateVio.Virtual.BusinessLogicLayer;
-    using DrateVio.Virtual.DataAccessLayer.OpenAccess2.Source.Virtual;
 
     /// <summary>
     /// There are no comments for DrateVio.Virtual.Types.NotaFiscalServico in the schema.

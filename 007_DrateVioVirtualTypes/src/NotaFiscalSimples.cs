@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlTypes;
 using DrateVio.Virtual.Util;
-using DrateVio.Virtual.AccessControl;
 using System.Xml.Serialization;
 
 namespace DrateVio.Virtual.Types

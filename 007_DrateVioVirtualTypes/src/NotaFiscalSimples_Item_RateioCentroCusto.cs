@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 
-using DrateVio.Virtual.Data;
-using DrateVio.Virtual.ExceptionHelper;
 
 using Oent = DrateVio.Virtual.Types;
 

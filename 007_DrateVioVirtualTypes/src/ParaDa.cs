@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Security.Cryptography.X509Certificates;
-using DrateVio.Virtual.Helper;
 
 namespace DrateVio.Virtual.Types
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using DrateVio.Virtual.Log;
-using Util;
 
 namespace DrateVio.Virtual.Types
 {

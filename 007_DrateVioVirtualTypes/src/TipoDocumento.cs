@@ -1,6 +1,4 @@
 using System;
-using DrateVio.Virtual.Log;
-using Util;
 
 namespace DrateVio.Virtual.Types
 {

@@ -3,7 +3,7 @@ namespace DrateVio.Virtual.Types
 	using System;
 	
 	/// <summary>
-	/// Each persisted column is described by an AtributoCampoAttribute on its property. The
+	/// Each persisted column is described by an AtributoCampo on its property. The
 	/// attribute's NomeCampo, TipoSql, size, decimals, key flag and DbType must match the table, or
 	/// reads and writes will map to the wrong column or type.
 	/// </summary>
@@ -58,7 +58,7 @@ namespace DrateVio.Virtual.Types
 		/// load makes the object point at a different row, so key edits should be treated as
 		/// identity changes, not updates.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "grupo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "grupo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
 		public int Grupo
 		{
 			get { return grupo; }
@@ -75,7 +75,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "empresa", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "empresa", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
 		public int Empresa
 		{
 			get { return empresa; }
@@ -88,7 +88,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "filial", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "filial", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
 		public int Filial
 		{
 			get { return filial; }
@@ -101,7 +101,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "codigo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "codigo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
 		public int Codigo
 		{
 			get { return codigo; }
@@ -114,7 +114,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "descricao", TipoSql = "varchar", TamanhoSql = 60, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "descricao", TipoSql = "varchar", TamanhoSql = 60, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Descricao
 		{
 			get { return descricao; }
@@ -131,7 +131,7 @@ namespace DrateVio.Virtual.Types
 		/// The property is nullable, so null is distinct from the default 1. A record read with a
 		/// null column keeps null; it does not fall back to 1.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "ativoinativo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 1, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "ativoinativo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 1, DbType = System.Data.DbType.Int32)]
 		public System.Nullable<int> AtivoInativo
 		{
 			get { return ativoInativo; }
@@ -148,7 +148,7 @@ namespace DrateVio.Virtual.Types
 		/// DtInc and DtAlt map to a "date" column, so any time of day set here is dropped on
 		/// storage. DtInativo below uses "timestamp" and keeps the time.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "dtinc", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
+		[AtributoCampo(NomeCampo = "dtinc", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
 		public System.Nullable<System.DateTime> DtInc
 		{
 			get { return dtInc; }
@@ -161,7 +161,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "dtalt", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
+		[AtributoCampo(NomeCampo = "dtalt", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
 		public System.Nullable<System.DateTime> DtAlt
 		{
 			get { return dtAlt; }
@@ -178,7 +178,7 @@ namespace DrateVio.Virtual.Types
 		/// Cep is held as an int4. Leading zeros in a postal code are lost on storage and must be
 		/// restored by padding when formatting.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "cep", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "cep", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
 		public System.Nullable<int> Cep
 		{
 			get { return cep; }
@@ -195,7 +195,7 @@ namespace DrateVio.Virtual.Types
 		/// Pais, Uf and DistritoRegiao allow at most 3 characters in the column. Longer values set
 		/// here are not truncated by the setter.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "pais", TipoSql = "varchar", TamanhoSql = 3, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "pais", TipoSql = "varchar", TamanhoSql = 3, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Pais
 		{
 			get { return pais; }
@@ -208,7 +208,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "uf", TipoSql = "varchar", TamanhoSql = 3, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "uf", TipoSql = "varchar", TamanhoSql = 3, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Uf
 		{
 			get { return uf; }
@@ -221,7 +221,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "cidade", TipoSql = "varchar", TamanhoSql = 60, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "cidade", TipoSql = "varchar", TamanhoSql = 60, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Cidade
 		{
 			get { return cidade; }
@@ -234,7 +234,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "endereco", TipoSql = "varchar", TamanhoSql = 60, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "endereco", TipoSql = "varchar", TamanhoSql = 60, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Endereco
 		{
 			get { return endereco; }
@@ -247,7 +247,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "numero", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "numero", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
 		public System.Nullable<int> Numero
 		{
 			get { return numero; }
@@ -260,7 +260,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "complemento", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "complemento", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Complemento
 		{
 			get { return complemento; }
@@ -273,7 +273,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "bairro", TipoSql = "varchar", TamanhoSql = 60, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "bairro", TipoSql = "varchar", TamanhoSql = 60, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Bairro
 		{
 			get { return bairro; }
@@ -286,7 +286,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "fone", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "fone", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Fone
 		{
 			get { return fone; }
@@ -299,7 +299,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "fax", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "fax", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Fax
 		{
 			get { return fax; }
@@ -312,7 +312,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "celular", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "celular", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Celular
 		{
 			get { return celular; }
@@ -325,7 +325,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "email", TipoSql = "varchar", TamanhoSql = 80, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "email", TipoSql = "varchar", TamanhoSql = 80, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Email
 		{
 			get { return email; }
@@ -338,7 +338,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "nomecontaemail", TipoSql = "varchar", TamanhoSql = 255, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "nomecontaemail", TipoSql = "varchar", TamanhoSql = 255, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string NomeContaEmail
 		{
 			get { return nomeContaEmail; }
@@ -356,7 +356,7 @@ namespace DrateVio.Virtual.Types
 		/// travels wherever the object is serialized or bound, and its change events carry the old
 		/// and new values.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "senhacontaemail", TipoSql = "varchar", TamanhoSql = 255, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "senhacontaemail", TipoSql = "varchar", TamanhoSql = 255, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string SenhaContaEmail
 		{
 			get { return senhaContaEmail; }
@@ -369,7 +369,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "servidorpop3", TipoSql = "varchar", TamanhoSql = 255, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "servidorpop3", TipoSql = "varchar", TamanhoSql = 255, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string ServidorPOP3
 		{
 			get { return servidorPOP3; }
@@ -382,7 +382,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "servidorsmtp", TipoSql = "varchar", TamanhoSql = 255, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "servidorsmtp", TipoSql = "varchar", TamanhoSql = 255, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string ServidorSMTP
 		{
 			get { return servidorSMTP; }
@@ -399,7 +399,7 @@ namespace DrateVio.Virtual.Types
 		/// The column is marked Obrigatorio with default 2. Because the property is a non-nullable
 		/// int, it is always written with a value.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "autenticacaosmtp", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "autenticacaosmtp", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = System.Data.DbType.Int32)]
 		public int AutenticacaoSMTP
 		{
 			get { return autenticacaoSMTP; }
@@ -412,7 +412,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "matriz", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "matriz", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = System.Data.DbType.Int32)]
 		public int Matriz
 		{
 			get { return matriz; }
@@ -430,7 +430,7 @@ namespace DrateVio.Virtual.Types
 		/// For example, -46.63330000000000 fits, while a value with a magnitude of 1000 or more
 		/// would overflow the column.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "latitude", TipoSql = "numeric", TamanhoSql = 17, PrimaryKey = false, Decimais = 14, Obrigatorio = false, ValorPadrao = 0, DbType = System.Data.DbType.Decimal)]
+		[AtributoCampo(NomeCampo = "latitude", TipoSql = "numeric", TamanhoSql = 17, PrimaryKey = false, Decimais = 14, Obrigatorio = false, ValorPadrao = 0, DbType = System.Data.DbType.Decimal)]
 		public System.Nullable<decimal> Latitude
 		{
 			get { return latitude; }
@@ -443,7 +443,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "longitude", TipoSql = "numeric", TamanhoSql = 17, PrimaryKey = false, Decimais = 14, Obrigatorio = false, ValorPadrao = 0, DbType = System.Data.DbType.Decimal)]
+		[AtributoCampo(NomeCampo = "longitude", TipoSql = "numeric", TamanhoSql = 17, PrimaryKey = false, Decimais = 14, Obrigatorio = false, ValorPadrao = 0, DbType = System.Data.DbType.Decimal)]
 		public System.Nullable<decimal> Longitude
 		{
 			get { return longitude; }
@@ -456,7 +456,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "dtinativo", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+		[AtributoCampo(NomeCampo = "dtinativo", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
 		public System.Nullable<System.DateTime> DtInativo
 		{
 			get { return dtInativo; }
@@ -469,7 +469,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "servidorpop3porta", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 110, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "servidorpop3porta", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 110, DbType = System.Data.DbType.Int32)]
 		public System.Nullable<int> ServidorPOP3Porta
 		{
 			get { return servidorPOP3Porta; }
@@ -482,7 +482,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "servidorsmtpporta", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 25, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "servidorsmtpporta", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 25, DbType = System.Data.DbType.Int32)]
 		public System.Nullable<int> ServidorSMTPPorta
 		{
 			get { return servidorSMTPPorta; }
@@ -499,7 +499,7 @@ namespace DrateVio.Virtual.Types
 		/// Unlike AutenticacaoSMTP, this flag is nullable. A null read from the database stays null
 		/// instead of taking the default 2.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "autenticacaossl", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 2, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "autenticacaossl", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 2, DbType = System.Data.DbType.Int32)]
 		public System.Nullable<int> AutenticacaoSSL
 		{
 			get { return autenticacaoSSL; }
@@ -512,7 +512,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "rotinaenvioemail", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = System.Data.DbType.Int32)]
+		[AtributoCampo(NomeCampo = "rotinaenvioemail", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = System.Data.DbType.Int32)]
 		public int RotinaEnvioEmail
 		{
 			get { return rotinaEnvioEmail; }
@@ -529,7 +529,7 @@ namespace DrateVio.Virtual.Types
 		/// TamanhoSql = 0 on a varchar marks a column with no declared length, so a polygon text of
 		/// any size is accepted here.
 		/// </summary>
-		[AtributoCampoAttribute(NomeCampo = "poligonoalvo", TipoSql = "varchar", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "poligonoalvo", TipoSql = "varchar", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string Poligonoalvo
 		{
 			get { return poligonoalvo; }
@@ -542,7 +542,7 @@ namespace DrateVio.Virtual.Types
 		}
 
 		
-		[AtributoCampoAttribute(NomeCampo = "distritoregiao", TipoSql = "varchar", TamanhoSql = 3, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+		[AtributoCampo(NomeCampo = "distritoregiao", TipoSql = "varchar", TamanhoSql = 3, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
 		public string DistritoRegiao
 		{
 			get { return distritoRegiao; }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Util;
 using System.Xml.XPath;
 
 namespace DrateVio.Virtual.Types
@@ -323,12 +322,6 @@ namespace DrateVio.Virtual.Types
 		}
 
         /// <summary>
-        /// The codes are 1 for CTRC (Redespacho Local) and 2 for Percurso. The column is required,
-        /// so an unset value must not be saved as null.
-        /// </summary>
-        private int controlarSaldoPor;
-
-        /// <summary>
         /// Get or set da propriedade 'controlarsaldopor' da tabela 'unidade_parametro'.
         /// <Campo Descrição="1 - CTRC (Redespacho Local), 2 - Percurso" TipoBanco="int4" Tamanho="" Sql=""/>
         /// </summary>
@@ -336,7 +329,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'controlarsaldopor' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'controlarsaldopor'.
         /// </value>
-        [AtributoCampo(NomeCampo = "controlarsaldopor", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 1, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "controlarsaldopor", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = DbType.Int32)]
 		public int ControlarSaldoPor {
 			get { return controlarSaldoPor; }
 			set
@@ -350,11 +343,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("ControlarSaldoPor");
 			}
 		}
-        /// <summary>
-        /// The column is varchar(20) and may hold null; the setter does not check the length, so a
-        /// value longer than 20 characters reaches the database unchecked.
-        /// </summary>
-        private string fornecedorPadrao;
 
         /// <summary>
         /// Get or set da propriedade 'fornecedorpadrao' da tabela 'unidade_parametro'.
@@ -374,7 +362,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("FornecedorPadrao");
 			}
 		}
-        private int replicarOcorrenciasComprovante;
 
         /// <summary>
         /// Get or set da propriedade 'replicarocorrenciascomprovante' da tabela 'unidade_parametro'.
@@ -384,7 +371,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'replicarocorrenciascomprovante' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'replicarocorrenciascomprovante'.
         /// </value>
-        [AtributoCampo(NomeCampo = "replicarocorrenciascomprovante", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 2, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "replicarocorrenciascomprovante", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = DbType.Int32)]
 		public int ReplicarOcorrenciasComprovante {
 			get { return replicarOcorrenciasComprovante; }
 			set
@@ -394,11 +381,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("ReplicarOcorrenciasComprovante");
 			}
 		}
-        /// <summary>
-        /// Nullable even though it has a default of 50, so a loaded row may hold null; code that
-        /// reads it has to handle a missing batch size.
-        /// </summary>
-        private System.Nullable<int> quantidadeDocumentosLoteEmissaoNormal;
 
         /// <summary>
         /// Get or set da propriedade 'quantidadedocumentosloteemissaonormal' da tabela 'unidade_parametro'.
@@ -408,7 +390,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'quantidadedocumentosloteemissaonormal' é 'System.Nullable<System.Int32>'.
         /// o nome do campo na tabela 'unidade_parametro' é 'quantidadedocumentosloteemissaonormal'.
         /// </value>
-        [AtributoCampo(NomeCampo = "quantidadedocumentosloteemissaonormal", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = (int?) 50, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "quantidadedocumentosloteemissaonormal", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 50, DbType = DbType.Int32)]
 		public System.Nullable<int> QuantidadeDocumentosLoteEmissaoNormal {
 			get { return quantidadeDocumentosLoteEmissaoNormal; }
 			set
@@ -418,11 +400,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("QuantidadeDocumentosLoteEmissaoNormal");
 			}
 		}
-        /// <summary>
-        /// The only nullable setting here with no default, so it stays null until it is set. The
-        /// column description lists 1 for emission without transmission and 2 for not used.
-        /// </summary>
-        private System.Nullable<int> modalidadeContingencia;
 
         /// <summary>
         /// Get or set da propriedade 'modalidadecontingencia' da tabela 'unidade_parametro'.
@@ -442,11 +419,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("ModalidadeContingencia");
 			}
 		}
-        /// <summary>
-        /// Nullable, with a declared range of 1 to 99999 and a default of 1; null is allowed by the
-        /// column even though it is outside that range.
-        /// </summary>
-        private System.Nullable<int> quantidadeDocumentosLoteEmissaoContingencia;
 
         /// <summary>
         /// Get or set da propriedade 'quantidadedocumentosloteemissaocontingencia' da tabela 'unidade_parametro'.
@@ -456,7 +428,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'quantidadedocumentosloteemissaocontingencia' é 'System.Nullable<System.Int32>'.
         /// o nome do campo na tabela 'unidade_parametro' é 'quantidadedocumentosloteemissaocontingencia'.
         /// </value>
-        [AtributoCampo(NomeCampo = "quantidadedocumentosloteemissaocontingencia", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = (int?) 1, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "quantidadedocumentosloteemissaocontingencia", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 1, DbType = DbType.Int32)]
 		public System.Nullable<int> QuantidadeDocumentosLoteEmissaoContingencia {
 			get { return quantidadeDocumentosLoteEmissaoContingencia; }
 			set
@@ -466,7 +438,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("QuantidadeDocumentosLoteEmissaoContingencia");
 			}
 		}
-        private int gerarNumeroManifestoDefinitivo;
 
         /// <summary>
         /// Get or set da propriedade 'gerarnumeromanifestodefinitivo' da tabela 'unidade_parametro'.
@@ -476,7 +447,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'gerarnumeromanifestodefinitivo' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'gerarnumeromanifestodefinitivo'.
         /// </value>
-        [AtributoCampo(NomeCampo = "gerarnumeromanifestodefinitivo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 2, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "gerarnumeromanifestodefinitivo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = DbType.Int32)]
 		public int GerarNumeroManifestoDefinitivo {
 			get { return gerarNumeroManifestoDefinitivo; }
 			set
@@ -486,7 +457,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("GerarNumeroManifestoDefinitivo");
 			}
 		}
-        private int gerarManifestoFinalizarCarregamentoEntrega;
 
         /// <summary>
         /// Get or set da propriedade 'gerarmanifestofinalizarcarregamentoentrega' da tabela 'unidade_parametro'.
@@ -496,7 +466,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'gerarmanifestofinalizarcarregamentoentrega' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'gerarmanifestofinalizarcarregamentoentrega'.
         /// </value>
-        [AtributoCampo(NomeCampo = "gerarmanifestofinalizarcarregamentoentrega", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 2, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "gerarmanifestofinalizarcarregamentoentrega", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = DbType.Int32)]
 		public int GerarManifestoFinalizarCarregamentoEntrega {
 			get { return gerarManifestoFinalizarCarregamentoEntrega; }
 			set
@@ -506,7 +476,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("GerarManifestoFinalizarCarregamentoEntrega");
 			}
 		}
-        private int finalizarConferenciaCrossdocking;
 
         /// <summary>
         /// Get or set da propriedade 'finalizarconferenciacrossdocking' da tabela 'unidade_parametro'.
@@ -516,7 +485,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'finalizarconferenciacrossdocking' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'finalizarconferenciacrossdocking'.
         /// </value>
-        [AtributoCampo(NomeCampo = "finalizarconferenciacrossdocking", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 1, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "finalizarconferenciacrossdocking", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = DbType.Int32)]
 		public int FinalizarConferenciaCrossdocking {
 			get { return finalizarConferenciaCrossdocking; }
 			set
@@ -526,7 +495,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("FinalizarConferenciaCrossdocking");
 			}
 		}
-        private int formaPagamentoPEFSaldoPadrao;
 
         /// <summary>
         /// Get or set da propriedade 'formapagamentopefsaldopadrao' da tabela 'unidade_parametro'.
@@ -536,7 +504,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'formapagamentopefsaldopadrao' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'formapagamentopefsaldopadrao'.
         /// </value>
-        [AtributoCampo(NomeCampo = "formapagamentopefsaldopadrao", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 2, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "formapagamentopefsaldopadrao", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = DbType.Int32)]
 		public int FormaPagamentoPEFSaldoPadrao {
 			get { return formaPagamentoPEFSaldoPadrao; }
 			set
@@ -546,11 +514,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("FormaPagamentoPEFSaldoPadrao");
 			}
 		}
-        /// <summary>
-        /// The field is nullable, but the constructor gives it 2, so only a loaded row can leave it
-        /// null.
-        /// </summary>
-        private System.Nullable<int> comPorManifestoColetaDistribuicaoDocumentoPendente;
 
         /// <summary>
         /// Get or set da propriedade 'compormanifestocoletadistribuicaodocumentopendente' da tabela 'unidade_parametro'.
@@ -560,7 +523,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'compormanifestocoletadistribuicaodocumentopendente' é 'System.Nullable<System.Int32>'.
         /// o nome do campo na tabela 'unidade_parametro' é 'compormanifestocoletadistribuicaodocumentopendente'.
         /// </value>
-        [AtributoCampo(NomeCampo = "compormanifestocoletadistribuicaodocumentopendente", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = (int?) 2, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "compormanifestocoletadistribuicaodocumentopendente", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 2, DbType = DbType.Int32)]
 		public System.Nullable<int> ComPorManifestoColetaDistribuicaoDocumentoPendente {
 			get { return comPorManifestoColetaDistribuicaoDocumentoPendente; }
 			set
@@ -570,7 +533,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("ComPorManifestoColetaDistribuicaoDocumentoPendente");
 			}
 		}
-        private System.Nullable<int> associarColetaAutomaticamenteManifestoTerceiroAgregado;
 
         /// <summary>
         /// Get or set da propriedade 'associarcoletaautomaticamentemanifestoterceiroagregado' da tabela 'unidade_parametro'.
@@ -580,7 +542,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'associarcoletaautomaticamentemanifestoterceiroagregado' é 'System.Nullable<System.Int32>'.
         /// o nome do campo na tabela 'unidade_parametro' é 'associarcoletaautomaticamentemanifestoterceiroagregado'.
         /// </value>
-        [AtributoCampo(NomeCampo = "associarcoletaautomaticamentemanifestoterceiroagregado", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = (int?) 2, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "associarcoletaautomaticamentemanifestoterceiroagregado", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 2, DbType = DbType.Int32)]
 		public System.Nullable<int> AssociarColetaAutomaticamenteManifestoTerceiroAgregado {
 			get { return associarColetaAutomaticamenteManifestoTerceiroAgregado; }
 			set
@@ -590,11 +552,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("AssociarColetaAutomaticamenteManifestoTerceiroAgregado");
 			}
 		}
-        /// <summary>
-        /// By the column description 1 means Não and 2 means Sim, the reverse of the other flags in
-        /// this file; copying a yes or no test from a neighbouring field would invert its meaning.
-        /// </summary>
-        private int mostrarDados;
 
         /// <summary>
         /// Get or set da propriedade 'mostrardados' da tabela 'unidade_parametro'.
@@ -604,7 +561,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'mostrardados' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'mostrardados'.
         /// </value>
-        [AtributoCampo(NomeCampo = "mostrardados", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 1, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "mostrardados", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = DbType.Int32)]
 		public int MostrarDados {
 			get { return mostrarDados; }
 			set
@@ -614,11 +571,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("MostrarDados");
 			}
 		}
-        /// <summary>
-        /// The valid codes are 1, 2, 3 and 4, and the description lists 4 ("Não utilizar") first.
-        /// Do not treat 1 as the off value here.
-        /// </summary>
-        private int enviarConhecimentosParaColetor;
 
         /// <summary>
         /// Get or set da propriedade 'enviarconhecimentosparacoletor' da tabela 'unidade_parametro'.
@@ -628,7 +580,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'enviarconhecimentosparacoletor' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'enviarconhecimentosparacoletor'.
         /// </value>
-        [AtributoCampo(NomeCampo = "enviarconhecimentosparacoletor", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 3, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "enviarconhecimentosparacoletor", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 3, DbType = DbType.Int32)]
 		public int EnviarConhecimentosParaColetor {
 			get { return enviarConhecimentosParaColetor; }
 			set
@@ -638,7 +590,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("EnviarConhecimentosParaColetor");
 			}
 		}
-        private int efetuarBaixaConhecimentosComEtiqueta;
 
         /// <summary>
         /// Get or set da propriedade 'efetuarbaixaconhecimentoscometiqueta' da tabela 'unidade_parametro'.
@@ -648,7 +599,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'efetuarbaixaconhecimentoscometiqueta' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'efetuarbaixaconhecimentoscometiqueta'.
         /// </value>
-        [AtributoCampo(NomeCampo = "efetuarbaixaconhecimentoscometiqueta", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = (int?) 2, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "efetuarbaixaconhecimentoscometiqueta", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = DbType.Int32)]
 		public int EfetuarBaixaConhecimentosComEtiqueta {
 			get { return efetuarBaixaConhecimentosComEtiqueta; }
 			set
@@ -658,11 +609,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("EfetuarBaixaConhecimentosComEtiqueta");
 			}
 		}
-        /// <summary>
-        /// The column is marked not required, but the property is a non-nullable int, so a database
-        /// null cannot be held as null here.
-        /// </summary>
-        private int formaUtilizacaoPortaria;
 
         /// <summary>
         /// Get or set da propriedade 'formautilizacaoportaria' da tabela 'unidade_parametro'.
@@ -672,7 +618,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'formautilizacaoportaria' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'formautilizacaoportaria'.
         /// </value>
-        [AtributoCampo(NomeCampo = "formautilizacaoportaria", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = (int?) 1, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "formautilizacaoportaria", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 1, DbType = DbType.Int32)]
 		public int FormaUtilizacaoPortaria {
 			get { return formaUtilizacaoPortaria; }
 			set
@@ -682,11 +628,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("FormaUtilizacaoPortaria");
 			}
 		}
-        /// <summary>
-        /// Not required at the column level, yet non-nullable in code, which matches the pattern
-        /// used by the other optional int settings below.
-        /// </summary>
-        private int gerarTagDuplicata;
 
         /// <summary>
         /// Get or set da propriedade 'gerartagduplicata' da tabela 'unidade_parametro'.
@@ -696,7 +637,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'gerartagduplicata' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'gerartagduplicata'.
         /// </value>
-        [AtributoCampo(NomeCampo = "gerartagduplicata", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = (int?) 2, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "gerartagduplicata", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 2, DbType = DbType.Int32)]
 		public int GerarTagDuplicata {
 			get { return gerarTagDuplicata; }
 			set
@@ -706,12 +647,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("GerarTagDuplicata");
 			}
 		}
-        /// <summary>
-        /// The property name is lowercase after "Informar", but the change notifications use
-        /// "InformarObservacaoImpostoNormal", so a listener that matches on the property name will
-        /// not see this name.
-        /// </summary>
-        private int informarObservacaoImpostoNormal;
 
         /// <summary>
         /// Get or set da propriedade 'informarobservacaoimpostonormal' da tabela 'unidade_parametro'.
@@ -721,7 +656,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'informarobservacaoimpostonormal' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'informarobservacaoimpostonormal'.
         /// </value>
-        [AtributoCampo(NomeCampo = "informarobservacaoimpostonormal", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = (int?) 1, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "informarobservacaoimpostonormal", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 1, DbType = DbType.Int32)]
 		public int Informarobservacaoimpostonormal {
 			get { return informarObservacaoImpostoNormal; }
 			set
@@ -731,11 +666,6 @@ namespace DrateVio.Virtual.Types
 				OnPropertyChanged("InformarObservacaoImpostoNormal");
 			}
 		}
-        /// <summary>
-        /// Here the property name and the notification name agree in casing, unlike the
-        /// neighbouring property above; anything that binds by name has to use this exact casing.
-        /// </summary>
-        private int informarObservacaoImpostoSubstituicaoTributaria;
 
         /// <summary>
         /// Get or set da propriedade 'informarobservacaoimpostosubstituicaotributaria' da tabela 'unidade_parametro'.
@@ -745,7 +675,7 @@ namespace DrateVio.Virtual.Types
         /// O tipoo da propriedade 'informarobservacaoimpostosubstituicaotributaria' é 'System.Int32'.
         /// o nome do campo na tabela 'unidade_parametro' é 'informarobservacaoimpostosubstituicaotributaria'.
         /// </value>
-        [AtributoCampo(NomeCampo = "informarobservacaoimpostosubstituicaotributaria", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = (int?) 1, DbType = DbType.Int32)]
+        [AtributoCampo(NomeCampo = "informarobservacaoimpostosubstituicaotributaria", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = 1, DbType = DbType.Int32)]
 		public int Informarobservacaoimpostosubstituicaotributaria {
 			get { return informarObservacaoImpostoSubstituicaoTributaria; }
 			set

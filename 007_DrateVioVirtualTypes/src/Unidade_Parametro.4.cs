@@ -1,14 +1,11 @@
 using System;
 using System.Xml.Serialization;
-using Avatar;
-using OpenAccess;
 
 namespace DrateVio.Virtual.Types
 {
     /// <summary>
     /// Classe Types de UNIDADE_PARAMETRO
     /// </summary>	
-	[Serializable]
 	public partial class Unidade_Parametro : BaseTypes
 	{
 		/// <summary>

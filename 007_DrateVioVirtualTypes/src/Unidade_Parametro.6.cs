@@ -3,7 +3,6 @@ using System.Data;
 
 namespace DrateVio.Virtual.Types
 {
-    [Serializable]
     public partial class Unidade_Parametro : BaseTypes
     {
                   #region [Atributos Table Unidade_Parametro]

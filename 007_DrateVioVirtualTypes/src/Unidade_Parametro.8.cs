@@ -4,119 +4,8 @@ namespace DrateVio.Virtual.Types
     using System.Data;
     using System.Linq.Expressions;
     
-    [System.Serializable()]
     public partial class Unidade_Parametro : BaseTypes
     {
-    	/// <summary>
-    	/// Every property in this class follows one pattern: OnPropertyChanging receives the name,
-    	/// the old value and the new value before the field is written, and OnPropertyChanged
-    	/// receives only the name after it. Because the old value is read from the field, the
-    	/// assignment has to stay between the two calls. Moving it earlier would make listeners see
-    	/// the new value passed as both old and new.
-    	/// </summary>
-    	private System.Nullable<int> diferenciadorNumeroPadraoTemporario;
-    	
-    	/// <summary>
-    	/// The AtributoCampo metadata ties the property to a column. NomeCampo is the lowercase
-    	/// column name, TipoSql and TamanhoSql describe the column, and DbType is the ADO.NET
-    	/// parameter type. Renaming the property does not rename the column. The property name
-    	/// passed in the notifications is a separate literal and would also need changing by hand.
-    	/// </summary>
-    	[AtributoCampo(
-    		NomeCampo="diferenciadornumeropadraotemporario", 
-    		TipoSql="int4", 
-    		TamanhoSql=0, 
-    		PrimaryKey=false, 
-    		Decimais=0, 
-    		Obrigatorio=false, 
-    		ValorPadrao=null, 
-    		DbType=DbType.Int32)]
-    	public System.Nullable<int> DiferenciadorNumeroPadraoTemporario
-    	{
-    		get
-    		{
-    		    return this.diferenciadorNumeroPadraoTemporario;
-    		}
-    	    set
-    	    {
-                // The property name is passed as a string literal, so it has to match the property
-                // exactly. A typo here still compiles and only shows up as listeners never
-                // matching the name.
-                this.OnPropertyChanging("DiferenciadorNumeroPadraoTemporario", this.diferenciadorNumeroPadraoTemporario, value);
-    	        this.diferenciadorNumeroPadraoTemporario = value;
-    	        // The notification is raised on every set, even when the new value equals the old
-    	        // one. No comparison is done first, so assigning the same value again still
-    	        // reports a change.
-    	        OnPropertyChanged("DiferenciadorNumeroPadraoTemporario");
-    	    }
-    	}
-
-    	/// <summary>
-    	/// NumeroInicialTemporario and NumeroFinalTemporario are both nullable and neither is
-    	/// required. The setters do not check the start against the end, so a start greater than
-    	/// the end, or only one of the two being set, is accepted here.
-    	/// </summary>
-    	private System.Nullable<int> numeroInicialTemporario;
-    	
-    	[AtributoCampo(
-    		NomeCampo="numeroinicialtemporario", 
-    		TipoSql="int4", 
-    		TamanhoSql=0, 
-    		PrimaryKey=false, 
-    		Decimais=0, 
-    		Obrigatorio=false, 
-    		ValorPadrao=null, 
-    		DbType=DbType.Int32)]
-    	public System.Nullable<int> NumeroInicialTemporario
-    	{
-    		get
-    		{
-    		    return this.numeroInicialTemporario;
-    		}
-    	    set
-    	    {
-                // No range check is made when the start of the temporary range is set. Any int,
-                // including zero or a negative number, is stored and reported as given.
-                this.OnPropertyChanging("NumeroInicialTemporario", this.numeroInicialTemporario, value);
-    	        this.numeroInicialTemporario = value;
-    	        OnPropertyChanged("NumeroInicialTemporario");
-    	    }
-    	}
-
-    	private System.Nullable<int> numeroFinalTemporario;
-    	
-    	[AtributoCampo(
-    		NomeCampo="numerofinaltemporario", 
-    		TipoSql="int4", 
-    		TamanhoSql=0, 
-    		PrimaryKey=false, 
-    		Decimais=0, 
-    		Obrigatorio=false, 
-    		ValorPadrao=null, 
-    		DbType=DbType.Int32)]
-    	public System.Nullable<int> NumeroFinalTemporario
-    	{
-    		get
-    		{
-    		    return this.numeroFinalTemporario;
-    		}
-    	    set
-    	    {
-                // The end of the temporary range is stored as given. Any check that it is not
-                // below NumeroInicialTemporario has to happen wherever the range is used.
-                this.OnPropertyChanging("NumeroFinalTemporario", this.numeroFinalTemporario, value);
-    	        this.numeroFinalTemporario = value;
-    	        OnPropertyChanged("NumeroFinalTemporario");
-    	    }
-    	}
-
-    	/// <summary>
-    	/// The form name and printer name are varchar(255) columns. Longer strings are accepted
-    	/// here without trimming, so the length limit applies only when the value is written to the
-    	/// column.
-    	/// </summary>
-    	private string nomeFormularioRotograma;
-    	
     	[AtributoCampo(
     		NomeCampo="nomeformulariorotograma", 
     		TipoSql="varchar", 
@@ -140,8 +29,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private string nomeImpressoraRotograma;
-    	
     	[AtributoCampo(
     		NomeCampo="nomeimpressorarotograma", 
     		TipoSql="varchar", 
@@ -165,12 +52,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The form height and width are nullable ints with no unit stated in the attribute. Null
-    	/// means no value is stored, which is different from zero.
-    	/// </summary>
-    	private System.Nullable<int> alturaFormularioRotograma;
-    	
     	[AtributoCampo(
     		NomeCampo="alturaformulariorotograma", 
     		TipoSql="int4", 
@@ -194,8 +75,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private System.Nullable<int> larguraFormularioRotograma;
-    	
     	[AtributoCampo(
     		NomeCampo="larguraformulariorotograma", 
     		TipoSql="int4", 
@@ -219,13 +98,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// OrientacaoPapelRotograma is a non-nullable int marked Obrigatorio with ValorPadrao 1.
-    	/// ValorPadrao lives only in the attribute, so a new instance still holds the C# default 0
-    	/// until something applies that default or assigns a value.
-    	/// </summary>
-    	private int orientacaoPapelRotograma;
-    	
     	[AtributoCampo(
     		NomeCampo="orientacaopapelrotograma", 
     		TipoSql="int4", 
@@ -249,12 +121,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// InformacoesComplementares and ObservacaoImpressao are varchar with TamanhoSql 0, unlike
-    	/// the 255 used for names, so no length is declared for these free-text fields.
-    	/// </summary>
-    	private string informacoesComplementares;
-    	
     	[AtributoCampo(
     		NomeCampo="informacoescomplementares", 
     		TipoSql="varchar", 
@@ -278,8 +144,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private string observacaoImpressao;
-    	
     	[AtributoCampo(
     		NomeCampo="observacaoimpressao", 
     		TipoSql="varchar", 
@@ -303,12 +167,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// PessoaContatoEmailCotacaoFrete is a coded int: required, with ValorPadrao 1. As with the
-    	/// other required ints, the field starts at 0 in memory, which is not the column default.
-    	/// </summary>
-    	private int pessoaContatoEmailCotacaoFrete;
-    	
     	[AtributoCampo(
     		NomeCampo="pessoacontatoemailcotacaofrete", 
     		TipoSql="int4", 
@@ -332,12 +190,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// ContingenciaDocumentoEletronico is required with ValorPadrao 2. The setter accepts any
-    	/// int, so the allowed codes are kept only by the code that reads the value.
-    	/// </summary>
-    	private int contingenciaDocumentoEletronico;
-    	
     	[AtributoCampo(
     		NomeCampo="contingenciadocumentoeletronico", 
     		TipoSql="int4", 
@@ -361,13 +213,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// UtilizaConferenciaCarregamento is nullable and optional but declares ValorPadrao 2. Null
-    	/// can therefore reach the column even though a default exists, so readers have to handle
-    	/// null as well as the coded values.
-    	/// </summary>
-    	private System.Nullable<int> utilizaConferenciaCarregamento;
-    	
     	[AtributoCampo(
     		NomeCampo="utilizaconferenciacarregamento", 
     		TipoSql="int4", 
@@ -391,13 +236,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The property and field name AcaoConferenciaInconsistEntE differs in letter case from its
-    	/// column acaoconferenciainconsistente. The literal in the notifications uses the property
-    	/// spelling, so listeners have to match that exact casing.
-    	/// </summary>
-    	private int acaoConferenciaInconsistEntE;
-    	
     	[AtributoCampo(
     		NomeCampo="acaoconferenciainconsistente", 
     		TipoSql="int4", 
@@ -421,12 +259,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// ModeloPadraoNotaFiscalCliente maps to varchar(2). A longer string is kept in memory
-    	/// unchanged and is limited only by the column.
-    	/// </summary>
-    	private string modeloPadraoNotaFiscalCliente;
-    	
     	[AtributoCampo(
     		NomeCampo="modelopadraonotafiscalcliente", 
     		TipoSql="varchar", 
@@ -450,12 +282,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The property name CondicaoPagamentoLimiteCreditoultRApAssADo keeps its mixed casing. The
-    	/// column name is all lowercase, so the two do not line up character for character.
-    	/// </summary>
-    	private System.Nullable<int> condicaoPagamentoLimiteCreditoultRApAssADo;
-    	
     	[AtributoCampo(
     		NomeCampo="condicaopagamentolimitecreditoultrapassado", 
     		TipoSql="int4", 
@@ -479,13 +305,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The two distance limits are nullable ints. Null means no limit is stored, while zero is
-    	/// a stored value. Callers that treat a missing value as zero would change how these
-    	/// compare.
-    	/// </summary>
-    	private System.Nullable<int> quilometragemMaximaManifestoColetaDistribuicao;
-    	
     	[AtributoCampo(
     		NomeCampo="quilometragemmaximamanifestocoletadistribuicao", 
     		TipoSql="int4", 
@@ -509,8 +328,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private System.Nullable<int> quilometragemMaximaManifestoVazio;
-    	
     	[AtributoCampo(
     		NomeCampo="quilometragemmaximamanifestovazio", 
     		TipoSql="int4", 
@@ -534,13 +351,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// UtilizarEnderecoColeta has ValorPadrao 2 and ManifestoAssociarColeta has ValorPadrao 1.
-    	/// The required int flags in this class use different defaults, so they cannot be assumed
-    	/// to share one.
-    	/// </summary>
-    	private int utilizarEnderecoColeta;
-    	
     	[AtributoCampo(
     		NomeCampo="utilizarenderecocoleta", 
     		TipoSql="int4", 
@@ -564,8 +374,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int manifestoAssociarColeta;
-    	
     	[AtributoCampo(
     		NomeCampo="manifestoassociarcoleta", 
     		TipoSql="int4", 
@@ -589,12 +397,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The e-mail body texts are varchar with no declared size. The class stores the text as
-    	/// given and does not apply any substitution.
-    	/// </summary>
-    	private string textoEmailImportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="textoemailimportacao", 
     		TipoSql="varchar", 
@@ -618,8 +420,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private string textoEmailExportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="textoemailexportacao", 
     		TipoSql="varchar", 
@@ -643,12 +443,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// PermitirAlterarCustoViagem and InformarVeiculo are required ints with ValorPadrao 1.
-    	/// InformarVeiculoAntesCalcular, further down, defaults to 2.
-    	/// </summary>
-    	private int permitirAlterarCustoViagem;
-    	
     	[AtributoCampo(
     		NomeCampo="permitiralterarcustoviagem", 
     		TipoSql="int4", 
@@ -672,8 +466,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int informarVeiculo;
-    	
     	[AtributoCampo(
     		NomeCampo="informarveiculo", 
     		TipoSql="int4", 
@@ -697,13 +489,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// FilialGerarTransferenciaMercadoria and UnidadeGerarTransferenciaMercadoria are
-    	/// independent nullable ints. The setters do not require one to be set when the other is,
-    	/// or check that they agree.
-    	/// </summary>
-    	private System.Nullable<int> filialGerarTransferenciaMercadoria;
-    	
     	[AtributoCampo(
     		NomeCampo="filialgerartransferenciamercadoria", 
     		TipoSql="int4", 
@@ -727,8 +512,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private System.Nullable<int> unidadeGerarTransferenciaMercadoria;
-    	
     	[AtributoCampo(
     		NomeCampo="unidadegerartransferenciamercadoria", 
     		TipoSql="int4", 
@@ -752,13 +535,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// There are four crossdock gate flags: unloading for collection, unloading for transfer,
-    	/// loading for delivery and loading for transfer. Each is required and defaults to 1, and
-    	/// each is set and notified on its own. Changing one does not touch the others.
-    	/// </summary>
-    	private int utilizaPortariaCrossdockingDescargaColeta;
-    	
     	[AtributoCampo(
     		NomeCampo="utilizaportariacrossdockingdescargacoleta", 
     		TipoSql="int4", 
@@ -782,8 +558,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int utilizaPortariaCrossdockingDescargaTransferencia;
-    	
     	[AtributoCampo(
     		NomeCampo="utilizaportariacrossdockingdescargatransferencia", 
     		TipoSql="int4", 
@@ -807,8 +581,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int utilizaPortariaCrossdockingCarregamentoEntrega;
-    	
     	[AtributoCampo(
     		NomeCampo="utilizaportariacrossdockingcarregamentoentrega", 
     		TipoSql="int4", 
@@ -832,8 +604,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int utilizaPortariaCrossdockingCarregamentoTransferencia;
-    	
     	[AtributoCampo(
     		NomeCampo="utilizaportariacrossdockingcarregamentotransferencia", 
     		TipoSql="int4", 
@@ -857,11 +627,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// PesquisarNotaFiscalCliente is required with ValorPadrao 2.
-    	/// </summary>
-    	private int pesquisarNotaFiscalCliente;
-    	
     	[AtributoCampo(
     		NomeCampo="pesquisarnotafiscalcliente", 
     		TipoSql="int4", 
@@ -885,8 +650,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int informarVeiculoAntesCalcular;
-    	
     	[AtributoCampo(
     		NomeCampo="informarveiculoantescalcular", 
     		TipoSql="int4", 
@@ -910,12 +673,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The property name OrientacaoFormularioFaturaDupliCatA has irregular casing, and that
-    	/// exact spelling is used in both notifications.
-    	/// </summary>
-    	private int orientacaoFormularioFaturaDupliCatA;
-    	
     	[AtributoCampo(
     		NomeCampo="orientacaoformulariofaturaduplicata", 
     		TipoSql="int4", 
@@ -939,12 +696,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// EnviarXmlAposAutorizacao is nullable with ValorPadrao 4, the only default of 4 in this
-    	/// class. Null is still accepted and stored.
-    	/// </summary>
-    	private System.Nullable<int> enviarXmlAposAutorizacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviarxmlaposautorizacao", 
     		TipoSql="int4", 
@@ -968,12 +719,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The import and export e-mail subjects are varchar(255), while their bodies have no
-    	/// declared size.
-    	/// </summary>
-    	private string assuntoEmailImportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="assuntoemailimportacao", 
     		TipoSql="varchar", 
@@ -997,13 +742,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// There are four required flags for import notices, one each for remetente, destinatario,
-    	/// consignatario and redespacho. Each defaults to 2. The matching export flags below use
-    	/// the same defaults.
-    	/// </summary>
-    	private int enviarEmailRemetenteImportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviaremailremetenteimportacao", 
     		TipoSql="int4", 
@@ -1027,8 +765,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int enviarEmailDestinatarioImportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviaremaildestinatarioimportacao", 
     		TipoSql="int4", 
@@ -1052,8 +788,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int enviarEmailConsignatarioImportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviaremailconsignatarioimportacao", 
     		TipoSql="int4", 
@@ -1077,8 +811,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int enviarEmailRedespachoImportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviaremailredespachoimportacao", 
     		TipoSql="int4", 
@@ -1102,12 +834,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// EnviarCopiaEmailImportacao is a free-text string with no declared size. Its format is
-    	/// not checked here, and null or empty is stored as given.
-    	/// </summary>
-    	private string enviarCopiaEmailImportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviarcopiaemailimportacao", 
     		TipoSql="varchar", 
@@ -1131,8 +857,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private string assuntoEmailExportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="assuntoemailexportacao", 
     		TipoSql="varchar", 
@@ -1156,12 +880,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The export recipient flags mirror the import ones. Changing a default or type on one
-    	/// side without the other leaves the two sets of recipients out of step.
-    	/// </summary>
-    	private int enviarEmailRemetenteExportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviaremailremetenteexportacao", 
     		TipoSql="int4", 
@@ -1185,8 +903,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int enviarEmailDestinatarioExportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviaremaildestinatarioexportacao", 
     		TipoSql="int4", 
@@ -1210,8 +926,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int enviarEmailConsignatarioExportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviaremailconsignatarioexportacao", 
     		TipoSql="int4", 
@@ -1235,8 +949,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private int enviarEmailRedespachoExportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviaremailredespachoexportacao", 
     		TipoSql="int4", 
@@ -1260,12 +972,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// EnviarCopiaEmailExportacao mirrors EnviarCopiaEmailImportacao. It is a free-text string
-    	/// with no declared size and is not parsed or checked here.
-    	/// </summary>
-    	private string enviarCopiaEmailExportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="enviarcopiaemailexportacao", 
     		TipoSql="varchar", 
@@ -1289,12 +995,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	/// <summary>
-    	/// The contact types for customs clearance e-mails are nullable, with separate fields for
-    	/// import and export. Null means no contact type is stored.
-    	/// </summary>
-    	private System.Nullable<int> tipoContatoEmailDespachoAduaneiroImportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="tipocontatoemaildespachoaduaneiroimportacao", 
     		TipoSql="int4", 
@@ -1318,8 +1018,6 @@ namespace DrateVio.Virtual.Types
     	    }
     	}
 
-    	private System.Nullable<int> tipoContatoEmailDespachoAduaneiroExportacao;
-    	
     	[AtributoCampo(
     		NomeCampo="tipocontatoemaildespachoaduaneiroexportacao", 
     		TipoSql="int4", 

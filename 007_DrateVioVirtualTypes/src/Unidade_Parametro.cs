@@ -364,7 +364,7 @@ namespace DrateVio.Virtual.Types
         /// <para>System.Int32</para>
         /// <para>Jogar cidade da filial remetente na coleta e/ou na nota fiscal manual do documento</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="jogarcidadefilialcoleta", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="jogarcidadefilialcoleta", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public Nullable<int> JogarCidadeFilialColeta
         {
             get { return jogarCidadeFilialColeta; }
@@ -382,7 +382,7 @@ namespace DrateVio.Virtual.Types
         /// <para>System.Int32</para>
         /// <para>Utilizar endere&ccedil;o de entrega cadastrado para o cliente</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="utilizarenderecoentrega", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="utilizarenderecoentrega", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public Nullable<int> UtilizarEnderecoEntrega
         {
             get { return utilizarEnderecoEntrega; }
@@ -399,7 +399,7 @@ namespace DrateVio.Virtual.Types
         /// AvisarCalculoTabelaPadrao
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="avisarcalculotabelapadrao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="avisarcalculotabelapadrao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public Nullable<int> AvisarCalculoTabelaPadrao
         {
             get { return avisarCalculoTabelaPadrao; }
@@ -433,7 +433,7 @@ namespace DrateVio.Virtual.Types
         /// JuntarComposicaoFaturaMesmaCondicaoPagamento
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="juntarcomposicaofaturamesmacondicaopagamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="juntarcomposicaofaturamesmacondicaopagamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public Nullable<int> JuntarComposicaoFaturaMesmaCondicaoPagamento
         {
             get { return juntarComposicaoFaturaMesmaCondicaoPagamento; }
@@ -450,7 +450,7 @@ namespace DrateVio.Virtual.Types
         /// UtilizarMensagemCliente
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="utilizarmensagemcliente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="utilizarmensagemcliente", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=4, DbType=System.Data.DbType.Int32)]
         public Nullable<int> UtilizarMensagemCliente
         {
             get { return utilizarMensagemCliente; }
@@ -468,7 +468,7 @@ namespace DrateVio.Virtual.Types
         /// <para>System.Int32</para>
         /// <para>Quando for conhecimento da CT-e, calcular seguro RCTR-C</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="calcularsegurorctrc", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="calcularsegurorctrc", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public Nullable<int> CalcularSeguroRCTRC
         {
             get { return calcularSeguroRCTRC; }
@@ -489,7 +489,7 @@ namespace DrateVio.Virtual.Types
         /// <para>System.Int32</para>
         /// <para>Quando o documento for redespacho, calcular seguro RCF-DC</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="calcularsegurorcfdc", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="calcularsegurorcfdc", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public Nullable<int> CalcularSeguroRCFDC
         {
             get { return calcularSeguroRCFDC; }
@@ -776,7 +776,7 @@ namespace DrateVio.Virtual.Types
         /// <para>System.Int32</para>
         /// <para>Imprimir automaticamente o boleto banc&aacute;rio ap&oacute;s a impress&atilde;o do CT-e/MDF-e</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="imprimirbloquetobancarioaposimpressao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="imprimirbloquetobancarioaposimpressao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public Nullable<int> ImprimirBloquetoBancarioAposImpressao
         {
             get { return imprimirBloquetoBancarioAposImpressao; }
@@ -793,7 +793,7 @@ namespace DrateVio.Virtual.Types
         /// PadraoSelecionarDocumentos
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="padraoselecionardocumentos", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="padraoselecionardocumentos", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public Nullable<int> PadraoSelecionarDocumentos
         {
             get { return padraoSelecionarDocumentos; }
@@ -810,7 +810,7 @@ namespace DrateVio.Virtual.Types
         /// EmitirDocumentoManifesto
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="emitirdocumentomanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="emitirdocumentomanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public Nullable<int> EmitirDocumentoManifesto
         {
             get { return emitirDocumentoManifesto; }
@@ -878,7 +878,7 @@ namespace DrateVio.Virtual.Types
         /// CalcularAdiantamentoAutomatico
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="calcularadiantamentoautomatico", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="calcularadiantamentoautomatico", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public Nullable<int> CalcularAdiantamentoAutomatico
         {
             get { return calcularAdiantamentoAutomatico; }
@@ -901,7 +901,7 @@ namespace DrateVio.Virtual.Types
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// <para>Percentual de adiantamento autom&aacute;tico</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percadiantamentoautomatico", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percadiantamentoautomatico", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercAdiantamentoAutomatico
         {
             get { return percAdiantamentoAutomatico; }
@@ -918,7 +918,7 @@ namespace DrateVio.Virtual.Types
         /// CalcularFreteContratadoAutomatico
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="calcularfretecontratadoautomatico", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="calcularfretecontratadoautomatico", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public Nullable<int> CalcularFreteContratadoAutomatico
         {
             get { return calcularFreteContratadoAutomatico; }
@@ -939,7 +939,7 @@ namespace DrateVio.Virtual.Types
         /// PercBaseFreteContratado
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percbasefretecontratado", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percbasefretecontratado", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercBaseFreteContratado
         {
             get { return percBaseFreteContratado; }
@@ -960,7 +960,7 @@ namespace DrateVio.Virtual.Types
         /// PercValorMaximoFreteContratado
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percvalormaximofretecontratado", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percvalormaximofretecontratado", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercValorMaximoFreteContratado
         {
             get { return percValorMaximoFreteContratado; }
@@ -977,7 +977,7 @@ namespace DrateVio.Virtual.Types
         /// DescontarImpostosFreteContratado
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="descontarimpostosfretecontratado", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="descontarimpostosfretecontratado", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public Nullable<int> DescontarImpostosFreteContratado
         {
             get { return descontarImpostosFreteContratado; }
@@ -1011,7 +1011,7 @@ namespace DrateVio.Virtual.Types
         /// NumerarFatura
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="numerarfatura", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="numerarfatura", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public Nullable<int> NumerarFatura
         {
             get { return numerarFatura; }
@@ -1023,17 +1023,12 @@ namespace DrateVio.Virtual.Types
             }
         }
         
-        /// <summary>
-        /// Declared int rather than Nullable, so it can never hold null even though the attribute
-        /// marks it Obrigatorio=false. A new instance holds 0 until it is set, and reading it
-        /// cannot tell unset apart from 0.
-        /// </summary>
         private int utilizarISS;
         /// <summary>
         /// UtilizarISS
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="utilizariss", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="utilizariss", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int UtilizarISS
         {
             get { return utilizarISS; }
@@ -1055,7 +1050,7 @@ namespace DrateVio.Virtual.Types
         /// PercBaseComissaoConhecimento
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percbasecomissaoconhecimento", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percbasecomissaoconhecimento", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercBaseComissaoConhecimento
         {
             get { return percBaseComissaoConhecimento; }
@@ -1072,7 +1067,7 @@ namespace DrateVio.Virtual.Types
         /// PercBaseComissaoRecibo
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percbasecomissaorecibo", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percbasecomissaorecibo", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercBaseComissaoRecibo
         {
             get { return percBaseComissaoRecibo; }
@@ -1089,7 +1084,7 @@ namespace DrateVio.Virtual.Types
         /// PercBaseComissaoPercurso
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percbasecomissaopercurso", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percbasecomissaopercurso", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercBaseComissaoPercurso
         {
             get { return percBaseComissaoPercurso; }
@@ -1106,7 +1101,7 @@ namespace DrateVio.Virtual.Types
         /// PercBaseComissaoManifesto
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percbasecomissaomanifesto", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percbasecomissaomanifesto", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercBaseComissaoManifesto
         {
             get { return percBaseComissaoManifesto; }
@@ -1123,7 +1118,7 @@ namespace DrateVio.Virtual.Types
         /// PercBaseComissaoNotaFiscalServico
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percbasecomissaonotafiscalservico", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percbasecomissaonotafiscalservico", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercBaseComissaoNotaFiscalServico
         {
             get { return percBaseComissaoNotaFiscalServico; }
@@ -1140,7 +1135,7 @@ namespace DrateVio.Virtual.Types
         /// PercBaseComissaoRedespacho
         /// <para>DrateVio.Virtual.Fundacao.Decimal</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="percbasecomissaoredespacho", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Decimal)]
+        [AtributoCampo(NomeCampo="percbasecomissaoredespacho", TipoSql="numeric", TamanhoSql=7, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=0, DbType=System.Data.DbType.Decimal)]
         public Nullable<decimal> PercBaseComissaoRedespacho
         {
             get { return percBaseComissaoRedespacho; }
@@ -1152,16 +1147,12 @@ namespace DrateVio.Virtual.Types
             }
         }
         
-        /// <summary>
-        /// This is a plain int like UtilizarISS, so it starts at 0 and cannot be null, whatever
-        /// Obrigatorio says.
-        /// </summary>
         private int imprimirDocumento;
         /// <summary>
         /// ImprimirDocumento
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="imprimirdocumento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="imprimirdocumento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int ImprimirDocumento
         {
             get { return imprimirDocumento; }
@@ -1292,7 +1283,7 @@ namespace DrateVio.Virtual.Types
         /// OrientacaoPapel
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="orientacaopapel", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="orientacaopapel", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int OrientacaoPapel
         {
             get { return orientacaoPapel; }
@@ -1312,7 +1303,7 @@ namespace DrateVio.Virtual.Types
         /// UtilizarCalculoFrete
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="utilizarcalculofrete", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="utilizarcalculofrete", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int UtilizarCalculoFrete
         {
             get { return utilizarCalculoFrete; }
@@ -1350,7 +1341,7 @@ namespace DrateVio.Virtual.Types
         /// OrdenarBrowsePor
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="ordenarbrowsepor", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="ordenarbrowsepor", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int OrdenarBrowsePor
         {
             get { return ordenarBrowsePor; }
@@ -1370,7 +1361,7 @@ namespace DrateVio.Virtual.Types
         /// AtualizarDataSaidaImpressao
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="atualizardatasaidaimpressao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="atualizardatasaidaimpressao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int AtualizarDataSaidaImpressao
         {
             get { return atualizarDataSaidaImpressao; }
@@ -1407,7 +1398,7 @@ namespace DrateVio.Virtual.Types
         /// RemessaPagamento
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="remessapagamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="remessapagamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=System.Data.DbType.Int32)]
         public int RemessaPagamento
         {
             get { return remessaPagamento; }
@@ -1578,7 +1569,7 @@ namespace DrateVio.Virtual.Types
         /// ImprimirEtiquetasAposDocumento
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="imprimiretiquetasaposdocumento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="imprimiretiquetasaposdocumento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int ImprimirEtiquetasAposDocumento
         {
             get { return imprimirEtiquetasAposDocumento; }
@@ -1667,7 +1658,7 @@ namespace DrateVio.Virtual.Types
         /// <para>System.Int32</para>
         /// <para>Imprimir o documento ap&oacute;s a inclus&atilde;o</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="imprimirdocumentoaposinclusao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="imprimirdocumentoaposinclusao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int ImprimirDocumentoAposInclusao
         {
             get { return imprimirDocumentoAposInclusao; }
@@ -1688,7 +1679,7 @@ namespace DrateVio.Virtual.Types
         /// NumerarPorTipoDocumento
         /// <para>System.Int32</para>
         /// </summary>
-        [AtributoCampo(NomeCampo="numerarportipodocumento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=System.Data.DbType.Int32)]
+        [AtributoCampo(NomeCampo="numerarportipodocumento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=System.Data.DbType.Int32)]
         public int NumerarPorTipoDocumento
         {
             get { return numerarPorTipoDocumento; }

@@ -241,7 +241,7 @@ namespace DrateVio.Virtual.Types {
 		/// because it is the only link from the notification to this member. NomeCampo holds the
 		/// lowercase column name instead.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="grupo", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="grupo", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int Grupo
 		{
 			get
@@ -259,7 +259,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Grupo");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="empresa", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="empresa", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int Empresa
 		{
 			get
@@ -273,7 +273,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Empresa");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="filial", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="filial", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int Filial
 		{
 			get
@@ -287,7 +287,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Filial");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="unidade", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="unidade", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int Unidade
 		{
 			get
@@ -305,7 +305,7 @@ namespace DrateVio.Virtual.Types {
 		/// This key part sits between unidade and sequencia. A unique row needs all six key values,
 		/// so changing only Sequencia on a loaded instance addresses a different row.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="diferenciadorsequencia", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="diferenciadorsequencia", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int DiferenciadorSequencia
 		{
 			get
@@ -319,7 +319,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("DiferenciadorSequencia");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="sequencia", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="sequencia", TipoSql="int4", TamanhoSql=0, PrimaryKey=true, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int Sequencia
 		{
 			get
@@ -337,7 +337,7 @@ namespace DrateVio.Virtual.Types {
 		/// TipoSql date stores only the calendar day. A DateTime of 14:35 on a given day comes back
 		/// from the column at midnight of that day.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="dtinc", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtinc", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
 		public global::System.Nullable<global::System.DateTime> DTInc
 		{
 			get
@@ -355,7 +355,7 @@ namespace DrateVio.Virtual.Types {
 		/// This is also date only. Any time of day set here does not survive a round trip through
 		/// the column.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="dtalt", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtalt", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
 		public global::System.Nullable<global::System.DateTime> DtAlt
 		{
 			get
@@ -373,7 +373,7 @@ namespace DrateVio.Virtual.Types {
 		/// Unlike DTInc and DtAlt, this column is timestamp with DbType.DateTime, so the time of
 		/// day is kept.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="dtemissao", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.DateTime)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtemissao", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.DateTime)]
 		public global::System.Nullable<global::System.DateTime> DtEmissao
 		{
 			get
@@ -387,7 +387,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("DtEmissao");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="trajeto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="trajeto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> Trajeto
 		{
 			get
@@ -401,7 +401,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Trajeto");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="tipofrota", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="tipofrota", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> TipoFrota
 		{
 			get
@@ -419,7 +419,7 @@ namespace DrateVio.Virtual.Types {
 		/// varchar(7). A longer string passes through the setter unchanged, because no length check
 		/// happens in this class.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="veiculo", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="veiculo", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string Veiculo
 		{
 			get
@@ -437,7 +437,7 @@ namespace DrateVio.Virtual.Types {
 		/// Carreta1 to Carreta3 share the 7-character limit of Veiculo. The three are independent
 		/// nullable columns, and no ordering between them is enforced here.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="carreta1", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="carreta1", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string Carreta1
 		{
 			get
@@ -451,7 +451,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Carreta1");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="carreta2", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="carreta2", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string Carreta2
 		{
 			get
@@ -465,7 +465,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Carreta2");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="carreta3", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="carreta3", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string Carreta3
 		{
 			get
@@ -479,7 +479,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Carreta3");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="bancovinculado", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="bancovinculado", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> BancoVinculado
 		{
 			get
@@ -497,7 +497,7 @@ namespace DrateVio.Virtual.Types {
 		/// varchar(7). The text is kept as a string, so leading zeros survive, which they would not
 		/// in an int column.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="agenciavinculado", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="agenciavinculado", TipoSql="varchar", TamanhoSql=7, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string AgenciaVinculado
 		{
 			get
@@ -515,7 +515,7 @@ namespace DrateVio.Virtual.Types {
 		/// varchar(15), wider than the agency column. Like the agency, it stays text to keep its
 		/// formatting.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="contavinculado", TipoSql="varchar", TamanhoSql=15, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="contavinculado", TipoSql="varchar", TamanhoSql=15, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string ContaVinculado
 		{
 			get
@@ -532,7 +532,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// This is date only. Any time component is dropped by the column type.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="dtmovimentovinculado", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtmovimentovinculado", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
 		public global::System.Nullable<global::System.DateTime> DtMovimentoVinculado
 		{
 			get
@@ -546,7 +546,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("DtMovimentoVinculado");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="sequenciavinculado", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="sequenciavinculado", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> SequenciaVinculado
 		{
 			get
@@ -565,7 +565,7 @@ namespace DrateVio.Virtual.Types {
 		/// 9999999999999.99. A value such as 10.005 has more decimals than the column holds and
 		/// will not be stored with all of them.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="valorcartao", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Decimal)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="valorcartao", TipoSql="numeric", TamanhoSql=15, PrimaryKey=false, Decimais=2, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Decimal)]
 		public global::System.Nullable<decimal> ValorCartao
 		{
 			get
@@ -579,7 +579,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("ValorCartao");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="reduzidocredito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="reduzidocredito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> ReduzidoCredito
 		{
 			get
@@ -593,7 +593,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("ReduzidoCredito");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="reduzidodebito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="reduzidodebito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> ReduzidoDebito
 		{
 			get
@@ -607,7 +607,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("ReduzidoDebito");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="historicocredito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="historicocredito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> HistoricoCredito
 		{
 			get
@@ -621,7 +621,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("HistoricoCredito");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="historicodebito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="historicodebito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> HistoricoDebito
 		{
 			get
@@ -639,7 +639,7 @@ namespace DrateVio.Virtual.Types {
 		/// TamanhoSql=0 here gives no length limit in the attribute, unlike the sized varchar
 		/// columns around it.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="observacao", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="observacao", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string Observacao
 		{
 			get
@@ -653,7 +653,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Observacao");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="usuarioemissor", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="usuarioemissor", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> UsuarioEmissor
 		{
 			get
@@ -672,7 +672,7 @@ namespace DrateVio.Virtual.Types {
 		/// characters, the same width as the NumeroCartao column. Nothing in this class keeps the
 		/// parts and NumeroCartao consistent with each other.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numerocartaoparte1", TipoSql="varchar", TamanhoSql=4, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numerocartaoparte1", TipoSql="varchar", TamanhoSql=4, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string NumeroCartaoParte1
 		{
 			get
@@ -686,7 +686,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("NumeroCartaoParte1");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numerocartaoparte2", TipoSql="varchar", TamanhoSql=4, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numerocartaoparte2", TipoSql="varchar", TamanhoSql=4, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string NumeroCartaoParte2
 		{
 			get
@@ -700,7 +700,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("NumeroCartaoParte2");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numerocartaoparte3", TipoSql="varchar", TamanhoSql=4, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numerocartaoparte3", TipoSql="varchar", TamanhoSql=4, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string NumeroCartaoParte3
 		{
 			get
@@ -714,7 +714,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("NumeroCartaoParte3");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numerocartaoparte4", TipoSql="varchar", TamanhoSql=4, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numerocartaoparte4", TipoSql="varchar", TamanhoSql=4, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string NumeroCartaoParte4
 		{
 			get
@@ -731,7 +731,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// Required, with ValorPadrao=1. The field initializer gives a new instance the same value.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="tipovale", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="tipovale", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=1, DbType=global::System.Data.DbType.Int32)]
 		public int TipoVale
 		{
 			get
@@ -748,7 +748,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// varchar(20) holding the driver reference as text, not as a numeric key.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="motorista", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="motorista", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string Motorista
 		{
 			get
@@ -762,7 +762,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Motorista");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="vinculomotorista", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="vinculomotorista", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> VinculoMotorista
 		{
 			get
@@ -781,7 +781,7 @@ namespace DrateVio.Virtual.Types {
 		/// NumeroManifesto are set together to reference one manifest. Each is nullable on its own,
 		/// so a partly filled set is possible and is not rejected here.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="filialmanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="filialmanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> FilialManifesto
 		{
 			get
@@ -795,7 +795,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("FilialManifesto");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="unidademanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="unidademanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> UnidadeManifesto
 		{
 			get
@@ -809,7 +809,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("UnidadeManifesto");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="diferenciadornumeromanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="diferenciadornumeromanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> DiferenciadorNumeroManifesto
 		{
 			get
@@ -823,7 +823,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("DiferenciadorNumeroManifesto");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="seriemanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="seriemanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> SerieManifesto
 		{
 			get
@@ -837,7 +837,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("SerieManifesto");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numeromanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numeromanifesto", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> NumeroManifesto
 		{
 			get
@@ -854,7 +854,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// timestamp, so the exact time is kept. Null means no cancellation time has been recorded.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="dtcancelamento", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.DateTime)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtcancelamento", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.DateTime)]
 		public global::System.Nullable<global::System.DateTime> DtCancelamento
 		{
 			get
@@ -868,7 +868,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("DtCancelamento");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="centrocustocredito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="centrocustocredito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> CentroCustoCredito
 		{
 			get
@@ -882,7 +882,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("CentroCustoCredito");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="centrocustodebito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="centrocustodebito", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> CentroCustoDebito
 		{
 			get
@@ -900,7 +900,7 @@ namespace DrateVio.Virtual.Types {
 		/// EmpresalocadoVeiculo, FilialLocadoVeiculo and UnidadeLocadoVeiculo form a company,
 		/// branch and unit triple like the key parts, but all three are nullable.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="empresalocadoveiculo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="empresalocadoveiculo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> EmpresalocadoVeiculo
 		{
 			get
@@ -914,7 +914,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("EmpresalocadoVeiculo");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="filiallocadoveiculo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="filiallocadoveiculo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> FilialLocadoVeiculo
 		{
 			get
@@ -928,7 +928,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("FilialLocadoVeiculo");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="unidadelocadoveiculo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="unidadelocadoveiculo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> UnidadeLocadoVeiculo
 		{
 			get
@@ -942,7 +942,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("UnidadeLocadoVeiculo");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="atividadeveiculo", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="atividadeveiculo", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string AtividadeVeiculo
 		{
 			get
@@ -960,7 +960,7 @@ namespace DrateVio.Virtual.Types {
 		/// TamanhoSql=0, so no length is given in the attribute. This identifier is text, while
 		/// IDViagemInterno is a bigint.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="idviagemadministradora", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="idviagemadministradora", TipoSql="varchar", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string IDViagemAdministradora
 		{
 			get
@@ -978,7 +978,7 @@ namespace DrateVio.Virtual.Types {
 		/// Nullable, with ValorPadrao=1 and a matching initializer. Null is still a legal value to
 		/// assign.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="situacaointerno", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=1, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="situacaointerno", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=1, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> SituacaoInterno
 		{
 			get
@@ -995,7 +995,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// varchar(5) status text, kept apart from the numeric SituacaoInterno.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="situacaoadministradora", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="situacaoadministradora", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string SituacaoAdministradora
 		{
 			get
@@ -1009,7 +1009,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("SituacaoAdministradora");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="administradorapef", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="administradorapef", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> AdministradoraPEF
 		{
 			get
@@ -1026,7 +1026,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// varchar(16), the same width as the four 4-character parts combined.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numerocartao", TipoSql="varchar", TamanhoSql=16, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numerocartao", TipoSql="varchar", TamanhoSql=16, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string NumeroCartao
 		{
 			get
@@ -1043,7 +1043,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// timestamp. It stays null until a transmission time is assigned.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="dttransmissao", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.DateTime)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dttransmissao", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.DateTime)]
 		public global::System.Nullable<global::System.DateTime> DtTransmissao
 		{
 			get
@@ -1060,7 +1060,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// Required, with ValorPadrao=2 matching the field initializer.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="integracaoadministradora", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="integracaoadministradora", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=2, DbType=global::System.Data.DbType.Int32)]
 		public int IntegracaoAdministradora
 		{
 			get
@@ -1077,7 +1077,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// varchar(20). It is text, so formatting characters and leading zeros are preserved.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="cnpjcpfcodigoadministradora", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="cnpjcpfcodigoadministradora", TipoSql="varchar", TamanhoSql=20, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string CnpjCpfCodigoAdministradora
 		{
 			get
@@ -1091,7 +1091,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("CnpjCpfCodigoAdministradora");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="vinculoadministradora", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="vinculoadministradora", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> VinculoAdministradora
 		{
 			get
@@ -1105,7 +1105,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("VinculoAdministradora");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="tipofavorecido", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="tipofavorecido", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string TipoFavorecido
 		{
 			get
@@ -1122,7 +1122,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// bigint mapped to DbType.Int64. This is the only long-valued column in the entity.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="idviageminterno", TipoSql="bigint", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int64)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="idviageminterno", TipoSql="bigint", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int64)]
 		public global::System.Nullable<long> IDViagemInterno
 		{
 			get
@@ -1140,7 +1140,7 @@ namespace DrateVio.Virtual.Types {
 		/// PaisOrigem and UfOrigem are varchar(3), while CidadeOrigem allows 65 characters. The
 		/// destination fields use the same widths.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="paisorigem", TipoSql="varchar", TamanhoSql=3, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="paisorigem", TipoSql="varchar", TamanhoSql=3, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string PaisOrigem
 		{
 			get
@@ -1154,7 +1154,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("PaisOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="uforigem", TipoSql="varchar", TamanhoSql=3, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="uforigem", TipoSql="varchar", TamanhoSql=3, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string UfOrigem
 		{
 			get
@@ -1168,7 +1168,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("UfOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="cidadeorigem", TipoSql="varchar", TamanhoSql=65, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="cidadeorigem", TipoSql="varchar", TamanhoSql=65, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string CidadeOrigem
 		{
 			get
@@ -1182,7 +1182,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("CidadeOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="paisdestino", TipoSql="varchar", TamanhoSql=3, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="paisdestino", TipoSql="varchar", TamanhoSql=3, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string PaisDestino
 		{
 			get
@@ -1196,7 +1196,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("PaisDestino");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="ufdestino", TipoSql="varchar", TamanhoSql=3, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="ufdestino", TipoSql="varchar", TamanhoSql=3, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string UfDestino
 		{
 			get
@@ -1210,7 +1210,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("UfDestino");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="cidadedestino", TipoSql="varchar", TamanhoSql=65, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="cidadedestino", TipoSql="varchar", TamanhoSql=65, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string CidadeDestino
 		{
 			get
@@ -1228,7 +1228,7 @@ namespace DrateVio.Virtual.Types {
 		/// The column is nullable, but the property is int. Reading a null from the database into
 		/// it must be handled by whatever fills the entity.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="formapagamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="formapagamento", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int FormaPagamento
 		{
 			get
@@ -1245,7 +1245,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// varchar(65), the same width as the city columns.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numerotag", TipoSql="varchar", TamanhoSql=65, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numerotag", TipoSql="varchar", TamanhoSql=65, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string NumeroTag
 		{
 			get
@@ -1262,7 +1262,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// int like FormaPagamento, so 0 is the unset value.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="idavolta", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="idavolta", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int IdaVolta
 		{
 			get
@@ -1279,7 +1279,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// Caminho and Solucao are short varchar(5) codes.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="caminho", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="caminho", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string Caminho
 		{
 			get
@@ -1293,7 +1293,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Caminho");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="solucao", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="solucao", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string Solucao
 		{
 			get
@@ -1307,7 +1307,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Solucao");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="semaforo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="semaforo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> Semaforo
 		{
 			get
@@ -1321,7 +1321,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("Semaforo");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="codigousuario", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="codigousuario", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> CodigoUsuario
 		{
 			get
@@ -1338,7 +1338,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// varchar(5). Longer receipt numbers are not trimmed by this setter.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numerocomprovante", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numerocomprovante", TipoSql="varchar", TamanhoSql=5, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.String)]
 		public string NumeroComprovante
 		{
 			get
@@ -1355,7 +1355,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// IdaVazio, EixoLevantado and VoltaVazio are nullable ints, so null is distinct from 0.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="idavazio", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="idavazio", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> IdaVazio
 		{
 			get
@@ -1369,7 +1369,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("IdaVazio");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="eixolevantado", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="eixolevantado", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> EixoLevantado
 		{
 			get
@@ -1383,7 +1383,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("EixoLevantado");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="voltavazio", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="voltavazio", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> VoltaVazio
 		{
 			get
@@ -1397,7 +1397,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("VoltaVazio");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="tipoinclusao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="tipoinclusao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> TipoInclusao
 		{
 			get
@@ -1415,7 +1415,7 @@ namespace DrateVio.Virtual.Types {
 		/// TipoDocumentoOrigem through NumeroDocumentoOrigem mirror the six key parts plus a type.
 		/// Together they reference the source document, but each part is nullable on its own.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="tipodocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="tipodocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> TipoDocumentoOrigem
 		{
 			get
@@ -1429,7 +1429,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("TipoDocumentoOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="grupodocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="grupodocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> GrupoDocumentoOrigem
 		{
 			get
@@ -1443,7 +1443,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("GrupoDocumentoOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="empresadocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="empresadocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> EmpresaDocumentoOrigem
 		{
 			get
@@ -1457,7 +1457,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("EmpresaDocumentoOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="filialdocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="filialdocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> FilialDocumentoOrigem
 		{
 			get
@@ -1471,7 +1471,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("FilialDocumentoOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="unidadedocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="unidadedocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> UnidadeDocumentoOrigem
 		{
 			get
@@ -1485,7 +1485,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("UnidadeDocumentoOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="diferenciadornumerodocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="diferenciadornumerodocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> DiferenciadorNumeroDocumentoOrigem
 		{
 			get
@@ -1499,7 +1499,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("DiferenciadorNumeroDocumentoOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="seriedocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="seriedocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> SerieDocumentoOrigem
 		{
 			get
@@ -1513,7 +1513,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("SerieDocumentoOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="numerodocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="numerodocumentoorigem", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> NumeroDocumentoOrigem
 		{
 			get
@@ -1527,7 +1527,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("NumeroDocumentoOrigem");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="ixlanor", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="ixlanor", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> IxlaNor
 		{
 			get
@@ -1544,7 +1544,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// This is date only. Any time component is dropped.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="dtvalidade", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtvalidade", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
 		public global::System.Nullable<global::System.DateTime> DtValidade
 		{
 			get
@@ -1558,7 +1558,7 @@ namespace DrateVio.Virtual.Types {
 				OnPropertyChanged("DtValidade");
 			}
 		}
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="tiporodagemveiculo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="tiporodagemveiculo", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public global::System.Nullable<int> TipoRodagemVeiculo
 		{
 			get
@@ -1575,7 +1575,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// Required with no default. An instance created without setting this carries 0.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="roteirizar", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="roteirizar", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int Roteirizar
 		{
 			get
@@ -1592,7 +1592,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// Required with no default. It is 0 unless assigned.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="ambienteemissao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="ambienteemissao", TipoSql="int4", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, ValorPadrao=null, DbType=global::System.Data.DbType.Int32)]
 		public int AmbienteEmissao
 		{
 			get
@@ -1609,7 +1609,7 @@ namespace DrateVio.Virtual.Types {
 		/// <summary>
 		/// This is date only, unlike the timestamp columns DtEmissao and DtTransmissao.
 		/// </summary>
-		[DrateVio.Virtual.Util.AtributoCampo(NomeCampo="dtliberacaoviagem", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
+		[DrateVio.Virtual.Types.AtributoCampo(NomeCampo="dtliberacaoviagem", TipoSql="date", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=global::System.Data.DbType.Date)]
 		public global::System.Nullable<global::System.DateTime> DtLiberacaoViagem
 		{
 			get

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DrateVio.Virtual.UtilTypes;
 using System.Linq.Expressions;
 
 namespace DrateVio.Virtual.Types

@@ -5,7 +5,6 @@ namespace DrateVio.Virtual.DAL.AvaRisk
     using System.Text;
     using System.Collections.Generic;
     using System.Data.Common;
-    using System.ExtensionMethods;
     using DrateVio.Virtual.DAL;
     using DrateVio.Virtual.DAL.Factory;
     using DrateVio.Virtual;

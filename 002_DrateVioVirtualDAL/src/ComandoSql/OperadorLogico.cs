@@ -15,6 +15,15 @@ namespace DrateVio.Virtual.DAL.ComandoSql
         /// Nunhum adds no connector, so it fits only the first condition.
         /// </summary>
         [AtributoEnum(Valor = "")]
-        Nunhum = 2
+        Nunhum = 2,
+        /// <summary>
+        /// Other spellings of AND used by callers; same value, same SQL text.
+        /// </summary>
+        [AtributoEnum(Valor = "AND")]
+        And = AND,
+        [AtributoEnum(Valor = "AND")]
+        E = AND,
+        [AtributoEnum(Valor = "AND")]
+        ELogico = AND
     }
 }

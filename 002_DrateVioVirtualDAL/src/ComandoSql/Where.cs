@@ -6,6 +6,7 @@ using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums;
 using System.Text.RegularExpressions;
 using DrateVio.Virtual.OpenAccess;
+using DrateVio.Virtual.Util;
 using TipoDado = DrateVio.Virtual.Types.Enums.BancoDados.TipoDado;
 
 namespace DrateVio.Virtual.DAL.ComandoSql

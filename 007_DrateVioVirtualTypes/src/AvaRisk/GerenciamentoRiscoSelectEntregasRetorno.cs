@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using DrateVio.Virtual.Factory;
 using DrateVio.Virtual.Util;
 using DrateVio.Virtual.Types;
 using System.Runtime.CompilerServices;

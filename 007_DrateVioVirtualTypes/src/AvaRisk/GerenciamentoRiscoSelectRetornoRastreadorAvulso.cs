@@ -3,7 +3,6 @@
 using System.Runtime;
 using System.CodeDom.Compiler;
 
-using DrateVio.Utility;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using DrateVio.Virtual.Types.CotacaoEletronica.Enums;
 
 namespace DrateVio.Virtual.Types.CotacaoEletronica
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Vivo.Util;
 
 namespace DrateVio.Virtual.Types.CotacaoEletronica
 {

@@ -1,4 +1,3 @@
-using DrateVio.Virtual.Core.Base.Extensions;
 using System;
 using System.Data;
 using System.Xml.Serialization;

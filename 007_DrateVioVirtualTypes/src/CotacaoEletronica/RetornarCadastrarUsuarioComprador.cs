@@ -1,7 +1,6 @@
 using System;
 
 using DrateVio.Virtual.Types;
-using DrateVio.Virtual.DataAccessLayer;
 
 namespace DrateVio.Virtual.Types.CotacaoEletronica
 {

@@ -1,5 +1,4 @@
 using System;
-using DrateVio.Virtual.Base.OpenAccess;
 using System.Data;
 using System.Xml.Serialization;
 using DrateVio.Virtual.Util;

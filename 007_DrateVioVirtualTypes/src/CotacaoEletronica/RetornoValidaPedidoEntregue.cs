@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using MSSqlClient;
-using Vivo.Util;
 using DrateVio.Virtual.Types;
 
 namespace DrateVio.Virtual.Types.CotacaoEletronica

@@ -1,4 +1,3 @@
-using DrateVio.Virtual.Types.CotacaoEletronica.Enums;
 
 namespace DrateVio.Virtual.Types.CotacaoEletronica
 {

@@ -1,5 +1,4 @@
 using System;
-using DrateVio.Virtual.Vfpsql;
 
 namespace DrateVio.Virtual.Types.DMSe
 {

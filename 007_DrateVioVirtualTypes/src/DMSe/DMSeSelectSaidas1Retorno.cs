@@ -1,7 +1,6 @@
 using System;
 using System.Xml.XPath;
 using System.Data;
-using DrateVio.Virtual.Framework;
 
 namespace DrateVio.Virtual.Types.DMSe
 {

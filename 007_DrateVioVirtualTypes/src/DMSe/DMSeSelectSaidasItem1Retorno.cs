@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using DrateVio.Virtual.Util.Helpers;
-using DrateVio.Virtual.Templates.DTO;
 using DrateVio.Virtual.Types;
 
 namespace DrateVio.Virtual.Types.DMSe

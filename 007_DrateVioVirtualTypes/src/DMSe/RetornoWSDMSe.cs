@@ -1,5 +1,4 @@
 using System;
-using DrateVio.Virtual.Types.DMSe.Enums;
 
 namespace DrateVio.Virtual.Types.DMSe
 {

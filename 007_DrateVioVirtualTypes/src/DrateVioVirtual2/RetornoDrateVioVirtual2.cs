@@ -1,7 +1,6 @@
 namespace DrateVio.Virtual.Types.DrateVioVirtual2
 {
     using DrateVio.Virtual.Types.Enums;
-    using DrateVio.Virtual.Types.DrateVioVirtual2.Enums;
     using System.Net;
     using System;
     using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DrateVio.Virtual.Types.Interfaces;
 using DrateVio.Virtual.OpenAccess;
 
 namespace DrateVio.Virtual.Types.Enums

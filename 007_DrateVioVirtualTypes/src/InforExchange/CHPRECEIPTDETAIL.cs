@@ -1,12 +1,7 @@
 using System;
 using System.Data;
-using DrateVio.Virtual.Util.Sql;
-using System.Data.Objects.DataClasses;
-using System.Data.Objects;
 using System.Data.OleDb;
 using System.Data.Common;
-using System.Data.EntityClient;
-using DrateVio.Virtual.Data;
 using System.Xml.Serialization;
 namespace DrateVio.Virtual.Types.InforExchange
 {

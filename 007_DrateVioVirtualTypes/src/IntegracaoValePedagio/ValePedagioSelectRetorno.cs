@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using DrateVio.Virtual.OpenAccess;
-using Util;
 
 namespace DrateVio.Virtual.Types.IntegracaoValePedagio
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Xml.XPath;
 using DrateVio.Virtual;
-using Util;
 
 #pragma warning disable 1591
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using DrateVio.Virtual.Database;
 
 namespace DrateVio.Virtual.Types.IxlaNor
 {

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Xml.Serialization;
-using DrateVio.Virtual.OpenAccess.Ixlanor;
 using DrateVio.Virtual.Types;
-using Util;
 
 
 namespace DrateVio.Virtual.Types.Ixlanor

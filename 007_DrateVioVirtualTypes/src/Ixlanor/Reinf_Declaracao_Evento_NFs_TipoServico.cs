@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Xml.Serialization;
-using DrateVio.Virtual.OpenAccess.Ixlanor;
 using DrateVio.Virtual.Types;
-using Util;
 
 
 namespace DrateVio.Virtual.Types.Ixlanor

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DrateVio.Virtual.OpenAccess.AttributesTable;
 
 namespace DrateVio.Virtual.Types.Ixlanor
 {

@@ -24,7 +24,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// Primary key stored as bpchar of size 6; a shorter code may come back padded with spaces
         /// when read, so compare with that in mind.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "codigo", TipoSql = "bpchar", TamanhoSql = 6, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "codigo", TipoSql = "bpchar", TamanhoSql = 6, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Codigo
         {
             get
@@ -44,7 +44,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Not required, so null is allowed; the mapped size is 200 characters.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "descricao", TipoSql = "varchar", TamanhoSql = 200, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "descricao", TipoSql = "varchar", TamanhoSql = 200, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Descricao
         {
             get
@@ -63,7 +63,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// Required and not nullable: an unset value is DateTime.MinValue, not null, so it must be
         /// filled before saving.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public DateTime DtInc
         {
             get
@@ -78,7 +78,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtalt", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtalt", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DtAlt
         {
             get
@@ -96,7 +96,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Required int4 whose mapped default is 1, matching the field initializer.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "ativoinativo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = System.Data.DbType.Int32)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "ativoinativo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = System.Data.DbType.Int32)]
         public int AtivoInativo
         {
             get
@@ -111,7 +111,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtativoinativo", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtativoinativo", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DtAtivoInativo
         {
             get

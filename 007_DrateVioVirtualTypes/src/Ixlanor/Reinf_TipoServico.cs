@@ -23,7 +23,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// Primary key as bpchar of size 9; shorter values may be read back padded with trailing
         /// spaces.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "codigo", TipoSql = "bpchar", TamanhoSql = 9, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "codigo", TipoSql = "bpchar", TamanhoSql = 9, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Codigo
         {
             get
@@ -44,7 +44,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// TamanhoSql is 0 here, unlike the 200 on the event type, so no length is declared for
         /// this column.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "descricao", TipoSql = "varchar", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "descricao", TipoSql = "varchar", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Descricao
         {
             get
@@ -62,7 +62,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Required and not nullable; left unset it holds DateTime.MinValue rather than null.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public DateTime DtInc
         {
             get
@@ -77,7 +77,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtalt", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtalt", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DtAlt
         {
             get
@@ -95,7 +95,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Required int4 with a mapped default of 1, kept in step with the initializer.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "ativoinativo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = System.Data.DbType.Int32)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "ativoinativo", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 1, DbType = System.Data.DbType.Int32)]
         public int AtivoInativo
         {
             get
@@ -110,7 +110,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtativoinativo", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtativoinativo", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DtAtivoInativo
         {
             get

@@ -41,7 +41,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Only required column and the primary key, mapped as int8 to match long.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "numero", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int64)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "numero", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int64)]
         public long Numero
         {
             get
@@ -56,7 +56,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "acao", TipoSql = "varchar", TamanhoSql = 10, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "acao", TipoSql = "varchar", TamanhoSql = 10, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Acao
         {
             get
@@ -71,7 +71,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dataoperacao", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dataoperacao", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DataOperacao
         {
             get
@@ -86,7 +86,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "datacompra", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "datacompra", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DataCompra
         {
             get
@@ -101,7 +101,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "descricao", TipoSql = "varchar", TamanhoSql = 64, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "descricao", TipoSql = "varchar", TamanhoSql = 64, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Descricao
         {
             get
@@ -116,7 +116,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "numeroviagem", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int64)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "numeroviagem", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int64)]
         public Nullable<long> NumeroViagem
         {
             get
@@ -135,7 +135,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// Mapped as DbType.Date, so any time part of the value is not expected to survive the
         /// column; the same holds for DataFimVigencia and DataFatura.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "datainiciovigencia", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "datainiciovigencia", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
         public Nullable<DateTime> DataInicioVigencia
         {
             get
@@ -150,7 +150,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "datafimvigencia", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "datafimvigencia", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
         public Nullable<DateTime> DataFimVigencia
         {
             get
@@ -165,7 +165,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "datapassagem", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "datapassagem", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DataPassagem
         {
             get
@@ -183,7 +183,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Holds at most 14 characters, the column size.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "cnpjcpftransp", TipoSql = "varchar", TamanhoSql = 14, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "cnpjcpftransp", TipoSql = "varchar", TamanhoSql = 14, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string CnpjCpfTransp
         {
             get
@@ -202,7 +202,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// Property name Nometransp differs in case from the name given to the change events and
         /// the field, NomeTransp; the column is nometransp.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "nometransp", TipoSql = "varchar", TamanhoSql = 50, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "nometransp", TipoSql = "varchar", TamanhoSql = 50, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Nometransp
         {
             get
@@ -219,7 +219,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "tag", TipoSql = "varchar", TamanhoSql = 10, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "tag", TipoSql = "varchar", TamanhoSql = 10, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Tag
         {
             get
@@ -234,7 +234,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "placa", TipoSql = "varchar", TamanhoSql = 10, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "placa", TipoSql = "varchar", TamanhoSql = 10, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string Placa
         {
             get
@@ -249,7 +249,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "nomerota", TipoSql = "varchar", TamanhoSql = 64, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "nomerota", TipoSql = "varchar", TamanhoSql = 64, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string NomeRota
         {
             get
@@ -264,7 +264,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "itemfinanceiro1", TipoSql = "varchar", TamanhoSql = 50, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "itemfinanceiro1", TipoSql = "varchar", TamanhoSql = 50, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string ItemFinanceiro1
         {
             get
@@ -279,7 +279,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "itemfinanceiro2", TipoSql = "varchar", TamanhoSql = 50, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "itemfinanceiro2", TipoSql = "varchar", TamanhoSql = 50, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string ItemFinanceiro2
         {
             get
@@ -294,7 +294,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "itemfinanceiro3", TipoSql = "varchar", TamanhoSql = 50, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "itemfinanceiro3", TipoSql = "varchar", TamanhoSql = 50, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string ItemFinanceiro3
         {
             get
@@ -313,7 +313,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// numeric with size 15 and 2 decimals: for example 1234.567 has more decimals than the
         /// column keeps.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "saldodia", TipoSql = "numeric", TamanhoSql = 15, PrimaryKey = false, Decimais = 2, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Decimal)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "saldodia", TipoSql = "numeric", TamanhoSql = 15, PrimaryKey = false, Decimais = 2, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Decimal)]
         public Nullable<decimal> SaldoDia
         {
             get
@@ -332,7 +332,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// Column name is given as valorOperacao, the only mixed-case NomeCampo in this type; same
         /// numeric size 15 with 2 decimals as SaldoDia.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "valorOperacao", TipoSql = "numeric", TamanhoSql = 15, PrimaryKey = false, Decimais = 2, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Decimal)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "valorOperacao", TipoSql = "numeric", TamanhoSql = 15, PrimaryKey = false, Decimais = 2, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Decimal)]
         public Nullable<decimal> ValorOperacao
         {
             get
@@ -347,7 +347,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "nomepraca", TipoSql = "varchar", TamanhoSql = 40, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "nomepraca", TipoSql = "varchar", TamanhoSql = 40, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string NomePraca
         {
             get
@@ -362,7 +362,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "nomerodovia", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "nomerodovia", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string NomeRodovia
         {
             get
@@ -377,7 +377,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "nomeconcessionaria", TipoSql = "varchar", TamanhoSql = 40, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "nomeconcessionaria", TipoSql = "varchar", TamanhoSql = 40, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string NomeConcessionaria
         {
             get
@@ -395,7 +395,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Nullable int4; no invoice number means null, not 0.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "fatura", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "fatura", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
         public Nullable<int> Fatura
         {
             get
@@ -410,7 +410,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "datafatura", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "datafatura", TipoSql = "date", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Date)]
         public Nullable<DateTime> DataFatura
         {
             get
@@ -425,7 +425,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "tipovp", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "tipovp", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
         public Nullable<int> TipoVP
         {
             get
@@ -440,7 +440,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "status", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "status", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
         public Nullable<int> Status
         {
             get
@@ -458,7 +458,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Unlike the Reinf types, DtInc here is nullable and not required.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DtInc
         {
             get
@@ -473,7 +473,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtalt", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtalt", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DtAlt
         {
             get

@@ -21,7 +21,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Column is declared int4 with DbType.Int32 while the property is long.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "id", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "id", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
         public long id
         {
             get
@@ -37,7 +37,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "concessionaria", TipoSql = "varchar", TamanhoSql = 40, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "concessionaria", TipoSql = "varchar", TamanhoSql = 40, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string concessionaria
         {
             get
@@ -56,7 +56,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// Property rodoVia maps to the rodovia column, at most 20 characters; the events use
         /// rodoVia.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "rodovia", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "rodovia", TipoSql = "varchar", TamanhoSql = 20, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string rodoVia
         {
             get
@@ -74,7 +74,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Decimais is -5 and TamanhoSql is 0, so no precision or scale is fixed by this mapping.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "km", TipoSql = "numeric", TamanhoSql = 0, PrimaryKey = false, Decimais = -5, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Decimal)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "km", TipoSql = "numeric", TamanhoSql = 0, PrimaryKey = false, Decimais = -5, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Decimal)]
         public Nullable<decimal> km
         {
             get
@@ -92,7 +92,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
         /// <summary>
         /// Property pRaca maps to the praca column; the change events use the name pRaca.
         /// </summary>
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "praca", TipoSql = "varchar", TamanhoSql = 40, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "praca", TipoSql = "varchar", TamanhoSql = 40, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.String)]
         public string pRaca
         {
             get
@@ -107,7 +107,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "status", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "status", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
         public Nullable<int> Status
         {
             get
@@ -122,7 +122,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DtInc
         {
             get
@@ -137,7 +137,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
             }
         }
 
-        [DrateVio.Virtual.Types.Ixlanor.AtributoCampo(NomeCampo = "dtalt", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
+        [DrateVio.Virtual.Types.AtributoCampo(NomeCampo = "dtalt", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public Nullable<DateTime> DtAlt
         {
             get

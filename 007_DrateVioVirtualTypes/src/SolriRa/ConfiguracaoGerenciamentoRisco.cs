@@ -2,7 +2,6 @@ namespace DrateVio.Virtual.Types.SolriRa
 {
     using DrateVio.Virtual.OpenAccess;
     using DrateVio.Virtual.Util;
-    using DrateVio.Virtual.Util.Utilities;
     using System;
     using System.Collections.Generic;
     using System.Data;

@@ -1,5 +1,4 @@
 using System;
-using DrateVio.Virtual.Model;
 using DrateVio.Virtual.Types;
 using System.Data;
 

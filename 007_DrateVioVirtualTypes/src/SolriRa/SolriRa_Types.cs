@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using DrateVio.Virtual.Provider;
-using DrateVio.Virtual.Common;
 
 namespace DrateVio.Virtual.Types.SolriRa
 {

@@ -212,11 +212,7 @@ namespace DrateVio.Virtual.Types.Manutencao
             }
         }
 
-        /// <summary>
-        /// This attribute is written as AtributoCampoAttribute while the others use the short form;
-        /// C# resolves both to the same attribute class.
-        /// </summary>
-        [AtributoCampoAttribute(NomeCampo = "dtprevisaoprotocololiberado", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0,
+        [AtributoCampo(NomeCampo = "dtprevisaoprotocololiberado", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0,
             Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public DateTime? DTPrevisaoProtocoloLiberado
         {
@@ -252,7 +248,7 @@ namespace DrateVio.Virtual.Types.Manutencao
             }
         }
 
-        [AtributoCampoAttribute(NomeCampo = "dtprevisaoprotocolocontinualiberado", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0,
+        [AtributoCampo(NomeCampo = "dtprevisaoprotocolocontinualiberado", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0,
             Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public DateTime? DTPrevisaoProtocoloContinuaLiberado
         {

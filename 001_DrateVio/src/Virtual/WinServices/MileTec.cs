@@ -11,6 +11,7 @@ using DrateVio.Virtual.Util;
 using DrateVio.Virtual.WinServices.Apoio;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.BLL;
+using LogSistema = DrateVio.Virtual.BLL.LogSistema;
 
 namespace DrateVio.Virtual.WinServices
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DrateVio.Virtual.Types.CTe;
 
 namespace DrateVio.Virtual.Types.DrateVioVirtual2.CTe
 {

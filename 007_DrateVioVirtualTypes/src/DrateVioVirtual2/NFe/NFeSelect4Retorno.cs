@@ -199,7 +199,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 
 		#region Propriedades
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "grupo",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -226,7 +226,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "empresa",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -246,7 +246,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "filial",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -266,7 +266,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "unidade",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -286,7 +286,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cnpjcpfcodigoemissor",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -308,7 +308,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "diferenciadornumero",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -328,7 +328,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "numerolote",
 			TipoSql = "int8",
 			TamanhoSql = 0,
@@ -348,7 +348,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "serie",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -368,7 +368,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "codigoibgeestado",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -388,7 +388,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "chaveacesso",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -408,7 +408,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cfopnf",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -428,7 +428,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "naturezaoperacaodescricao",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -448,7 +448,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "formapagamento",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -468,7 +468,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "modelo",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -488,7 +488,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "serienotafiscal",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -508,7 +508,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "numero",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -532,7 +532,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// Obrigatorio = true marks this column as required for the data layer. Because the
 		/// property is non-nullable, an unset value goes out as DateTime.MinValue.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "dtemissao",
 			TipoSql = "timestamp",
 			TamanhoSql = 0,
@@ -555,7 +555,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// <summary>
 		/// The attribute marks this column as required, while the property type allows null.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "dtsaida",
 			TipoSql = "timestamp",
 			TamanhoSql = 0,
@@ -575,7 +575,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "naturezaoperacao",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -595,7 +595,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "identificadordestinooperacao",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -615,7 +615,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "codigoibgecidadeemissor",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -635,7 +635,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "orientacaoformulariodocumentoeletronico",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -655,7 +655,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "contingencianfe",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -675,7 +675,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "digitochaveacesso",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -695,7 +695,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "ambienteemissaonfe",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -715,7 +715,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "finalidadeemissaonfe",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -735,7 +735,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "indfinal",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -755,7 +755,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "indpres",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -775,7 +775,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "processoemissao",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -795,7 +795,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "versaosistema",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -815,7 +815,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "chaveacessonfeestorno",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -835,7 +835,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cnpj",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -855,7 +855,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "nomeempresa",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -875,7 +875,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "inscricaoestadual",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -895,7 +895,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "inscricaomunicipal",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -915,7 +915,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "atividadeeconomica",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -935,7 +935,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "regimetributario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -955,7 +955,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "endereco",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -975,7 +975,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "endereconumero",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -995,7 +995,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "complemento",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1015,7 +1015,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "bairro",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1035,7 +1035,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "codigoibgecidade",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -1055,7 +1055,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cidade",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1075,7 +1075,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "uf",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1095,7 +1095,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cep",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1115,7 +1115,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "nomepais",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1135,7 +1135,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "fone",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1155,7 +1155,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cnpjcpfdestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1175,7 +1175,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "idEstrangeiro",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1195,7 +1195,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "razaosocialdestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1215,7 +1215,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "indicadorinscricaoestadual",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -1235,7 +1235,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "inscricaoestadualdestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1255,7 +1255,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "inscricaosuframadestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1275,7 +1275,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "enderecodestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1295,7 +1295,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "numerodestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1315,7 +1315,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "complementodestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1335,7 +1335,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "bairrodestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1355,7 +1355,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "codigoibgedestinatario",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -1375,7 +1375,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cidadedestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1395,7 +1395,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "ufdestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1415,7 +1415,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cepdestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1435,7 +1435,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "codigopaisdestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1455,7 +1455,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "paisdestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1475,7 +1475,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "fonedestinatario",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -1500,7 +1500,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// fractional digits, for example 9999999999999.99. A C# decimal can hold more digits than
 		/// the column can store. This shape applies to every numeric money and weight column below.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorbaseicms",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1522,7 +1522,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valoricms",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1542,7 +1542,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valordesoneracaoicms",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1562,7 +1562,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorfundocombatepobreza",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1582,7 +1582,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorbasesubstituicaotributaria",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1602,7 +1602,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorsubstituicaotributaria",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1622,7 +1622,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorfundocombatepobrezast",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1642,7 +1642,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorfundocombatepobrezastretido",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1662,7 +1662,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valortotalprodutosservicos",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1682,7 +1682,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorfrete",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1702,7 +1702,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorseguro",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1722,7 +1722,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valordesconto",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1742,7 +1742,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorimpostoimportacao",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1762,7 +1762,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valoripi",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1782,7 +1782,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valoripidevolvido",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1802,7 +1802,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorpis",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1822,7 +1822,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorcofins",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1842,7 +1842,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valoroutrasdespesasacessorias",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1862,7 +1862,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valortotalnotafiscal",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1882,7 +1882,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valoraproximadotributos",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1905,7 +1905,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// <summary>
 		/// null means the amount was not informed. Assigning 0 records an explicit zero instead.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorpisretido",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1925,7 +1925,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorcofinsretido",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1945,7 +1945,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorcsllretido",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1965,7 +1965,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorbaseirrf",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -1985,7 +1985,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorirrfretido",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2005,7 +2005,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorbaseinss",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2025,7 +2025,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorinss",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2045,7 +2045,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "modalidadefrete",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2065,7 +2065,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cnpjcpftransportadora",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2085,7 +2085,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "razaosocialtransportadora",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2105,7 +2105,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "inscricaoestadualtransportadora",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2125,7 +2125,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "endereconumerotransportadora",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2145,7 +2145,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cidadetransportadora",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2165,7 +2165,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "uftransportadora",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2185,7 +2185,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorservicoicms",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2205,7 +2205,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorbaseretencaoicms",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2229,7 +2229,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// This percentage is also stored as numeric(15,2), so only two decimal places of the rate
 		/// are kept by the column. For example, 17.5 is stored as 17.50.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "percaliquotaretencaoicms",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2249,7 +2249,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valoricmsretido",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2269,7 +2269,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "naturezaoperacaoretencao",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2289,7 +2289,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "codigoibgeretencao",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -2309,7 +2309,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "placaveiculo",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2329,7 +2329,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "ufemplacamentoveiculo",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2349,7 +2349,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "placareboque1",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2369,7 +2369,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "ufemplacamentoreboque1",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2389,7 +2389,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "placareboque2",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2409,7 +2409,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "ufemplacamentoreboque2",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2429,7 +2429,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "placareboque3",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2449,7 +2449,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "ufemplacamentoreboque3",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2469,7 +2469,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "quantidadetotalvolumes",
 			TipoSql = "int4",
 			TamanhoSql = 0,
@@ -2489,7 +2489,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "especiemercadoria",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2509,7 +2509,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "marcamercadoria",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2529,7 +2529,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "numeromercadoria",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2549,7 +2549,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "pesoliquido",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2569,7 +2569,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "pesobruto",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2589,7 +2589,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "numerolacre",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2609,7 +2609,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "informacaoadicionalfisco",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2629,7 +2629,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "informacaocomplementarcontribuinte",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2652,7 +2652,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// <summary>
 		/// Nullable amount: null means no value was given, as distinct from a change value of 0.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "formapagamentotroco",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2672,7 +2672,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cnpjresptec",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2692,7 +2692,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "contatoresptec",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2712,7 +2712,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "emailresptec",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2732,7 +2732,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "foneresptec",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2752,7 +2752,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "indcsrt",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2772,7 +2772,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "csrt",
 			TipoSql = "varchar",
 			TamanhoSql = 0,
@@ -2796,7 +2796,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// The hstore column is mapped as DbType.String. Conversion between the dictionary and the
 		/// column value is left to the data layer.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "obscont",
 			TipoSql = "hstore",
 			TamanhoSql = 0,
@@ -2820,7 +2820,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// The column name is all lowercase ("autxml") while the field is autXML. The mapping goes
 		/// by NomeCampo, not by the field's spelling.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "autxml",
 			TipoSql = "hstore",
 			TamanhoSql = 0,
@@ -2848,7 +2848,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// ValorPadrao = 0 gives the data layer a default of zero for this column. The C# field
 		/// already defaults to 0 when unset.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valoricmsfundocombatepobrezaufdestinatario",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2868,7 +2868,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorpartilhaicmsufdestinatario",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2888,7 +2888,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "valorpartilhaicmsufremetente",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2908,7 +2908,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vservissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2928,7 +2928,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vbcissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2948,7 +2948,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vississqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2968,7 +2968,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vpisissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -2988,7 +2988,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vcofinsissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -3012,7 +3012,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// Nullable DateTime, so an absent competence date is stored as null rather than
 		/// DateTime.MinValue.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "dcompetissqn",
 			TipoSql = "timestamp",
 			TamanhoSql = 0,
@@ -3036,7 +3036,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 		/// Non-nullable, like the other ISSQN amounts, so an unset deduction reads and saves as 0
 		/// rather than null.
 		/// </summary>
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vdeducaoissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -3056,7 +3056,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "voutroissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -3076,7 +3076,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vdescincondissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -3096,7 +3096,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vdesccondissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -3116,7 +3116,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "vissretissqn",
 			TipoSql = "numeric",
 			TamanhoSql = 15,
@@ -3136,7 +3136,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			}
 		}
 		
-		[DrateVio.Virtual.OpenAccess.AtributoCampo(
+		[DrateVio.Virtual.Types.AtributoCampo(
 			NomeCampo = "cregtribissqn",
 			TipoSql = "varchar",
 			TamanhoSql = 0,

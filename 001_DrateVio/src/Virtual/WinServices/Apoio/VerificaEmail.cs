@@ -27,6 +27,8 @@ using System.Reflection;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Threading;
+using Pop3Client = OpenPop.Pop3.Pop3Client;
+using XmlRecebido = DrateVio.Virtual.BLL.XmlRecebido;
 
 namespace DrateVio.Virtual.WinServices.Apoio
 {

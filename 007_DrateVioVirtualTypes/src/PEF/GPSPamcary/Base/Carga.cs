@@ -1,5 +1,3 @@
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Atributos;
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Interfaces;
 
 namespace DrateVio.Virtual.Types.PEF.GPSPamcary.Base {
   /// <summary>

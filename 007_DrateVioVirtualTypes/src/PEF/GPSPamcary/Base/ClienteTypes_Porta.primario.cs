@@ -2,7 +2,6 @@
 
 using System;
 using DrateVio.Virtual.Types.PEF.GPSPamcary.Enums;
-using Util;
 
 #endregion
 

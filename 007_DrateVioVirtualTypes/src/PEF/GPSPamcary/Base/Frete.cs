@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Interfaces;
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Atributos;
 
 namespace DrateVio.Virtual.Types.PEF.GPSPamcary.Base {
   /// <summary>

@@ -1,5 +1,3 @@
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Interfaces;
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Atributos;
 
 namespace DrateVio.Virtual.Types.PEF.GPSPamcary.Base {
   /// <summary>

@@ -1,6 +1,4 @@
 using DrateVio.Virtual.Types.PEF.GPSPamcary.Enums;
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Interfaces;
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Atributos;
 
 namespace DrateVio.Virtual.Types.PEF.GPSPamcary.Base {
   /// <summary>

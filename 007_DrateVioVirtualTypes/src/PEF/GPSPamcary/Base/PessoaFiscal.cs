@@ -1,5 +1,3 @@
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Interfaces;
-using DrateVio.Virtual.Types.PEF.GPSPamcary.Atributos;
 using DrateVio.Virtual.Types.PEF.GPSPamcary.Enums;
 
 namespace DrateVio.Virtual.Types.PEF.GPSPamcary.Base {

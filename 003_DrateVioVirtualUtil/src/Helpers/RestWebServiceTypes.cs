@@ -1,0 +1,26 @@
+namespace DrateVio.Virtual.Util.Helpers
+{
+    /// <summary>
+    /// Outcome of RestWebServiceHelper.Consume.
+    /// </summary>
+    public enum ResquestStatus
+    {
+        Sucess,
+        Error
+    }
+
+    public enum HttpMethodType
+    {
+        GET,
+        POST
+    }
+
+    /// <summary>
+    /// Media type sent and accepted by RestWebServiceHelper.
+    /// </summary>
+    public enum ContentTypes
+    {
+        ApplicationXml,
+        ApplicationJson
+    }
+}

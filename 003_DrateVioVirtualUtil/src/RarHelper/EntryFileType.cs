@@ -1,0 +1,8 @@
+namespace DrateVio.Virtual.Util.RarHelper
+{
+    public enum EntryFileType
+    {
+        File,
+        Directory
+    }
+}
