@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
+using DrateVio.Virtual.OpenAccess;
 using SharpCompress.Archives;
 using SharpCompress.Readers;
 
@@ -118,15 +119,6 @@ namespace DrateVio.Virtual.Util
             catch (Exception)
             {
             }
-        }
-
-        /// <summary>
-        /// Replaces the characters that a file name can't hold on Windows or Unix
-        /// (\ / : * ? " &lt; &gt; | and control characters) with "_".
-        /// </summary>
-        public static string NormalizeFileName(this string pNomeArquivo)
-        {
-            return Regex.Replace(pNomeArquivo.Trim(), @"[\\/:*?""<>|\x00-\x1f]", "_");
         }
 
         private static List<ArquivoTexto> ReadTextFilesFromArchive(string pArquivo, Regex pFiltro, bool pSobrescrever)
