@@ -80,7 +80,7 @@ namespace DrateVio.WinServices.PelvivioMail
             AppConfig config = AppConfig.Criar();
 
             var unidade = new Unidade(conexao)
-                .AddColumn(Virtual.Types.Enums.Columns.Unidade.ContaEmail)
+                .AddColumn(Virtual.Types.Enums.Columns.Unidade.NomeContaEmail)
                 .AddColumn(Virtual.Types.Enums.Columns.Unidade.ServidorSMTP)
                 .AddColumn(Virtual.Types.Enums.Columns.Unidade.ServidorSMTPPorta)
                 .AddColumn(Virtual.Types.Enums.Columns.Unidade.AutenticacaoSSL)

@@ -1351,42 +1351,42 @@ namespace DrateVio.Virtual.Types
 			// Each default here mirrors the ValorPadrao of the matching AtributoCampo, so a new
 			// record already holds the values the mapping declares. If one side changes, the other
 			// must change with it, or a fresh record and its column metadata will disagree.
-			this.valorTitulo = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorDescontoDocumento = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorTotal = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorPendenteCnpjCliente = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorDescontoDtPagamento = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
+			this.valorTitulo = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorDescontoDocumento = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorTotal = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorPendenteCnpjCliente = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorDescontoDtPagamento = new Nullable<decimal>(System.Convert.ToDecimal("0"));
 			// Frete is a required int4 with ValorPadrao 1. It starts at 1 here instead of the int
 			// default of 0.
-			this.frete = DrateVio.Virtual.System.Convert.ToInt32("1");
-			this.valorPIS = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorCOFINS = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorPendentePIS = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorPendenteCOFINS = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorconverTIDoMoedaCorrente = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorconverTIDoMoedaDocumento = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
+			this.frete = System.Convert.ToInt32("1");
+			this.valorPIS = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorCOFINS = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorPendentePIS = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorPendenteCOFINS = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorconverTIDoMoedaCorrente = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorconverTIDoMoedaDocumento = new Nullable<decimal>(System.Convert.ToDecimal("0"));
 			// The two exchange-rate fields default to 0 like the other amounts. Their columns keep
 			// 6 decimals instead of 2, for example 5.123456.
-			this.valorCambioDocumento = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorCambioCorrente = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
+			this.valorCambioDocumento = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorCambioCorrente = new Nullable<decimal>(System.Convert.ToDecimal("0"));
 			// BloquearFaturamento is a required int4 with ValorPadrao 2. It starts at 2, not 0.
-			this.bloquearFaturamento = DrateVio.Virtual.System.Convert.ToInt32("2");
-			this.valorICMSSubstituicaoTributaria = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorPendenteICMSSubstituicaoTributaria = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorCSLL = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorPendenteCSLL = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorIR = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
-			this.valorPendenteIR = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
+			this.bloquearFaturamento = System.Convert.ToInt32("2");
+			this.valorICMSSubstituicaoTributaria = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorPendenteICMSSubstituicaoTributaria = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorCSLL = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorPendenteCSLL = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorIR = new Nullable<decimal>(System.Convert.ToDecimal("0"));
+			this.valorPendenteIR = new Nullable<decimal>(System.Convert.ToDecimal("0"));
 			// Reentrega is nullable, yet it starts at 2 to match its ValorPadrao. It reads as null
 			// only after a caller assigns null explicitly.
-			this.reentrega = new Nullable<int>(DrateVio.Virtual.System.Convert.ToInt32("2"));
+			this.reentrega = new Nullable<int>(System.Convert.ToInt32("2"));
 			// Devolucao follows the same rule as Reentrega. It is nullable but starts at 2, so
 			// null appears only when a caller assigns it.
-			this.devolucao = new Nullable<int>(DrateVio.Virtual.System.Convert.ToInt32("2"));
+			this.devolucao = new Nullable<int>(System.Convert.ToInt32("2"));
 			// TrocadoPagadorDocumentoEmissaoEletronica is a required int4 with ValorPadrao 2. It
 			// starts at 2 here.
-			this.trocadoPagadorDocumentoEmissaoEletronica = DrateVio.Virtual.System.Convert.ToInt32("2");
-			this.valorRecebimentoDigitado = new Nullable<decimal>(DrateVio.Virtual.System.Convert.ToDecimal("0"));
+			this.trocadoPagadorDocumentoEmissaoEletronica = System.Convert.ToInt32("2");
+			this.valorRecebimentoDigitado = new Nullable<decimal>(System.Convert.ToDecimal("0"));
 		}
 	}
 }

@@ -1,5 +1,6 @@
 namespace DrateVio.Virtual.Types.Averbacao
 {
+    using DrateVio.Virtual.Types.Averbacao.Enums;
     using System;
     using DrateVio.Virtual.OpenAccess;
     using DrateVio.Virtual.Util;

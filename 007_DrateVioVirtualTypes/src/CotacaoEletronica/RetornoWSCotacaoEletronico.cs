@@ -1,3 +1,4 @@
+using DrateVio.Virtual.Types.CotacaoEletronica.Enums;
 
 namespace DrateVio.Virtual.Types.CotacaoEletronica
 {

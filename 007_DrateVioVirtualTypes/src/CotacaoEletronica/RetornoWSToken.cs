@@ -1,4 +1,5 @@
 using System;
+using DrateVio.Virtual.Types.CotacaoEletronica.Enums;
 
 namespace DrateVio.Virtual.Types.CotacaoEletronica
 {

@@ -1,4 +1,5 @@
 using System;
+using DrateVio.Virtual.Types.DMSe.Enums;
 
 namespace DrateVio.Virtual.Types.DMSe
 {

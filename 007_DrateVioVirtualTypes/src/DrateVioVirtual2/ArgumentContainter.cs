@@ -1,6 +1,7 @@
 namespace DrateVio.Virtual.Types.DrateVioVirtual2
 {
     using DrateVio.Virtual.Types.Enums;
+    using DrateVio.Virtual.Types.DrateVioVirtual2.Enums;
 
     /// <summary>
     /// Arguments for processing one electronic document, event or batch. Each sub-object is created

@@ -1,6 +1,7 @@
 namespace DrateVio.Virtual.Types.DrateVioVirtual2
 {
     using DrateVio.Virtual.Types.Enums;
+    using DrateVio.Virtual.Types.DrateVioVirtual2.Enums;
     using System.Net;
     using System;
     using System.Xml.Serialization;
@@ -89,7 +90,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2
         public int Grupo { get; set; }
         public int Empresa { get; set; }
         public string UF { get; set; }
-        public Ambiente AmbienteEmissao { get; set; }
+        public DrateVio.Virtual.Types.Enums.Ambiente AmbienteEmissao { get; set; }
         public TipoDocumento TipoDocumento { get; set; }
         public long NumeroLote { get; set; }
 

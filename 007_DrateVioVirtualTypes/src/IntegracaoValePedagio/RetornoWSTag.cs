@@ -24,6 +24,6 @@ namespace DrateVio.Virtual.Types.IntegracaoValePedagio
         /// when absent, not empty.
         /// </summary>
         [XmlElement("Tag")]
-        public List<PEF.Tag> Tag { get; set; }
+        public List<Tag> Tag { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
     /// OnPropertyChanging with old and new value before storing, then OnPropertyChanged after.
     /// </summary>
     [Serializable()]
-    public class Reinf_TipoEvento : DrateVio.Virtual.Types.Ixlanor.BaseTypes
+    public class Reinf_TipoEvento : DrateVio.Virtual.Types.BaseTypes
     {
         private string _Codigo;
         private string _Descricao;

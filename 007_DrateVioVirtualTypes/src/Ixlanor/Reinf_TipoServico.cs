@@ -7,7 +7,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
     /// size.
     /// </summary>
     [Serializable()]
-    public class Reinf_TipoServico : DrateVio.Virtual.Types.Ixlanor.BaseTypes
+    public class Reinf_TipoServico : DrateVio.Virtual.Types.BaseTypes
     {
         private string _Codigo;
         private string _Descricao;

@@ -7,7 +7,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
     /// other value type is nullable.
     /// </summary>
     [Serializable()]
-    public class SemParar_ExtratoOperacoes : DrateVio.Virtual.Types.Ixlanor.BaseTypes
+    public class SemParar_ExtratoOperacoes : DrateVio.Virtual.Types.BaseTypes
     {
         private long _Numero;
         private string _Acao;

@@ -7,7 +7,7 @@ namespace DrateVio.Virtual.Types.Ixlanor
     /// exact property name.
     /// </summary>
     [Serializable()]
-    public class SemParar_PracaPedagio : DrateVio.Virtual.Types.Ixlanor.BaseTypes
+    public class SemParar_PracaPedagio : DrateVio.Virtual.Types.BaseTypes
     {
         private long _id;
         private string _concessionaria;

@@ -303,7 +303,7 @@ namespace DrateVio.Virtual.Types.PEF
                 InformacoesPagtoParcela infPagtoAdiFrete = InformacoesAdiantamentoFrete;
                 InformacoesPagtoParcela infPagtoSaldoFrete = InformacoesSaldoFrete;
 
-                if (infPagtoSaldoFrete.FormaPagamento != FormaPagamento.Nenhuma)
+                if (infPagtoSaldoFrete.FormaPagamento != FormaPagamento.NaoInformado)
                 {
                     // Different payee types, or the same type with different payment methods,
                     // always count as different.

@@ -57,7 +57,7 @@ namespace DrateVio.Virtual.Types.AvaRisk.Plataforma
         /// <summary>
         /// Nested login tags; null when no login tags apply.
         /// </summary>
-        public TagsLoginCadastro tagsLogin { get; set; }
+        public TagsLogin tagsLogin { get; set; }
 
         /// <summary>
         /// [Obrigatório/Condicional] Número da solicitação

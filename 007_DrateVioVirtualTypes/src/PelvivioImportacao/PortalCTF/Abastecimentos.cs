@@ -48,7 +48,7 @@ namespace DrateVio.Virtual.Types.PelvivioImportacao.PortalCTF
         {
             // Goes through the shared helper, not the cached Serializer, so the output format
             // follows that helper.
-            return Helpers.Serializacao.Serialize(this).OuterXml;
+            return Util.Helpers.Serializacao.Serialize(this).OuterXml;
         }
 
         /// <summary>

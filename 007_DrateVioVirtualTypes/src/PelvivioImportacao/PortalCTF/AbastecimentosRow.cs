@@ -161,7 +161,7 @@ namespace DrateVio.Virtual.Types.PelvivioImportacao.PortalCTF
 
         public virtual string Serialize()
         {
-            return Helpers.Serializacao.Serialize(this).OuterXml;
+            return Util.Helpers.Serializacao.Serialize(this).OuterXml;
         }
 
         public static bool Deserialize(string xml, out AbastecimentosRow obj, out Exception exception)

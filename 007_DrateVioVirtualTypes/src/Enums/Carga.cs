@@ -1,0 +1,9 @@
+namespace DrateVio.Virtual.Types.Enums
+{
+    /// <summary>
+    /// Load of a DUV (DUV.Carga).
+    /// </summary>
+    public enum Carga
+    {
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using DrateVio.Virtual.Types;
+using Xunit;
+
+namespace Types.Tests
+{
+    public class TypesTests
+    {
+        [Fact]
+        public void FindsTheClassOfATableByNameIgnoringCaseAndSchema()
+        {
+            Assert.Equal(typeof(Unidade), Geral.GetTypeOfTypes("public", "UNIDADE"));
+            Assert.Equal(typeof(DrateVio.Virtual.Types.Manutencao.FilaImportacaoXmlNFPribedex), Geral.GetTypeOfTypes("manutencao", "filaimportacaoxmlnfpribedex"));
+            Assert.Equal(DrateVio.Virtual.Types.Enums.Columns.Unidade.NomeContaEmail, Geral.GetEnum("DrateVio.Virtual.Types.Enums.Columns.Unidade", "nomecontaemail"));
+        }
+
+        [Fact]
+        public void EveryColumnAttributeIsSeenAsAtributoCampo()
+        {
+            // Files that wrote [AtributoCampoAttribute(...)] or another namespace's AtributoCampo:
+            // their columns must be found by typeof(AtributoCampo), as the DAL looks them up.
+            foreach (Type tipo in new[] { typeof(Unidade), typeof(Conhecimento), typeof(DrateVio.Virtual.Types.DrateVioVirtual2.NFe.NFeSelect4Retorno), typeof(DrateVio.Virtual.Types.Ixlanor.SemParar_PracaPedagio) })
+            {
+                var semAtributo = tipo.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)
+                    .Where(p => p.GetCustomAttributes(false).Any(a => a.GetType().Name.StartsWith("AtributoCampo") && !(a is AtributoCampo)));
+                Assert.Empty(semAtributo);
+            }
+
+            Assert.Contains(new Unidade().GetColumns(true), c => c.Name == "Codigo");
+            Assert.Contains(new Conhecimento().GetColumns(), c => c.Name == "UtilizarTabelaAfretamento");
+        }
+
+        [Fact]
+        public void ANewUnidadeParametroHoldsTheDefaultsItsColumnsDeclare()
+        {
+            var registro = new Unidade_Parametro();
+            foreach (PropertyInfo prop in typeof(Unidade_Parametro).GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+            {
+                var campo = (AtributoCampo)prop.GetCustomAttributes(typeof(AtributoCampo), false).FirstOrDefault();
+                object valor = prop.GetValue(registro);
+                if (campo == null || (campo.ValorPadrao == null && (valor == null || valor is string || Convert.ToDecimal(valor) == 0)))
+                    continue;
+
+                // Both ways: a declared default is what a new record holds, and a value the
+                // constructor sets is declared as the column default.
+                Assert.True(campo.ValorPadrao != null && valor != null && Convert.ToDecimal(campo.ValorPadrao) == Convert.ToDecimal(valor), prop.Name + ": " + campo.ValorPadrao + " / " + valor);
+            }
+        }
+
+        [Fact]
+        public void WritesSqlLiteralsWithoutTheCurrentCulture()
+        {
+            CultureInfo anterior = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                Assert.Equal("1.5", Formatar.CampoSql("numeric(7,2)", 1.5m));
+                Assert.Equal("'2024-03-01'", Formatar.CampoSql("date", new DateTime(2024, 3, 1)));
+                Assert.Equal("'D''Avila'", Formatar.CampoSql("varchar(60)", "D'Avila"));
+                Assert.Equal("NULL", Formatar.CampoSql("int4", null));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = anterior;
+            }
+        }
+    }
+}
