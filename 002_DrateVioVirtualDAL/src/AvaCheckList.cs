@@ -4,7 +4,6 @@ using System.Text;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.LanreMex.AvaCheckList;
 using Devart.Data.PostgreSql;
-using Util;
 
 namespace DrateVio.Virtual.DAL
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using Util;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.DAL.BancoDados;
 using Devart.Data.PostgreSql;

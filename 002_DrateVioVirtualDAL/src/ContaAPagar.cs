@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Util;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.DAL.BancoDados;
 using Devart.Data.PostgreSql;

@@ -4,9 +4,7 @@ using System.Text;
 using DrateVio.Virtual.DAL.ComandoSql;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Util;
-using DrateVio.Virtual.Util.Interface.Comum;
 using DrateVio.Virtual.Types;
-using DrateVio.Virtual.Types.Enumerador;
 
 namespace DrateVio.Virtual.DAL
 {

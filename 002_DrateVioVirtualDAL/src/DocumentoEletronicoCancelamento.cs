@@ -5,7 +5,6 @@ using DrateVio.Virtual.DAL.ComandoSql;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Util;
 using DrateVio.Virtual.Types;
-using DrateVio.Virtual.Types.Enumerador;
 
 namespace DrateVio.Virtual.DAL
 {

@@ -145,7 +145,7 @@ namespace DrateVio.Virtual.DAL
             string strQuery = string.Format("SELECT mensagemusuario AS mensagem, sequencia FROM fnc_documentoeletronicoeventoregistrado_incluir({0});", args.ToString());
             // The using block disposes the connection wrapper and the reader with it. Read all
             // values before leaving the block.
-            using (DrateVio.Virtual.OpenAccess.Generico conexao = new OpenAccess.Generico(this.PelvivioConection))
+            using (DrateVio.Virtual.DAL.Generico conexao = new DrateVio.Virtual.DAL.Generico(this.PelvivioConection))
             {
                 DbDataReader objReader = conexao.SelectByQueryString<DbDataReader>(strQuery);
 

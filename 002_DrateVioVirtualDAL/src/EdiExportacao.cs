@@ -1,7 +1,6 @@
 using DrateVio.Virtual.DAL.ComandoSql;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
-using DrateVio.Virtual.Types.Constants;
 using System;
 using System.Data;
 using System.Text;

@@ -2,7 +2,6 @@ using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using System.Text;
-using DrateVio.Virtual.Types.Constants;
 
 namespace DrateVio.Virtual.DAL
 {

@@ -1,5 +1,4 @@
 using DrateVio.Virtual.DAL.ComandoSql;
-using DrateVio.Virtual.Types.Constants;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using System;

@@ -5,7 +5,6 @@ using DrateVio.Virtual.Types;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using DrateVio.Virtual.Types.Constants;
 
 namespace DrateVio.Virtual.DAL
 {

@@ -4,7 +4,6 @@ using DrateVio.Virtual.Types;
 using System;
 using System.Data;
 using System.Text;
-using DrateVio.Virtual.Types.Constants;
 
 namespace DrateVio.Virtual.DAL
 {

@@ -3,7 +3,6 @@ using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using System;
 using System.Text;
-using DrateVio.Virtual.Types.Constants;
 
 namespace DrateVio.Virtual.DAL
 {

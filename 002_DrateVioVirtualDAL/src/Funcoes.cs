@@ -18,7 +18,7 @@ namespace DrateVio.Virtual.DAL
         /// Cancels a fiscal document through fnc_cancelar_documentos and returns the text that
         /// function gives back.
         /// </summary>
-        public string Cancelar_Documentos(TipoDocumento pTipoDocumento, int pGrupo, int pEmpresa, int pFilial, int pUnidade,
+        public string Cancelar_Documentos(Types.Enums.TipoDocumento pTipoDocumento, int pGrupo, int pEmpresa, int pFilial, int pUnidade,
                                           int pDiferenciadorNumero, int? pSerie, int pNumeroSequencia, string pCnpjCpfCodigo,
                                           DateTime? pDtEmissao, int pCodigoUsuario, string pMotivoCancelamento)
         {

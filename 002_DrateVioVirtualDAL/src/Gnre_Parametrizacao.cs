@@ -2,7 +2,6 @@ using DrateVio.Virtual.OpenAccess;
 using System;
 using System.Linq;
 using System.Text;
-using Util;
 
 namespace DrateVio.Virtual.DAL
 {

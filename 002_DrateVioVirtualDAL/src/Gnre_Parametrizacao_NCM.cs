@@ -2,7 +2,6 @@ using DrateVio.Virtual.OpenAccess;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Util;
 
 namespace DrateVio.Virtual.DAL
 {

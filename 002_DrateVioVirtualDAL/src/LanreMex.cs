@@ -56,7 +56,7 @@ namespace DrateVio.Virtual.DAL
             ab.NumeroSequencia = numerosequencia;
             ab.TipoDocumento = tipodocumento;
             ab.Serie = serie;
-            System.Drawing.Image originalImage = Arquivo.LoadFromBinary(nimagem).GetThumbnailImage(120, 120, () => false, IntPtr.Zero);
+            System.Drawing.Image originalImage = Util.Arquivo.LoadFromBinary(nimagem).GetThumbnailImage(120, 120, () => false, IntPtr.Zero);
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
             originalImage.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
             ab.Arquivominiatura = ms.ToArray();

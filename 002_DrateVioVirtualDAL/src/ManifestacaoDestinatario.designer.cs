@@ -85,5 +85,28 @@ namespace DrateVio.Virtual.DAL
 			string sCmd = string.Format(@"SELECT fnc_manifestacaodestinatario_verificardocumentovinculado({0}, TRUE)", pSequenciaMDe);
 			ExecuteNonQuery(sCmd);
 		}
+
+		/// <summary>
+		/// Maior NSU registrado para a filial (null quando não houver).
+		/// </summary>
+		public string MaximoNSU(int pGrupo, int pEmpresa, int pFilial)
+		{
+			StringBuilder sCmd = new StringBuilder("SELECT MAX(nsu) FROM manifestacaodestinatario WHERE ");
+			sCmd.AppendLine(Where.Format("grupo", "int4", OperadorRelacional.Igual, pGrupo));
+			sCmd.AppendLine(Where.Format("empresa", "int4", OperadorRelacional.Igual, pEmpresa, OperadorLogico.AND));
+			sCmd.AppendLine(Where.Format("filial", "int4", OperadorRelacional.Igual, pFilial, OperadorLogico.AND));
+
+			return BancoDados.Cast.ToNullableString(ExecuteScalar(sCmd.ToString()));
+		}
+
+		/// <summary>
+		/// Chave de acesso do registro da manifestação (vazia quando não houver).
+		/// </summary>
+		public string ChaveAcessoMDe(long pSequenciaMDe)
+		{
+			string sCmd = "SELECT chaveacesso FROM manifestacaodestinatario WHERE " + Where.Format("sequencia", "int8", OperadorRelacional.Igual, pSequenciaMDe);
+
+			return BancoDados.Cast.ToNullableString(ExecuteScalar(sCmd));
+		}
     }
 }

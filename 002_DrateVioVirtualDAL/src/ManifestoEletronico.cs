@@ -1,5 +1,4 @@
 using System;
-using Dratevio.Util;
 using DrateVio.Virtual.OpenAccess;
 using System.Data;
 using System.Text;

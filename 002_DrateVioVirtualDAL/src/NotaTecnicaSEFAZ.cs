@@ -7,7 +7,6 @@ using DrateVio.Virtual.Types;
 using DrateVio.Virtual.DAL.ComandoSql;
 using DrateVio.Virtual.DAL.BancoDados;
 using DrateVio.Virtual.Util;
-using DrateVio.Virtual.Util.String.Extend;
 
 namespace DrateVio.Virtual.DAL
 {

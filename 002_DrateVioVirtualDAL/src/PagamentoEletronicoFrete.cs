@@ -141,9 +141,9 @@ namespace DrateVio.Virtual.DAL
             _where.Add("sequencia", "bigint", OperadorRelacional.Igual, pSequenciaPEF, OperadorLogico.AND);
 
             sql.AppendLine("UPDATE pagamentoeletronicofrete SET");
-            // The internal status comes from the string value of SituacaoViagem.Cancelada, so it
+            // The internal status comes from the string value of SituacaoViagem.Cancelado, so it
             // follows that enum, not a caller argument.
-            sql.AppendLine(DrateVio.Virtual.OpenAccess.EnumHelper.StringValueOf(DrateVio.Virtual.Types.PEF.Enums.SituacaoViagem.Cancelada).SqlFormat("situacaointerno"));
+            sql.AppendLine(DrateVio.Virtual.OpenAccess.EnumHelper.StringValueOf(DrateVio.Virtual.Types.PEF.Enums.SituacaoViagem.Cancelado).SqlFormat("situacaointerno"));
             // pSituacaoAdministradora and pMotivoCancelamento are used through extension calls;
             // how null is rendered depends on SqlFormat.
             sql.AppendLine(" ," + pSituacaoAdministradora.SqlFormat("situacaoadministradora"));

@@ -19,7 +19,6 @@ namespace DrateVio.Virtual.DAL
   using DrateVio.Virtual.Types;
   using Devart.Data.PostgreSql;
   using DrateVio.Virtual.DAL.ComandoSql;
-  using Log = DrateVio.Virtual.Util.Log;
 
   #endregion
 

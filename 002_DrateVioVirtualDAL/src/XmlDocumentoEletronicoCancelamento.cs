@@ -66,7 +66,7 @@ namespace DrateVio.Virtual.DAL
 		/// Upserts the cancellation row found by access key: a found row keeps its key fields and
 		/// is updated, otherwise the key comes from the document and the event.
 		/// </summary>
-		public void Insert(DocumentoEletronicoEventoRegistrado pDocEleEventReg, DocumentoEletronicoGenerico pDocumentoEletronico, DateTime pDhCancelamento, string pXmlEnvio, string pXmlRetorno = null)
+		public void Insert(Types.DocumentoEletronicoEventoRegistrado pDocEleEventReg, DocumentoEletronicoGenerico pDocumentoEletronico, DateTime pDhCancelamento, string pXmlEnvio, string pXmlRetorno = null)
 		{
 			DrateVio.Virtual.Types.XmlDocumentoEletronicoCancelamento xmlCancelamento = this.Select<DrateVio.Virtual.Types.XmlDocumentoEletronicoCancelamento>("chaveacesso=" + pDocumentoEletronico.ChaveAcesso.ToSqlValue(),
 																	new string[] { "grupo", 

@@ -1,3 +1,4 @@
+using System;
 using DrateVio.Virtual.DAL.BancoDados;
 using DrateVio.Virtual.OpenAccess;
 using System.Text;

@@ -1,7 +1,6 @@
 using DrateVio.Virtual.OpenAccess;
 using System;
 using System.Text;
-using Util;
 
 namespace DrateVio.Virtual.DAL
 {

@@ -1,7 +1,6 @@
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.DAL.ComandoSql;
 using DrateVio.Virtual.OpenAccess;
-using DrateVio.Virtual.Session;
 using DrateVio.Virtual.Types.Arquivo;
 using Devart.Data.PostgreSql;
 using System;

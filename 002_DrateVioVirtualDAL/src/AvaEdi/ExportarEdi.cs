@@ -79,7 +79,7 @@ namespace DrateVio.Virtual.DAL.AvaEdi
         {
             // The lot object is inserted as given and then returned, so any values set by Insert
             // come back to the caller.
-            LoteExportacaoEdi lLoteExportacaoEdiDAL = new LoteExportacaoEdi(PelvivioConection);
+            DAL.LoteExportacaoEdi lLoteExportacaoEdiDAL = new DAL.LoteExportacaoEdi(PelvivioConection);
             lLoteExportacaoEdiDAL.Insert(loteExportacaoEdi);
 
             return loteExportacaoEdi;

@@ -6,7 +6,6 @@ namespace DrateVio.Virtual.DAL.AvaRisk
     using System.Collections.Generic;
     using System.Data.Common;
     using DrateVio.Virtual.DAL;
-    using DrateVio.Virtual.DAL.Factory;
     using DrateVio.Virtual;
     using DrateVio.Virtual.Types;
     using DrateVio.Virtual.Types.AvaRisk;

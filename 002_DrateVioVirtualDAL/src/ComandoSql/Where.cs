@@ -172,6 +172,19 @@ namespace DrateVio.Virtual.DAL.ComandoSql
             }
         }
         /// <summary>
+        /// Formata Where com o nome e o tipo SQL do atributo do campo
+        /// </summary>
+        public static string Format(AtributoCampo pCampo, OperadorRelacional pOperadorRelacional, object pValor)
+        {
+            return TrataNULL(Helper.Format(pCampo, pOperadorRelacional, pValor));
+        }
+
+        public static string Format(AtributoCampo pCampo, OperadorRelacional pOperadorRelacional, object pValor, OperadorLogico pOperadoLogico)
+        {
+            return TrataNULL(Helper.Format(pCampo, pOperadorRelacional, pValor, pOperadoLogico));
+        }
+
+        /// <summary>
         /// Rewrites comparisons with NULL into IS / IS NOT, because "= NULL" is never true in SQL.
         /// For example "x = NULL" becomes "x IS NULL" and "x &lt;&gt; NULL" becomes "x IS NOT
         /// NULL".

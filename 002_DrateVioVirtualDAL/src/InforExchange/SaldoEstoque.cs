@@ -1,3 +1,4 @@
+using System;
 using DrateVio.Virtual.DAL.ComandoSql;
 using DrateVio.Virtual.DAL.InforExchange;
 using DrateVio.Virtual.OpenAccess;

@@ -182,5 +182,16 @@ namespace DrateVio.Virtual.DAL.Manutencao
             // accepts it, which returns every list entry for the service and parameter name.
             return this.SelectList(pCodigoServico, pNomeParametro, null);
         }
+
+        /// <summary>
+        /// Busca lista: todas as entradas do serviço e do parâmetro informados
+        /// </summary>
+        public List<Types.manutencao.GerenciamentoServico_Parametro_Lista> SelectList(Int32 pCodigoServico, string pNomeParametro, params string[] pCamposCarregar)
+        {
+            StringBuilder sbWhere = new StringBuilder();
+            sbWhere.AppendLine(Where.Format("codigoservico", "int4", OperadorRelacional.Igual, pCodigoServico));
+            sbWhere.AppendLine(Where.Format("nomeparametro", "varchar", OperadorRelacional.Igual, pNomeParametro, OperadorLogico.AND));
+            return base.Select<List<Types.manutencao.GerenciamentoServico_Parametro_Lista>>(sbWhere.ToString(), pCamposCarregar);
+        }
     }
 }

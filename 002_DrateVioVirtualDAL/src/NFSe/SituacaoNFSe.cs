@@ -43,8 +43,8 @@ namespace DrateVio.Virtual.DAL.NFSe
         public void AguardandoProcessamento(int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadorNumero, int pSerie, int pNumero, string pNumeroRPS = null, string pNumeroNFSe = null, string pProtocoloEnvio = null, string pProtocoloAutorizacao = null, string pProtocoloCancelamento = null, string pCodigo = null, string pDescricao = null, bool bValidarPendente = false)
         {
             // True is passed for the pending check regardless of this method's own flag, so the
-            // row changes only while its situation is still PENDENTEENVIO.
-            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.AGUARDANDOPROCESSAMENTO, pNumeroRPS, pNumeroNFSe, pProtocoloEnvio, pProtocoloAutorizacao, pProtocoloCancelamento, pCodigo, pDescricao, null, true);
+            // row changes only while its situation is still Pendente.
+            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.AguardandoProcessamento, pNumeroRPS, pNumeroNFSe, pProtocoloEnvio, pProtocoloAutorizacao, pProtocoloCancelamento, pCodigo, pDescricao, null, true);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace DrateVio.Virtual.DAL.NFSe
         {
             // Rejection forwards the caller's flag, so the pending-only restriction applies only
             // when the caller asks for it.
-            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.REJEITADO, pNumeroRPS, pNumeroNFSe, pProtocoloEnvio, pProtocoloAutorizacao, pProtocoloCancelamento, pCodigo, pDescricao, null, bValidarPendente);
+            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.Rejeitado, pNumeroRPS, pNumeroNFSe, pProtocoloEnvio, pProtocoloAutorizacao, pProtocoloCancelamento, pCodigo, pDescricao, null, bValidarPendente);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace DrateVio.Virtual.DAL.NFSe
         {
             // This is the only state change that passes the verification code, and the RPS key is
             // written only when that code travels together with a non-empty RPS number.
-            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.AUTORIZADO, pNumeroRPS, pNumeroNFSe, pProtocoloEnvio, pProtocoloAutorizacao, pProtocoloCancelamento, pCodigo, pDescricao, pNFSeCodVerificacao);
+            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.Autorizado, pNumeroRPS, pNumeroNFSe, pProtocoloEnvio, pProtocoloAutorizacao, pProtocoloCancelamento, pCodigo, pDescricao, pNFSeCodVerificacao);
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace DrateVio.Virtual.DAL.NFSe
         {
             // Only the situation column changes; the keys, protocols and response text stay as
             // they were.
-            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.DENEGADO);
+            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.Denegado);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace DrateVio.Virtual.DAL.NFSe
         {
             // Setting the situation back to pending does not clear earlier protocols or response
             // text.
-            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.PENDENTEENVIO);
+            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.Pendente);
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace DrateVio.Virtual.DAL.NFSe
         {
             // The optional values are written only when they are non-empty, and there is no
             // pending check.
-            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.AGUARDANDOCANCELAMENTO, pNumeroRPS, pNumeroNFSe, pProtocoloEnvio, pProtocoloAutorizacao, pProtocoloCancelamento, pCodigo, pDescricao);
+            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.AguardandoCancelamento, pNumeroRPS, pNumeroNFSe, pProtocoloEnvio, pProtocoloAutorizacao, pProtocoloCancelamento, pCodigo, pDescricao);
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace DrateVio.Virtual.DAL.NFSe
         public void Cancelada(int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadorNumero, int pSerie, int pNumero)
         {
             // Only the situation column is updated.
-            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.CANCELADA);
+            this.TrocarSituacao(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, SituacaoNFSeDocumento.Cancelado);
         }
 
         /// <summary>
@@ -232,10 +232,10 @@ namespace DrateVio.Virtual.DAL.NFSe
             where.Add("serie", "int", OperadorRelacional.Igual, pSerie, OperadorLogico.AND);
             where.Add("numero", "int", OperadorRelacional.Igual, pNumero, OperadorLogico.AND);
 
-            // With this check, an invoice whose situation is not PENDENTEENVIO matches no row, so
+            // With this check, an invoice whose situation is not Pendente matches no row, so
             // the update does nothing.
             if (bValidarPendente)
-                where.Add("situacaonfse", "int", OperadorRelacional.Igual, (int)SituacaoNFSeDocumento.PENDENTEENVIO, OperadorLogico.AND);
+                where.Add("situacaonfse", "int", OperadorRelacional.Igual, (int)SituacaoNFSeDocumento.Pendente, OperadorLogico.AND);
 
             // The WHERE keyword is added here once, after all SET parts, so every SET clause has
             // to be appended before this line.

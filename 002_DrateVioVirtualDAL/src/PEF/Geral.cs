@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using DrateVio.Virtual.Types.PEF;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.PEF.Enums;
-using DrateVio.Virtual.Types.ArquivoPEF;
 using System.Data.Common;
 
 namespace DrateVio.Virtual.DAL.PEF

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using DrateVio.Virtual.Types.PEF;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.PEF.Enums;
-using DrateVio.Virtual.Types.ArquivoPEF;
 using System.Data.Common;
 using System.Linq;
 
@@ -72,7 +71,7 @@ namespace DrateVio.Virtual.DAL.PEF
         /// Lists the instalments marked by one user across every filial and unidade of the empresa.
         /// Only rows already linked to a sequenciapef are returned.
         /// </summary>
-        public List<ContaAPagar> CarregarMarcadas(int pGrupo, int pEmpresa, int pUsuarioMark)
+        public List<Types.ContaAPagar> CarregarMarcadas(int pGrupo, int pEmpresa, int pUsuarioMark)
         {
             var where = new ComandoSql.WhereCollection();
             where.Add("grupo", "int", ComandoSql.OperadorRelacional.Igual, pGrupo);
@@ -86,13 +85,13 @@ namespace DrateVio.Virtual.DAL.PEF
             // Append rather than AppendLine, so the where text follows "WHERE " on the next line
             // and the statement ends with no trailing newline.
             sql.AppendLine("WHERE ").Append(where.ToString());
-            List<ContaAPagar> lista = new List<ContaAPagar>();
+            List<Types.ContaAPagar> lista = new List<Types.ContaAPagar>();
             DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, sql.ToString());
             // Each item carries grupo and empresa from the arguments because the query selects
             // only filial, unidade and sequencia. An empty result gives an empty list, never null.
             while (r.Read() == true)
             {
-                lista.Add(new ContaAPagar()
+                lista.Add(new Types.ContaAPagar()
                 {
                     Grupo = pGrupo,
                     Empresa = pEmpresa,

@@ -46,6 +46,14 @@ namespace System {
             return stringBuilder.ToString();
         }
 
+        /// <summary>
+        /// Convert.ToInt32 of a value read from the database (e.g. the result of ExecuteScalar).
+        /// </summary>
+        public static int ToInt32(this object valor)
+        {
+            return Convert.ToInt32(valor);
+        }
+
         public static string ToSqlValue(this int number)
         {
             return DrateVio.Virtual.DAL.ComandoSql.Helper.Format("int", number);
@@ -65,12 +73,12 @@ namespace System {
             return DrateVio.Virtual.DAL.ComandoSql.Helper.Format(pNomeCampo, "numeric", pOperador, number);
         }
 
-        public static string SqlFormat(this DateTime dt, string pNomeCampo, OperadorRelacional pOperador)
+        public static string SqlFormat(this DateTime dt, string pNomeCampo, OperadorRelacional pOperador = OperadorRelacional.Igual)
         {
             return DrateVio.Virtual.DAL.ComandoSql.Helper.Format(pNomeCampo, "timestamp", pOperador, dt);
         }
 
-        public static string SqlFormat(this string str, string pNomeCampo, OperadorRelacional pOperador)
+        public static string SqlFormat(this string str, string pNomeCampo, OperadorRelacional pOperador = OperadorRelacional.Igual)
         {
             return DrateVio.Virtual.DAL.ComandoSql.Helper.Format(pNomeCampo, "varchar", pOperador, str);
         }

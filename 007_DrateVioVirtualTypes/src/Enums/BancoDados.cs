@@ -1,3 +1,5 @@
+using DrateVio.Virtual.OpenAccess;
+
 namespace DrateVio.Virtual.Types.Enums.BancoDados
 {
     /// <summary>
@@ -5,8 +7,11 @@ namespace DrateVio.Virtual.Types.Enums.BancoDados
     /// </summary>
     public enum SpecialValues
     {
+        [AtributoEnum(Valor = "now()")]
         Now,
+        [AtributoEnum(Valor = "current_timestamp")]
         CurrentDateTime,
+        [AtributoEnum(Valor = "current_timestamp")]
         CurrentTimestamp
     }
 
