@@ -79,7 +79,7 @@ namespace DrateVio.Virtual.BLL {
 					arqDB.ConteudoArquivo = blob;
 					// GetThumbnailImage stretches to exactly 120x120 without keeping the aspect
 					// ratio. The abort callback is required but never used.
-					Image imageMini = Arquivo.LoadFromBinary(blob).GetThumbnailImage(120, 120, () => { return false; }, IntPtr.Zero);
+					Image imageMini = Util.Arquivo.LoadFromBinary(blob).GetThumbnailImage(120, 120, () => { return false; }, IntPtr.Zero);
 					System.IO.MemoryStream ms = new MemoryStream();
 					// The thumbnail is encoded as BMP even though the extension is recorded as
 					// png. Neither the image nor the stream is disposed.

@@ -4,6 +4,7 @@ using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.Enums;
+using Columns = DrateVio.Virtual.Types.Enums.Columns;
 using System.Text;
 using Devart.Data.PostgreSql;
 using System.Collections.Generic;

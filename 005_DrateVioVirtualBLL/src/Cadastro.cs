@@ -5,6 +5,7 @@ using DrateVio.Virtual.Types;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Util;
 using DrateVio.Virtual.Types.Enums;
+using Columns = DrateVio.Virtual.Types.Enums.Columns;
 using DrateVio.Virtual.Types.PEF.Enums;
 using System.Text;
 using Devart.Data.PostgreSql;

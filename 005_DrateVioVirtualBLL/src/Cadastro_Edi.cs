@@ -3,7 +3,6 @@ using DrateVio.Virtual.Types;
 using System.Collections.Generic;
 using System.Text;
 using DrateVio.Virtual.OpenAccess;
-using DrateVio.Virtual.Types.Exceptions;
 
 
 namespace DrateVio.Virtual.BLL

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.OpenAccess;
-using DrateVio.Virtual.Types.Exceptions;
 using DrateVio.Virtual.Types.Enums.Columns;
 
 

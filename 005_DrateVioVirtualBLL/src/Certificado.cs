@@ -7,9 +7,9 @@ namespace DrateVio.Virtual.BLL
 {
     public class Certificado
     {
-        public List<Types.CertificadoDigital> Lista()
+        public List<Util.CertificadoDigital> Lista()
         {
-            List<Types.CertificadoDigital> DigitalCertificateList = new List<Types.CertificadoDigital>();
+            List<Util.CertificadoDigital> DigitalCertificateList = new List<Util.CertificadoDigital>();
             // Reads only the local machine's TrustedPeople store; OpenExistingOnly makes Open
             // throw instead of creating the store when it is absent.
             X509Store store = new X509Store("TrustedPeople", StoreLocation.LocalMachine);
@@ -31,9 +31,9 @@ namespace DrateVio.Virtual.BLL
         /// Fields absent from the subject stay unset rather than empty, since each one is assigned
         /// only when its pattern matched.
         /// </summary>
-        private Types.CertificadoDigital Fill(X509Certificate2 digitalCertificate)
+        private Util.CertificadoDigital Fill(X509Certificate2 digitalCertificate)
         {
-            Types.CertificadoDigital entity = new Types.CertificadoDigital();
+            Util.CertificadoDigital entity = new Util.CertificadoDigital();
 
             // Campos que são preenchidos diretamente
             entity.ValidTo = digitalCertificate.NotAfter;

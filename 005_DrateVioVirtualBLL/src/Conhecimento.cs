@@ -269,7 +269,7 @@ namespace DrateVio.Virtual.BLL
             // The exporter is built with filial 1, unidade 1, a third 1 and layout 140 whatever
             // the caller passes; the caller's filial and unidade reach it only through the
             // parameters added below.
-            AvaEdi.ExportarEdi obj = new AvaEdi.ExportarEdi(pConexao, pGrupo, pEmpresa, 1, 1, 1, 140L);
+            PelvivioEdi.ExportarEdi obj = new PelvivioEdi.ExportarEdi(pConexao, pGrupo, pEmpresa, 1, 1, 1, 140L);
 
             // The parameter names must match what the layout expects, and each name can be added
             // once; adding an existing name to the same exporter would throw if Parametros is a

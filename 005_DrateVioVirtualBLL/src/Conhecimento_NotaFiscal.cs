@@ -5,6 +5,7 @@ using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.OpenAccess;
 using DAL = DrateVio.Virtual.DAL;
+using Enums = DrateVio.Virtual.Types.Enums;
 
 namespace DrateVio.Virtual.BLL
 {

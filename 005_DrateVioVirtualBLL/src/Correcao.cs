@@ -12,6 +12,7 @@ using DrateVio.Virtual.Util.Helpers;
 using DrateVio.Virtual.Util.Structs;
 using System.Text.RegularExpressions;
 using System.Xml;
+using Enums = DrateVio.Virtual.Types.Enums;
 
 namespace DrateVio.Virtual.BLL
 {

@@ -1,19 +1,12 @@
 using System;
 using System.Collections.Generic;
-using OpenAccessRuntime;
 
 using DrateVio.Virtual.Util;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.OpenAccess;
-using DrateVio.Virtual.Utilidades.Xml;
-using DrateVio.Virtual.Utilidades.Logs;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.Enums.Columns;
 using System.Linq;
-using DrateVio.Virtual.Utilidades;
-using DrateVio.Virtual.Types.Utilidades.Xml;
-using DrateVio.Virtual.Util.Validacoes;
-using DrateVio.Virtual.BLL.Validacoes;
 using System.Security;
 
 namespace DrateVio.Virtual.BLL

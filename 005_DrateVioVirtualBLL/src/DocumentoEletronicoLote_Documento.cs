@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
-using DrateVio.Virtual.Types.Documentos.CTe;
 using DrateVio.Virtual.Types.Enums;
 namespace DrateVio.Virtual.BLL
 {

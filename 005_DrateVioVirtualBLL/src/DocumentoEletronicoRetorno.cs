@@ -192,9 +192,9 @@ namespace DrateVio.Virtual.BLL
         {
             using (BLL.DocumentoEletronicoRetorno oBLL = new DocumentoEletronicoRetorno(pConexao))
             {
-                // Only the TipoRetorno column is loaded for this check. A code with no row, or a
+                // Only the Tipo column is loaded for this check. A code with no row, or a
                 // row with no Tipo, becomes 0 and therefore counts as not a rejection.
-                int tipo = oBLL.AddColumn(Types.Enums.Columns.DocumentoEletronicoRetorno.TipoRetorno).Select((int)pTipoDocumento, pCodigoMensagem).Tipo ?? 0;
+                int tipo = oBLL.AddColumn(Types.Enums.Columns.DocumentoEletronicoRetorno.Tipo).Select((int)pTipoDocumento, pCodigoMensagem).Tipo ?? 0;
                 // Only tipos 2 and 4 count as rejections here. Cadastrar stores 7 for
                 // automatically recorded rejection texts, so those rows do not pass this test
                 // unless their tipo is changed afterwards.

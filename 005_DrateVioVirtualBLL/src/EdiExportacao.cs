@@ -451,7 +451,7 @@ namespace DrateVio.Virtual.BLL
         {
             // Grid definition for the browse screen. The keys must match the column names returned
             // by the DAL data source.
-            FormSelecao vobjDados = new FormSelecao();
+            Types.FormSelecao vobjDados = new Types.FormSelecao();
 
             vobjDados.DataSource = Virtual.DAL.EdiExportacao.DataSourceBrowse(pConexao);
 

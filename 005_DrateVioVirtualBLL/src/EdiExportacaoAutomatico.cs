@@ -134,7 +134,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         public static Types.FormSelecao DataSourceBrowse(AvaConnection pConexao, int pGrupo, int pEmpresa)
         {
-            return new FormSelecao
+            return new Types.FormSelecao
             {
                 DataSource = DAL.EdiExportacaoAutomatico.DataSourceBrowse(pConexao, pGrupo, pEmpresa),
                 Colunas =

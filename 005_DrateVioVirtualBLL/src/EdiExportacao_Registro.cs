@@ -10,7 +10,6 @@ using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.BLL;
 using System.Text.RegularExpressions;
 using System.Linq;
-using Util;
 using System.Data;
 
 

@@ -16,6 +16,7 @@ using OpenPop;
 using OpenPop.Mime;
 using OpenPop.Pop3;
 using OpenPop.Pop3.Exceptions;
+using Pop3Client = OpenPop.Pop3.Pop3Client;
 
 using anmar.SharpMimeTools;
 

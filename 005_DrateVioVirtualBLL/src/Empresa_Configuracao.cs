@@ -163,17 +163,16 @@ namespace DrateVio.Virtual.BLL
         }
 
         /// <summary>
-        /// Loads only the five proxy columns. Columns added here stay in ColunasCarregadas on this
+        /// Loads only the four proxy columns. Columns added here stay in ColunasCarregadas on this
         /// instance and affect later Selects.
         /// </summary>
         public ProxySettings CarregarConfiguracoesProxy(int pGrupo, int pEmpresa)
         {
             Types.Empresa_Configuracao lConfig = this
-                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.usaservidorproxy)
-                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.enderecoservidorproxy)
-                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.portaservidorproxy)
-                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.usuarioservidorproxy)
-                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.senhaservidorproxy)
+                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.EnderecoServidorProxy)
+                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.PortaServidorProxy)
+                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.UsuarioServidorProxy)
+                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.SenhaServidorProxy)
                                                        .Select(pGrupo, pEmpresa);
 
             // A missing settings row is an error. A row without a proxy is not.

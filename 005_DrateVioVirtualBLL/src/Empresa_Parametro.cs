@@ -9,7 +9,6 @@ using DrateVio.Virtual.Types.Enums.Columns;
 using DALEnterprise = DrateVio.Virtual.DAL.Empresa_Parametro;
 using TPLEnterprise = DrateVio.Virtual.Types.Empresa_Parametro;
 using COLEnterprise = DrateVio.Virtual.Types.Enums.Columns.Empresa_Parametro;
-using SITEnterprise = DrateVio.Virtual.Types.Enums.Situacao;
 
 #endregion
 

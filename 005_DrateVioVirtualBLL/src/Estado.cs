@@ -8,7 +8,6 @@ using DrateVio.Virtual.Types.Enums.Columns;
 using DALEnterprise = DrateVio.Virtual.DAL.Estado;
 using TPLEnterprise = DrateVio.Virtual.Types.Estado;
 using COLEnterprise = DrateVio.Virtual.Types.Enums.Columns.Estado;
-using SITEnterprise = DrateVio.Virtual.Types.Enums.Situacao;
 
 namespace DrateVio.Virtual.BLL
 {

@@ -8,7 +8,6 @@ using DrateVio.Virtual.Types.Enums.Columns;
 using DALEnterprise = DrateVio.Virtual.DAL.Filial;
 using TPLEnterprise = DrateVio.Virtual.Types.Filial;
 using COLEnterprise = DrateVio.Virtual.Types.Enums.Columns.Filial;
-using SITEnterprise = DrateVio.Virtual.Types.Enums.Situacao;
 
 namespace DrateVio.Virtual.BLL
 {
@@ -322,11 +321,11 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pConexao">Conexão a ser utilizada.</param>
         /// <param name="pGrupoFiltro">Grupo Para filtrar.</param>
         /// <param name="pEmpresaFiltro">Empresa para filtrar.</param>
-        public static FormSelecao DataSourceBrowse(AvaConnection pConexao, int pGrupoFiltro, int pEmpresaFiltro)
+        public static Types.FormSelecao DataSourceBrowse(AvaConnection pConexao, int pGrupoFiltro, int pEmpresaFiltro)
         {
             // The data source is already filtered by group and company. The column setup below
             // only defines how the columns are shown.
-            var configuracao = new FormSelecao
+            var configuracao = new Types.FormSelecao
                                    {
                                        DataSource =
                                            DALEnterprise.DataSourceBrowse(

@@ -9,7 +9,6 @@ using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.BLL;
 using System.Linq;
-using Util;
 using System.Data;
 
 

@@ -1,6 +1,5 @@
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.Types;
-using OpenAccess;
 using System.Collections.Generic;
 using System.Text;
 using Enums = DrateVio.Virtual.Types.Enums.Columns;

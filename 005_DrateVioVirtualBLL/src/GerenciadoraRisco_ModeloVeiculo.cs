@@ -10,11 +10,8 @@ using System.Linq;
 
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Util;
-using Util = DrateVio.Virtual.Util.Util;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.Enums.Columns;
-using DrateVio.Virtual.Types.Enums.Functions;
-using DrateVio.Virtual.Types.Enums.StoredProcedures;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 
@@ -32,7 +29,7 @@ namespace DrateVio.Virtual.BLL
         {
         }
 
-        public GerenciadoraRisco_ModeloVeiculo(SynoVel pConexao) : base(pConexao)
+        public GerenciadoraRisco_ModeloVeiculo(AvaConnection pConexao) : base(pConexao)
         {
         }
 
@@ -45,7 +42,7 @@ namespace DrateVio.Virtual.BLL
         /// Every static and instance method gets its DAL object here, so a new DAL object is made
         /// for each call on the given connection.
         /// </summary>
-        static DrateVio.Virtual.DAL.GerenciadoraRisco_ModeloVeiculo DALFactory(SynoVel pConexao)
+        static DrateVio.Virtual.DAL.GerenciadoraRisco_ModeloVeiculo DALFactory(AvaConnection pConexao)
         {
             return new DrateVio.Virtual.DAL.GerenciadoraRisco_ModeloVeiculo(pConexao);
         }
@@ -58,7 +55,7 @@ namespace DrateVio.Virtual.BLL
         /// Static form. It passes no column list, so columns chosen with AddColumn have no effect
         /// here.
         /// </summary>
-        public static DrateVio.Virtual.Types.GerenciadoraRisco_ModeloVeiculo Select(SynoVel pConexao, Int64 pid)
+        public static DrateVio.Virtual.Types.GerenciadoraRisco_ModeloVeiculo Select(AvaConnection pConexao, Int64 pid)
         {
             return DALFactory(pConexao).Select(pid);
         }
@@ -84,7 +81,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The whole record goes to the DAL as given. This layer does no checks before the write.
         /// </summary>
-        public static void Insert(SynoVel pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_ModeloVeiculo gerenciadoraRisco_ModeloVeiculo)
+        public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_ModeloVeiculo gerenciadoraRisco_ModeloVeiculo)
         {
             DALFactory(pConexao).Insert(gerenciadoraRisco_ModeloVeiculo);
         }
@@ -103,7 +100,7 @@ namespace DrateVio.Virtual.BLL
         /// line break from AppendLine. Because pid is an Int64, only digits and a minus sign can
         /// reach the text.
         /// </summary>
-        public static void Delete(SynoVel pConexao, Int64 pid)
+        public static void Delete(AvaConnection pConexao, Int64 pid)
         {
             StringBuilder Comando = new StringBuilder();
             Comando.AppendLine(string.Format("id = {0}", pid));
@@ -122,7 +119,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The whole record goes to the DAL unchanged. Which row is updated is left to the DAL.
         /// </summary>
-        public static void Update(SynoVel pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_ModeloVeiculo GerenciadoraRisco_ModeloVeiculo)
+        public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_ModeloVeiculo GerenciadoraRisco_ModeloVeiculo)
         {
             DALFactory(pConexao).Update(GerenciadoraRisco_ModeloVeiculo);
         }
@@ -136,7 +133,7 @@ namespace DrateVio.Virtual.BLL
 
         #region Exportar Registros (Parametros diferentes do da base)
 
-        public static List<string> ExportarRegistros(SynoVel pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
@@ -144,7 +141,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// There is no filter here, so string.Empty is passed as the where clause.
         /// </summary>
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
         }
@@ -152,12 +149,12 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// This overload always passes false for pRemoverTriggersFk.
         /// </summary>
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -11,11 +11,8 @@ using System.Data.SqlTypes;
 
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Util;
-using Util = DrateVio.Virtual.Util.Util;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.Enums.Columns;
-using DrateVio.Virtual.Types.Enums.Functions;
-using DrateVio.Virtual.Types.Enums.StoredProcedures;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 
@@ -33,7 +30,7 @@ namespace DrateVio.Virtual.BLL
         {
         }
 
-        public GerenciadoraRisco_OrgaoEmissorRG(SynoVel pConexao) : base(pConexao)
+        public GerenciadoraRisco_OrgaoEmissorRG(AvaConnection pConexao) : base(pConexao)
         {
         }
 
@@ -45,7 +42,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// All methods create their DAL object through this factory, one for each call.
         /// </summary>
-        static DrateVio.Virtual.DAL.GerenciadoraRisco_OrgaoEmissorRG DALFactory(SynoVel pConexao)
+        static DrateVio.Virtual.DAL.GerenciadoraRisco_OrgaoEmissorRG DALFactory(AvaConnection pConexao)
         {
             return new DrateVio.Virtual.DAL.GerenciadoraRisco_OrgaoEmissorRG(pConexao);
         }
@@ -57,7 +54,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Static form. It uses no column list, so AddColumn selections are ignored.
         /// </summary>
-        public static DrateVio.Virtual.Types.GerenciadoraRisco_OrgaoEmissorRG Select(SynoVel pConexao, Int64 pid)
+        public static DrateVio.Virtual.Types.GerenciadoraRisco_OrgaoEmissorRG Select(AvaConnection pConexao, Int64 pid)
         {
             return DALFactory(pConexao).Select(pid);
         }
@@ -81,7 +78,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The record goes to the DAL as given. Nothing is checked here.
         /// </summary>
-        public static void Insert(SynoVel pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_OrgaoEmissorRG gerenciadoraRisco_OrgaoEmissorRG)
+        public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_OrgaoEmissorRG gerenciadoraRisco_OrgaoEmissorRG)
         {
             DALFactory(pConexao).Insert(gerenciadoraRisco_OrgaoEmissorRG);
         }
@@ -99,7 +96,7 @@ namespace DrateVio.Virtual.BLL
         /// Builds the filter from the key. With pid = 7 the text is "id = 7" plus a line break. An
         /// Int64 format can only give digits and a minus sign.
         /// </summary>
-        public static void Delete(SynoVel pConexao, Int64 pid)
+        public static void Delete(AvaConnection pConexao, Int64 pid)
         {
             StringBuilder Comando = new StringBuilder();
             Comando.AppendLine(string.Format("id = {0}", pid));
@@ -118,7 +115,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The whole record goes to the DAL unchanged.
         /// </summary>
-        public static void Update(SynoVel pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_OrgaoEmissorRG GerenciadoraRisco_OrgaoEmissorRG)
+        public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_OrgaoEmissorRG GerenciadoraRisco_OrgaoEmissorRG)
         {
             DALFactory(pConexao).Update(GerenciadoraRisco_OrgaoEmissorRG);
         }
@@ -132,7 +129,7 @@ namespace DrateVio.Virtual.BLL
 
         #region Exportar Registros (Parametros diferentes do da base)
 
-        public static List<string> ExportarRegistros(SynoVel pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
@@ -140,7 +137,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Passes string.Empty as the where clause, so the filter is empty.
         /// </summary>
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
         }
@@ -148,12 +145,12 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Always passes false for pRemoverTriggersFk.
         /// </summary>
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -10,11 +10,8 @@ using System.Linq;
 
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Util;
-using Util = DrateVio.Virtual.Util.Util;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.Enums.Columns;
-using DrateVio.Virtual.Types.Enums.Functions;
-using DrateVio.Virtual.Types.Enums.StoredProcedures;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 
@@ -32,7 +29,7 @@ namespace DrateVio.Virtual.BLL
         {
         }
 
-        public GerenciadoraRisco_Produto(SynoVel pConexao) : base(pConexao)
+        public GerenciadoraRisco_Produto(AvaConnection pConexao) : base(pConexao)
         {
         }
 
@@ -44,7 +41,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// This factory gives each call its own DAL object.
         /// </summary>
-        static DrateVio.Virtual.DAL.GerenciadoraRisco_Produto DALFactory(SynoVel pConexao)
+        static DrateVio.Virtual.DAL.GerenciadoraRisco_Produto DALFactory(AvaConnection pConexao)
         {
             return new DrateVio.Virtual.DAL.GerenciadoraRisco_Produto(pConexao);
         }
@@ -56,7 +53,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Static form. It sends no column list, so AddColumn does not affect it.
         /// </summary>
-        public static DrateVio.Virtual.Types.GerenciadoraRisco_Produto Select(SynoVel pConexao, Int64 pid)
+        public static DrateVio.Virtual.Types.GerenciadoraRisco_Produto Select(AvaConnection pConexao, Int64 pid)
         {
             return DALFactory(pConexao).Select(pid);
         }
@@ -88,7 +85,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The record goes to the DAL as given, with no checks in this layer.
         /// </summary>
-        public static void Insert(SynoVel pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_Produto gerenciadoraRisco_Produto)
+        public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_Produto gerenciadoraRisco_Produto)
         {
             DALFactory(pConexao).Insert(gerenciadoraRisco_Produto);
         }
@@ -106,7 +103,7 @@ namespace DrateVio.Virtual.BLL
         /// With pid = 3 the DAL receives "id = 3" plus a line break. The Int64 format limits the
         /// text to digits and a minus sign.
         /// </summary>
-        public static void Delete(SynoVel pConexao, Int64 pid)
+        public static void Delete(AvaConnection pConexao, Int64 pid)
         {
             StringBuilder Comando = new StringBuilder();
             Comando.AppendLine(string.Format("id = {0}", pid));
@@ -125,7 +122,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The whole record is passed to the DAL unchanged.
         /// </summary>
-        public static void Update(SynoVel pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_Produto GerenciadoraRisco_Produto)
+        public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_Produto GerenciadoraRisco_Produto)
         {
             DALFactory(pConexao).Update(GerenciadoraRisco_Produto);
         }
@@ -138,7 +135,7 @@ namespace DrateVio.Virtual.BLL
         #endregion
         #region Exportar Registros (Parametros diferentes do da base)
 
-        public static List<string> ExportarRegistros(SynoVel pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
@@ -146,7 +143,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// string.Empty is used as the where clause, so the filter is empty.
         /// </summary>
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
         }
@@ -154,12 +151,12 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// This overload always passes false for pRemoverTriggersFk.
         /// </summary>
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -10,11 +10,8 @@ using System.Data.SqlTypes;
 
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Util;
-using Util = DrateVio.Virtual.Util.Util;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.Enums.Columns;
-using DrateVio.Virtual.Types.Enums.Functions;
-using DrateVio.Virtual.Types.Enums.StoredProcedures;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 
@@ -32,7 +29,7 @@ namespace DrateVio.Virtual.BLL
         {
         }
 
-        public GerenciadoraRisco_Projeto(SynoVel pConexao) : base(pConexao)
+        public GerenciadoraRisco_Projeto(AvaConnection pConexao) : base(pConexao)
         {
         }
 
@@ -44,7 +41,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// This factory supplies the DAL object for every method.
         /// </summary>
-        static DrateVio.Virtual.DAL.GerenciadoraRisco_Projeto DALFactory(SynoVel pConexao)
+        static DrateVio.Virtual.DAL.GerenciadoraRisco_Projeto DALFactory(AvaConnection pConexao)
         {
             return new DrateVio.Virtual.DAL.GerenciadoraRisco_Projeto(pConexao);
         }
@@ -56,7 +53,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Static form. It uses no column list, so AddColumn has no effect.
         /// </summary>
-        public static DrateVio.Virtual.Types.GerenciadoraRisco_Projeto Select(SynoVel pConexao, Int64 pid)
+        public static DrateVio.Virtual.Types.GerenciadoraRisco_Projeto Select(AvaConnection pConexao, Int64 pid)
         {
             return DALFactory(pConexao).Select(pid);
         }
@@ -88,7 +85,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The record goes to the DAL unchanged, with no checks in this layer.
         /// </summary>
-        public static void Insert(SynoVel pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_Projeto gerenciadoraRisco_Projeto)
+        public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_Projeto gerenciadoraRisco_Projeto)
         {
             DALFactory(pConexao).Insert(gerenciadoraRisco_Projeto);
         }
@@ -106,7 +103,7 @@ namespace DrateVio.Virtual.BLL
         /// With pid = 15 the filter becomes "id = 15" plus a line break. The Int64 format gives
         /// only digits and a minus sign.
         /// </summary>
-        public static void Delete(SynoVel pConexao, Int64 pid)
+        public static void Delete(AvaConnection pConexao, Int64 pid)
         {
             StringBuilder Comando = new StringBuilder();
             Comando.AppendLine(string.Format("id = {0}", pid));
@@ -125,7 +122,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The whole record is handed to the DAL.
         /// </summary>
-        public static void Update(SynoVel pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_Projeto GerenciadoraRisco_Projeto)
+        public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.GerenciadoraRisco_Projeto GerenciadoraRisco_Projeto)
         {
             DALFactory(pConexao).Update(GerenciadoraRisco_Projeto);
         }
@@ -139,7 +136,7 @@ namespace DrateVio.Virtual.BLL
 
         #region Exportar Registros (Parametros diferentes do da base)
 
-        public static List<string> ExportarRegistros(SynoVel pConexao)
+        public static List<string> ExportarRegistros(AvaConnection pConexao)
         {
             return DALFactory(pConexao).ExportarRegistros();
         }
@@ -147,7 +144,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// string.Empty is used as the where clause, so the filter is empty.
         /// </summary>
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(string.Empty, pOrderBy, pRemoverTriggersFk);
         }
@@ -155,12 +152,12 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// This overload always passes false for pRemoverTriggersFk.
         /// </summary>
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pWhere, string pOrderBy)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, false);
         }
 
-        public static List<string> ExportarRegistros(SynoVel pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
+        public static List<string> ExportarRegistros(AvaConnection pConexao, string pWhere, string pOrderBy, bool pRemoverTriggersFk)
         {
             return DALFactory(pConexao).ExportarRegistros(pWhere, pOrderBy, pRemoverTriggersFk);
         }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 
 using DrateVio.Virtual.OpenAccess;
+using Enums = DrateVio.Virtual.Types.Enums;
 
 namespace DrateVio.Virtual.BLL
 {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.AvaRisk;
+using Enums = DrateVio.Virtual.Types.Enums;
 
 namespace DrateVio.Virtual.BLL
 {

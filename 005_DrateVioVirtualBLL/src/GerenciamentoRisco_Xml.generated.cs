@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Text;
 using DrateVio.Virtual.OpenAccess;
-using Util;
 using DAL = DrateVio.Virtual.DAL;
 using Enums = DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.DAL;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using DrateVio.Virtual.Types.Ixlanor;
-using DrateVio.Virtual.Types.Ixlanor.Columns;
+using DrateVio.Virtual.Types.Ixlanor.Enums.Columns;
 using DrateVio.Virtual.DAL;
 
 namespace DrateVio.Virtual.BLL
@@ -273,7 +273,7 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Chainable; the columns only pile up on this instance and are never cleared.
 		/// </summary>
-		public Gnre_Transmissao_Guia AddColumn(DrateVio.Virtual.Types.Ixlanor.Columns.Gnre_Transmissao_Guia pColuna)
+		public Gnre_Transmissao_Guia AddColumn(DrateVio.Virtual.Types.Ixlanor.Enums.Columns.Gnre_Transmissao_Guia pColuna)
 		{
 			ColunasCarregadas.Add(pColuna);
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using DrateVio.Virtual.Types.Ixlanor;
-using DrateVio.Virtual.Types.Ixlanor.Columns;
+using DrateVio.Virtual.Types.Ixlanor.Enums.Columns;
 using DrateVio.Virtual.DAL;
 
 namespace DrateVio.Virtual.BLL
@@ -271,7 +271,7 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Each call adds one more column for later Select calls on this instance.
 		/// </summary>
-		public Gnre_Transmissao_Retorno AddColumn(DrateVio.Virtual.Types.Ixlanor.Columns.Gnre_Transmissao_Retorno pColuna)
+		public Gnre_Transmissao_Retorno AddColumn(DrateVio.Virtual.Types.Ixlanor.Enums.Columns.Gnre_Transmissao_Retorno pColuna)
 		{
 			ColunasCarregadas.Add(pColuna);
 

@@ -240,13 +240,13 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Carrega os dados para o form de browse
         /// </summary>
-        public static FormSelecao DataSourceBrowse(AvaConnection pConexao)
+        public static Types.FormSelecao DataSourceBrowse(AvaConnection pConexao)
         {
             // The null assignment is replaced immediately; the method always returns a new, filled
             // FormSelecao.
-            FormSelecao listSelecao = null;
+            Types.FormSelecao listSelecao = null;
 
-            listSelecao = new FormSelecao();
+            listSelecao = new Types.FormSelecao();
 
             // The browse data comes from a static DAL method directly, not through DALFactory, so
             // no DAL instance is created for it.

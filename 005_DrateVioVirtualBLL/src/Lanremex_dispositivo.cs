@@ -5,6 +5,7 @@ using System.Text;
 using DrateVio.Virtual.Util;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.Types.Enums;
+using Columns = DrateVio.Virtual.Types.Enums.Columns;
 using DrateVio.Virtual.OpenAccess;
 
 namespace DrateVio.Virtual.BLL

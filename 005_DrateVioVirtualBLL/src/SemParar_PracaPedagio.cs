@@ -7,7 +7,6 @@ using DrateVio.Virtual.Types.Ixlanor;
 using DrateVio.Virtual.Types.Ixlanor.Enums.Columns;
 
 using DrateVio.Virtual.Util;
-using DrateVio.Virtual.Util.Arquivo;
 
 using DrateVio.Virtual.OpenAccess;
 

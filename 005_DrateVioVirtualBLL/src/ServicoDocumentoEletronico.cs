@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DrateVio.Virtual.Types.Enums.Columns;
-using DrateVio.Virtual.Util.Arquivo;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 

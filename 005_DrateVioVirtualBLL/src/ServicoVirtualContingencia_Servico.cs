@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums.Columns;
-using Util;
 using DrateVio.Virtual.OpenAccess;
 using Devart.Data.PostgreSql;
 using ServicoVirtualContingencia_Servico_Col = DrateVio.Virtual.Types.Enums.Columns.ServicoVirtualContingencia_Servico;

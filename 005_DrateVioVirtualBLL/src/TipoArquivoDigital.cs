@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums.Columns;
-using Util;
 using DrateVio.Virtual.OpenAccess;
 using Devart.Data.PostgreSql;
 using TipoArquivoDigital_Col = DrateVio.Virtual.Types.Enums.Columns.TipoArquivoDigital;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums;
-using Util;
 using DrateVio.Virtual.OpenAccess;
 using Devart.Data.PostgreSql;
 using TipoDocumento_Enum = DrateVio.Virtual.Types.Enums.TipoDocumento;

@@ -2,7 +2,6 @@ using avc = DrateVio.Virtual;
 using System;
 using System.Collections.Generic;
 using DrateVio.Virtual.BLL;
-using DrateVio.Virtual.DAL.ConvercaoCBO;
 using DrateVio.Virtual.DAL.BancoDados;
 
 namespace DrateVio.Virtual.BLL.BancoDados

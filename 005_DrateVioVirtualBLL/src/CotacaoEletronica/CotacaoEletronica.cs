@@ -57,7 +57,7 @@ namespace DrateVio.Virtual.BLL.CotacaoEletronica
 
                 // Only Producao selects the production addresses. Every other environment value
                 // falls through to the test addresses.
-                if (lConfiguracao.AmbienteEmissao == Ambiente.Producao)
+                if (lConfiguracao.AmbienteEmissao == Types.Enums.Ambiente.Producao)
                 {
                     lConfiguracao.UrlWebService = lAdministradoraCotacaoEletronica_URLWebService_Select.URLProducao;
                     lConfiguracao.UrlToken = lAdministradoraCotacaoEletronica_URLWebService_Select.URLrequesttokenProducao;

@@ -1,8 +1,5 @@
 using System;
-using DrateVio.Virtual.BLL.DrateVioVirtual;
 using DrateVio.Virtual.BLL.DrateVioVirtual2;
-using DrateVio.Virtual.Constants;
-using DrateVio.Virtual.Exceptions;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Util;
 using Dn = DrateVio.Virtual.DAL.DrateVioVirtual2;

@@ -1,5 +1,3 @@
-using DrateVio.Virtual.BLL.DrateVioVirtual;
-using DrateVio.Virtual.Constants;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Util;
 using Dn = DrateVio.Virtual.DAL.DrateVioVirtual2;

@@ -8,7 +8,6 @@ using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe;
 using DrateVio.Virtual.BLL.DrateVioVirtual2.CTe;
 using DrateVio.Virtual.BLL.DrateVioVirtual2.NFe;
-using DrateVio.Virtual.BLL.DrateVioVirtual2.Processamento;
 
 namespace DrateVio.Virtual.BLL.DrateVioVirtual2
 {

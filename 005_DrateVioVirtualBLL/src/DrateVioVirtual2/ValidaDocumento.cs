@@ -22,7 +22,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2
         /// <param name="pTipoDocumento"></param>
         /// <param name="pConfiguracao"></param>
         /// <returns></returns>
-        public string ValidarSchema(XmlNode pXmlValidar, TipoDocumento pTipoDocumento, Types.DrateVioVirtual2.IConfiguracao pConfiguracao)
+        public string ValidarSchema(XmlNode pXmlValidar, Types.Enums.TipoDocumento pTipoDocumento, Types.DrateVioVirtual2.IConfiguracao pConfiguracao)
         {
             string retorno = "";
 

@@ -1,5 +1,4 @@
 using System;
-using DrateVio.Virtual.DAL.Fusion;
 using DrateVio.Virtual.Types.Fusion;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.OpenAccess;

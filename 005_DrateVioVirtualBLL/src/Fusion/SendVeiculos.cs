@@ -1,4 +1,3 @@
-using DrateVio.Virtual.DAL.Fusion;
 using DrateVio.Virtual.Types.Fusion;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.OpenAccess;

@@ -19,7 +19,7 @@ namespace DrateVio.Virtual.BLL.InforExchange
         /// <param name="pGrupo"></param>
         /// <param name="pEmpresa"></param>
         /// <param name="pLimiteDados"></param>
-        public List<DALTypes.PelvivioStorer> CarregarDadosParaEnvio(int pGrupo, int pEmpresa, int pLimiteDados)
+        public List<DALTypes.AvaStorer> CarregarDadosParaEnvio(int pGrupo, int pEmpresa, int pLimiteDados)
         {
             using (DAL.InforExchange.Cadastro dao = new DAL.InforExchange.Cadastro(Conexao))
             {

@@ -1,10 +1,9 @@
 using System.Collections.Generic;
-using DrateVio.Virtual.BLL.ConvercaoCBO;
 using avc = DrateVio.Virtual;
 
 namespace DrateVio.Virtual.BLL.InforExchange
 {
-    public class Produto : avc.Types.BaseBLL
+    public class Produto : avc.BLL.BaseBLL
     {
         public Produto(avc.OpenAccess.AvaConnection pConexaoDrateVio) : base(pConexaoDrateVio) { }
 

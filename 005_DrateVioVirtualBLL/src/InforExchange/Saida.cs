@@ -3,7 +3,7 @@ using avc = DrateVio.Virtual;
 
 namespace DrateVio.Virtual.BLL.InforExchange
 {
-    public class Saida : avc.Types.BaseBLL
+    public class Saida : avc.BLL.BaseBLL
     {
         public Saida(avc.OpenAccess.AvaConnection pConexaoDrateVio) : base(pConexaoDrateVio) { }
 

@@ -2,7 +2,7 @@ using avc = DrateVio.Virtual;
 
 namespace DrateVio.Virtual.BLL.InforExchange
 {
-    public class SaldoEstoque : avc.Types.BaseBLL
+    public class SaldoEstoque : avc.BLL.BaseBLL
     {
         public SaldoEstoque(avc.OpenAccess.AvaConnection pConexaoDrateVio) : base(pConexaoDrateVio) { }
 

@@ -1,9 +1,9 @@
-namespace DrateVio.Virtual.BLL.Ixlanor
+namespace DrateVio.Virtual.BLL.IxlaNor
 {
     using System.Collections.Generic;
     using Types = DrateVio.Virtual.Types.Ixlanor;
     using Enums = DrateVio.Virtual.Types.Ixlanor.Enums;
-    using dalTabelas = DrateVio.Virtual.DAL.Ixlanor;
+    using dalTabelas = DrateVio.Virtual.DAL;
     using DrateVio.Virtual.OpenAccess;
 
     #region [ Gnre_Parametrizacao ]

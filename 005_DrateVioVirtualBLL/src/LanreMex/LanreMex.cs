@@ -3,7 +3,6 @@ using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.AvaChat;
-using DrateVio.Virtual.Types.AvaInterfaces;
 using DrateVio.Virtual.Types.LanreMex;
 using System;
 using System.Net;
@@ -11,7 +10,6 @@ using System.Text;
 using System.Configuration;
 using System.IO;
 using DrateVio.Virtual.Util;
-using DrateVio.Virtual.BLL.AvaFaturamento;
 using System.Web.Script.Serialization;
 
 namespace DrateVio.Virtual.BLL.LanreMex

@@ -3,11 +3,9 @@ using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.AvaChat;
-using DrateVio.Virtual.Types.AvaInterfaces;
 using DrateVio.Virtual.Types.LanreMex;
 using System;
 using DrateVio.Virtual.Util;
-using DrateVio.Virtual.BLL.AvaFaturamento;
 
 namespace DrateVio.Virtual.BLL.LanreMex
 {

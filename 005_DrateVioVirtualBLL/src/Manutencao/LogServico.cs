@@ -36,9 +36,9 @@ namespace DrateVio.Virtual.BLL.Manutencao
         /// <summary>
         /// Creates a new DAL object on every call. Only the instance Select overload disposes it.
         /// </summary>
-        static DrateVio.Virtual.DAL.Manutencao.LogServico DALFactory(AvaConnection pConexao)
+        static DrateVio.Virtual.DAL.manutencao.LogServico DALFactory(AvaConnection pConexao)
         {
-            return new DrateVio.Virtual.DAL.Manutencao.LogServico(pConexao);
+            return new DrateVio.Virtual.DAL.manutencao.LogServico(pConexao);
         }
         #endregion
 
@@ -64,7 +64,7 @@ namespace DrateVio.Virtual.BLL.Manutencao
         /// <returns>Entidade LogServico</returns>
         public DrateVio.Virtual.Types.manutencao.LogServico Select(long pSequencia)
         {
-            using (DrateVio.Virtual.DAL.Manutencao.LogServico _logServico = DALFactory(Conexao))
+            using (DrateVio.Virtual.DAL.manutencao.LogServico _logServico = DALFactory(Conexao))
             {
                 // The result is limited to the columns chosen with AddColumn.
                 DrateVio.Virtual.Types.manutencao.LogServico retorno = _logServico.Select(pSequencia,PegarArrayColunas());

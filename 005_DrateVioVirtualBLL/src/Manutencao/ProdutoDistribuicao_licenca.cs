@@ -6,7 +6,6 @@ using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.OpenAccess;
 using cols = DrateVio.Virtual.Types.Manutencao.Enums.Columns;
-using colsI = DrateVio.Virtual.Types.IxlaNor.Enums.Columns;
 
 
 namespace DrateVio.Virtual.BLL.Manutencao

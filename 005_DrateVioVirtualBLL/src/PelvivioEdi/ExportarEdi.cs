@@ -296,7 +296,7 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
         private void CriaArquivo(string pNomeArquivo, long pSequenciaLote)
         {
             // Gera os dados do arquivo via banco.
-            List<string> lstArquivo = new DrateVio.Virtual.DAL.PelvivioEdi.ExportarEdi(conexao).GerarArquivo(grupo, empresa, filial
+            List<string> lstArquivo = new DrateVio.Virtual.DAL.AvaEdi.ExportarEdi(conexao).GerarArquivo(grupo, empresa, filial
                 , unidade, codigoUsuario
                 , sequenciaEDI, pSequenciaLote, parametros);
 
@@ -314,7 +314,7 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
         private string CarregaArquivoTexto(long pSequenciaLote)
         {
             // Gera os dados do arquivo via banco.
-            List<string> lstArquivo = new DrateVio.Virtual.DAL.PelvivioEdi.ExportarEdi(conexao).GerarArquivo(grupo, empresa, filial
+            List<string> lstArquivo = new DrateVio.Virtual.DAL.AvaEdi.ExportarEdi(conexao).GerarArquivo(grupo, empresa, filial
                 , unidade, codigoUsuario
                 , sequenciaEDI, pSequenciaLote, parametros);
 
@@ -348,7 +348,7 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
             // Origem is always 1 for batches created by this class.
             lote.Origem = 1;
 
-            return new DrateVio.Virtual.DAL.PelvivioEdi.ExportarEdi(conexao).GeraLoteExportacao(lote);
+            return new DrateVio.Virtual.DAL.AvaEdi.ExportarEdi(conexao).GeraLoteExportacao(lote);
         }
 
         private string GeraNomeArquivo()

@@ -15,7 +15,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao
         /// </summary>
         public void GravarAbastecimento(string codigoProduto, string descricaoProduto, string tipoProduto, string cNPJPosto, System.DateTime dataSituacao, string veiculo, string cpfmotorista, string bombacombustivel, int? marcadoranterior, int marcador, long idIntegracao, System.DateTime dataIntegracao, decimal? valordesconto, decimal? precoLitro, decimal qtdeLitros, decimal valorOperacao)
         {
-            new DAL.PelvivioImportacao.DomPedro(this.Conexao).GravarAbastecimento(codigoProduto, descricaoProduto, tipoProduto, cNPJPosto, dataSituacao, veiculo, cpfmotorista, bombacombustivel, marcadoranterior, marcador, idIntegracao, dataIntegracao, valordesconto, precoLitro, qtdeLitros, valorOperacao);
+            new DAL.AvaImportacao.DomPedro(this.Conexao).GravarAbastecimento(codigoProduto, descricaoProduto, tipoProduto, cNPJPosto, dataSituacao, veiculo, cpfmotorista, bombacombustivel, marcadoranterior, marcador, idIntegracao, dataIntegracao, valordesconto, precoLitro, qtdeLitros, valorOperacao);
         }
     }
 }

@@ -7,6 +7,7 @@ using DrateVio.Virtual.Types.Ixlanor.Enums;
 using DrateVio.Virtual.Types.Ixlanor.Enums.Columns;
 using System.Collections.Generic;
 using DALReinf = DrateVio.Virtual.DAL.Reinf;
+using ComandoSql = DrateVio.Virtual.DAL.ComandoSql;
 using System.Linq;
 
 namespace DrateVio.Virtual.BLL.Reinf

@@ -4,6 +4,7 @@ using DrateVio.Virtual.Types.Ixlanor;
 using DrateVio.Virtual.Types.Ixlanor.Enums.Columns;
 using System.Collections.Generic;
 using DALReinf = DrateVio.Virtual.DAL.Reinf;
+using ComandoSql = DrateVio.Virtual.DAL.ComandoSql;
 
 namespace DrateVio.Virtual.BLL.Reinf
 {

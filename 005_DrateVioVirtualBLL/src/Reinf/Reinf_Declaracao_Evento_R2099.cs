@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.Ixlanor;
-using DrateVio.Virtual.Types.Ixlanor.Collections;
 using DrateVio.Virtual.Types.Ixlanor.Enums.Columns;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.DAL.Reinf;

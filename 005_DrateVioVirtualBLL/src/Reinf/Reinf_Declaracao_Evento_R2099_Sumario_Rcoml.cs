@@ -7,8 +7,6 @@ using System.Data.Common;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.DAL.Reinf;
-using DrateVio.Virtual.Types.Ixlanor.Reinf;
-using DrateVio.Virtual.Types.Ixlanor.Util;
 using DrateVio.Virtual.Types.Ixlanor.Enums.Columns;
 
 namespace DrateVio.Virtual.BLL.Reinf

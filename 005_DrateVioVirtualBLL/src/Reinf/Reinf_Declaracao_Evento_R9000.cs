@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Text;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.DAL;
+using ComandoSql = DrateVio.Virtual.DAL.ComandoSql;
 using System.Linq;
 using DrateVio.Virtual.Types.Ixlanor.Enums.Columns;
 

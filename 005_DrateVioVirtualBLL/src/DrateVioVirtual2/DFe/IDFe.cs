@@ -1,13 +1,7 @@
 using System.Collections.Generic;
 using System.Xml;
-using DrateVio.Virtual.BLL.DrateVioVirtual2.Processamento;
-using DrateVio.Virtual.Globals;
 using DrateVio.Virtual.Types.DrateVioVirtual2;
 using DrateVio.Virtual.Types.Enums;
-using DrateVio.Virtual.Types.Exceptions;
-using DrateVio.Virtual.Util.Sped.Crypto;
-using DrateVio.Virtual.Util.Sped.Header;
-using DrateVio.Virtual.Util.Sped.Xml;
 using DrateVio.Virtual.Util.Structs;
 
 namespace DrateVio.Virtual.BLL.DrateVioVirtual2.DFe

@@ -1,15 +1,9 @@
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
-using DrateVio.Virtual.Globals;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.DrateVioVirtual2;
 using DrateVio.Virtual.Types.DrateVioVirtual2.CTe;
 using DrateVio.Virtual.Types.Enums;
-using DrateVio.Virtual.Util.Enum;
-using DrateVio.Virtual.Util.Sped.Crypto;
-using DrateVio.Virtual.Util.Sped.Header;
-using DrateVio.Virtual.Util.Sped.Xml;
-using DrateVio.Virtual.BLL.DrateVioVirtual2.Processamento;
 using DrateVio.Virtual.Util.Structs;
 
 namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe

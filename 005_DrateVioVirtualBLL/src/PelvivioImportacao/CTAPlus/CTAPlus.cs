@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.CTAPlus
         /// </summary>
         public void GravarAbastecimento(string codigoProduto, string descricaoProduto, string cNPJPosto, DateTime dataSituacao, string veiculo, string cpfmotorista, string frentistacodigo, string bombacombustivel, int? marcadoranterior, int marcador, long idIntegracao, DateTime dataIntegracao, string numeroCartao, decimal? precoLitro, decimal qtdeLitros, decimal valorOperacao, int tipoProduto)
         {
-            new DAL.PelvivioImportacao.CTAPlus.CtaPlus(this.Conexao).GravarAbastecimento(codigoProduto, descricaoProduto, cNPJPosto, dataSituacao,
+            new DAL.AvaImportacao.CTAPlus.CtaPlus(this.Conexao).GravarAbastecimento(codigoProduto, descricaoProduto, cNPJPosto, dataSituacao,
                                                                                           veiculo, cpfmotorista, frentistacodigo, bombacombustivel, marcadoranterior,
                                                                                           marcador, idIntegracao, dataIntegracao, numeroCartao, precoLitro, qtdeLitros, valorOperacao, tipoProduto);
         }
@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.CTAPlus
         /// </summary>
         public string buscarFornecedorBomba(string codigoBomba, string codigoProduto, int tipoProduto)
         {
-            return new DAL.PelvivioImportacao.CTAPlus.CtaPlus(this.Conexao).buscarFornecedorBomba(codigoBomba, codigoProduto, tipoProduto);
+            return new DAL.AvaImportacao.CTAPlus.CtaPlus(this.Conexao).buscarFornecedorBomba(codigoBomba, codigoProduto, tipoProduto);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.MaisPostos
         /// </summary>
         public void GravarAbastecimento(string codigoProduto, string descricaoProduto, string cNPJPosto, System.DateTime dataSituacao, string veiculo, string cpfmotorista, string frentistacodigo, string bombacombustivel, int? marcadoranterior, int marcador, long idIntegracao, System.DateTime dataIntegracao, string numeroCartao, decimal precoLitro, decimal qtdeLitros, decimal valorOperacao, int tipoProduto)
         {
-            new DAL.PelvivioImportacao.MaisPostos.MaisPostos(this.Conexao).GravarAbastecimento(codigoProduto, descricaoProduto, cNPJPosto, dataSituacao,
+            new DAL.AvaImportacao.MaisPostos.MaisPostos(this.Conexao).GravarAbastecimento(codigoProduto, descricaoProduto, cNPJPosto, dataSituacao,
                                                                                           veiculo, cpfmotorista, frentistacodigo, bombacombustivel, marcadoranterior,
                                                                                           marcador, idIntegracao, dataIntegracao, numeroCartao, precoLitro, qtdeLitros, valorOperacao, tipoProduto);
         }

@@ -12,7 +12,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.PortalCTF
 
         public void GravarAbastecimento(string codigoProduto, string tipoProduto, string cNPJPosto, System.DateTime dataSituacao, string veiculo, string cpfmotorista, string bombacombustivel, int? marcadoranterior, int marcador, long idIntegracao, System.DateTime dataIntegracao, decimal? valordesconto, decimal? precoLitro, decimal qtdeLitros, decimal valorOperacao)
         {
-            new DAL.PelvivioImportacao.PortalCTF.PortalCtf(Conexao).GravarAbastecimento(codigoProduto, tipoProduto, cNPJPosto, dataSituacao, veiculo, cpfmotorista, bombacombustivel, marcadoranterior, marcador, idIntegracao, dataIntegracao, valordesconto, precoLitro, qtdeLitros, valorOperacao);
+            new DAL.AvaImportacao.PortalCTF.PortalCtf(Conexao).GravarAbastecimento(codigoProduto, tipoProduto, cNPJPosto, dataSituacao, veiculo, cpfmotorista, bombacombustivel, marcadoranterior, marcador, idIntegracao, dataIntegracao, valordesconto, precoLitro, qtdeLitros, valorOperacao);
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.PortalCTF
         /// </summary>
         public int BuscarUltimoPonteiro(int tipointegracao, int? tipodocumento)
         {
-            return new DAL.PelvivioImportacao.PortalCTF.PortalCtf(Conexao).BuscarUltimoPonteiro(tipointegracao, tipodocumento);
+            return new DAL.AvaImportacao.PortalCTF.PortalCtf(Conexao).BuscarUltimoPonteiro(tipointegracao, tipodocumento);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.TruckPag
 
         public void GravarAbastecimento(string ChaveNFe, string IdTransacao, string VctoPrevisto, string Operacao, int grupo, int empresa, int filial, int unidade, int usuario)
         {
-            new DAL.PelvivioImportacao.TruckPag.TruckPag(Conexao).GravarAbastecimento(ChaveNFe, IdTransacao, VctoPrevisto, Operacao, grupo, empresa, filial, unidade, usuario);
+            new DAL.AvaImportacao.TruckPag.TruckPag(Conexao).GravarAbastecimento(ChaveNFe, IdTransacao, VctoPrevisto, Operacao, grupo, empresa, filial, unidade, usuario);
         }
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace DrateVio.Virtual.BLL.PelvivioImportacao.TruckPag
         /// </summary>
         public void GerarTitulo(string titulo_id, string data_geracao, string data_vencimento, double valor_total, string transacao_id, string tipo, double valor, string chave_nfe, int grupo, int empresa, int filial, int unidade, int usuario, string cnpjcpfcodigo)
         {
-            new DAL.PelvivioImportacao.TruckPag.TruckPag(Conexao).GerarTitulo(titulo_id, data_geracao, data_vencimento, valor_total, transacao_id, tipo, valor, chave_nfe, grupo, empresa, filial, unidade, usuario, cnpjcpfcodigo);
+            new DAL.AvaImportacao.TruckPag.TruckPag(Conexao).GerarTitulo(titulo_id, data_geracao, data_vencimento, valor_total, transacao_id, tipo, valor, chave_nfe, grupo, empresa, filial, unidade, usuario, cnpjcpfcodigo);
         }
     }
 }

@@ -1312,7 +1312,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
             if (!string.IsNullOrEmpty(pMimeContent) && Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["GravarMensagensNaoImportadas"]))
             {
                 //Obtém o diretório onde o executável está instalado
-                string dirPath = new System.Uri(System.IO.Path.GetDirectoryName(Assembly.GetAssembly(typeof(DrateVio.Virtual.WinServices.Apoio.VerificaEmail)).CodeBase).ToString()).LocalPath;
+                string dirPath = new System.Uri(System.IO.Path.GetDirectoryName(Assembly.GetAssembly(typeof(DrateVio.Virtual.WinServices.Apoio.VerificaEmail)).Location).ToString()).LocalPath;
                 //Cria diretório Mimes não Importados, caso o mesmo não exista
                 dirPath = System.IO.Path.Combine(dirPath, "Mimes Não Importados");
                 if (!System.IO.Directory.Exists(dirPath))
