@@ -913,10 +913,12 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     foreach (MimeEntity attachment in pMessageIMAP.Attachments.ToList())
                     {
                         //Verifica com o anexo é do tipo TNEF
-                        if (attachment.ContentType.MediaType == @"application/ms-tnef")
+                        if (attachment.ContentType.MimeType == @"application/ms-tnef")
                         {
                             //Abre o arquivo que contém anexos
-                            arquivos.AddRange(this.AbreMensagemTNEF(Encoding.ASCII.GetBytes(attachment.ToString())));
+                            MemoryStream winmail = new MemoryStream();
+                            ((MimePart)attachment).Content.DecodeTo(winmail);
+                            arquivos.AddRange(this.AbreMensagemTNEF(winmail.ToArray()));
                         }
                         else
                         {
