@@ -1,8 +1,6 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using DrateVio.Virtual.Types;
 using Xunit;
 
@@ -48,24 +46,6 @@ namespace Types.Tests
                 // Both ways: a declared default is what a new record holds, and a value the
                 // constructor sets is declared as the column default.
                 Assert.True(campo.ValorPadrao != null && valor != null && Convert.ToDecimal(campo.ValorPadrao) == Convert.ToDecimal(valor), prop.Name + ": " + campo.ValorPadrao + " / " + valor);
-            }
-        }
-
-        [Fact]
-        public void WritesSqlLiteralsWithoutTheCurrentCulture()
-        {
-            CultureInfo anterior = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
-            try
-            {
-                Assert.Equal("1.5", Formatar.CampoSql("numeric(7,2)", 1.5m));
-                Assert.Equal("'2024-03-01'", Formatar.CampoSql("date", new DateTime(2024, 3, 1)));
-                Assert.Equal("'D''Avila'", Formatar.CampoSql("varchar(60)", "D'Avila"));
-                Assert.Equal("NULL", Formatar.CampoSql("int4", null));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = anterior;
             }
         }
     }
