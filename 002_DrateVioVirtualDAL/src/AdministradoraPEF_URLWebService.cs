@@ -40,15 +40,15 @@ namespace DrateVio.Virtual.DAL
 		}
 		/// <summary>
 		/// Returns the URL for an operation and falls back to the row stored under
-		/// Operacao.Nenhuma.
+		/// Operacao.Generico.
 		/// </summary>
 		public string PegaUrlWebService(DrateVio.Virtual.Types.PEF.Enums.Adiministradora pAdministradora, DrateVio.Virtual.Types.Enums.Ambiente pAmbiente, DrateVio.Virtual.Types.PEF.Enums.Operacao pOperacaoPEF)
 		{
 		    WhereCollection ColecaoWhere = new WhereCollection();
 		    ColecaoWhere.Add("codigo", "int", OperadorRelacional.Igual, (int)pAdministradora);
-		    // Matches both the specific operation and Nenhuma. The ORDER BY operacao DESC below
-		    // prefers the specific row, as long as its enum value is larger than that of Nenhuma.
-		    ColecaoWhere.Add("operacao", "int", OperadorRelacional.In, new int[] { (int)DrateVio.Virtual.Types.PEF.Enums.Operacao.Nenhuma, (int)pOperacaoPEF }, OperadorLogico.AND);
+		    // Matches both the specific operation and Generico. The ORDER BY operacao DESC below
+		    // prefers the specific row, as long as its enum value is larger than that of Generico.
+		    ColecaoWhere.Add("operacao", "int", OperadorRelacional.In, new int[] { (int)DrateVio.Virtual.Types.PEF.Enums.Operacao.Generico, (int)pOperacaoPEF }, OperadorLogico.AND);
 
 		    // Any environment other than Homologacao reads the production column.
 		    String SQL = "SELECT " + (pAmbiente == DrateVio.Virtual.Types.Enums.Ambiente.Homologacao ? "urlwebservicehomologacao" : "urlwebserviceproducao")

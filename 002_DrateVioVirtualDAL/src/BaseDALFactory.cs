@@ -676,7 +676,7 @@ namespace DrateVio.Virtual.DAL
         /// <param name="pCamposPARA">Campos de valores do BD</param>
         /// <param name="pValorDE">Valor a ser integrado</param>
         /// <returns>Dictionary com chave/valor representando os campos da base de dados com os valores a integrar.</returns>
-        public virtual Dictionary<string, object> PegaValorPARA(PrivadoPublico pPrivadoPublico, TipoIntegracaoDePara pTipoIntegracao, object pObjetoTypes, object pCondicao, string[] pCamposPARA, string pValorDE)
+        public virtual Dictionary<string, object> PegaValorPARA(PrivadoPublico pPrivadoPublico, TipoIntegracaoDePara pTipoIntegracao, object pObjetoTypes, object pCondicao = null, string[] pCamposPARA = null, string pValorDE = null)
         {
             if (!this.schema.Equals("public", StringComparison.InvariantCultureIgnoreCase) || string.IsNullOrEmpty(this.schema))
             {

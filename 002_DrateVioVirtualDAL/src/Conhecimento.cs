@@ -321,7 +321,7 @@ namespace DrateVio.Virtual.DAL
         /// <param name="pForcarAmbienteHomologacao">Forçar o envio para o servidor de prodção ou homologação</param>
         /// <param name="pValidaDados">Indica se a função deve retornar os dados de erro na Mensagem , onde o default é falso, e ela retorna o base64 do XML</param>
         /// <returns></returns>
-        public List<DrateVioVirtual2.CTe.CTeSelect2Retorno> SelectEnvioCTe(int pGrupo,
+        public List<Types.DrateVioVirtual2.CTe.CTeSelect2Retorno> SelectEnvioCTe(int pGrupo,
                                                                int pEmpresa,
                                                                string pUF,
                                                                int pTipoDocumento,
@@ -341,10 +341,10 @@ namespace DrateVio.Virtual.DAL
             funcParams.Append("boolean",pValidaDados);
             string query = "SELECT * FROM fnc_cte_select2(" + funcParams.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<DrateVioVirtual2.CTe.CTeSelect2Retorno>>(this.PelvivioConection, query);
+            return Generico.SelectByQueryString<List<Types.DrateVioVirtual2.CTe.CTeSelect2Retorno>>(this.PelvivioConection, query);
         }
 
-        public List<DrateVioVirtual2.CTe.CTeSelect3Retorno> SelectEnvioCTe300(int pGrupo,
+        public List<Types.DrateVioVirtual2.CTe.CTeSelect3Retorno> SelectEnvioCTe300(int pGrupo,
                                                                int pEmpresa,
                                                                string pUF,
                                                                int pTipoDocumento,
@@ -364,10 +364,10 @@ namespace DrateVio.Virtual.DAL
             funcParams.Append("boolean", pValidaDados);
             string query = "SELECT * FROM fnc_cte_300_select(" + funcParams.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<DrateVioVirtual2.CTe.CTeSelect3Retorno>>(this.PelvivioConection, query);
+            return Generico.SelectByQueryString<List<Types.DrateVioVirtual2.CTe.CTeSelect3Retorno>>(this.PelvivioConection, query);
         }
 
-        public DrateVioVirtual2.CTe.QueryModalRodoRetorno SelectModalRodo(int pGrupo,
+        public Types.DrateVioVirtual2.CTe.QueryModalRodoRetorno SelectModalRodo(int pGrupo,
                                                                 int pEmpresa,
                                                                 int pFilial,
                                                                 int pUnidade,
@@ -375,7 +375,7 @@ namespace DrateVio.Virtual.DAL
                                                                 int pSerie,
                                                                 int pNumero)
         {
-            DrateVioVirtual2.CTe.QueryModalRodoRetorno retorno = null;
+            Types.DrateVioVirtual2.CTe.QueryModalRodoRetorno retorno = null;
             StringBuilder query = new StringBuilder();
 
             query.AppendLine("SELECT");
@@ -442,7 +442,7 @@ namespace DrateVio.Virtual.DAL
                 {
                     if (retorno == null)
                     {
-                        retorno = new DrateVioVirtual2.CTe.QueryModalRodoRetorno();
+                        retorno = new Types.DrateVioVirtual2.CTe.QueryModalRodoRetorno();
                     }
 
                     if (lastPlaca != DAL.BancoDados.Cast.ToString(dr["veic_placa"]))
@@ -456,7 +456,7 @@ namespace DrateVio.Virtual.DAL
 
                     if (!string.IsNullOrEmpty(DAL.BancoDados.Cast.ToString(dr["veic_placa"])))
                     {
-                        DrateVioVirtual2.CTe.QueryModalRodoVeic veiculo = new DrateVioVirtual2.CTe.QueryModalRodoVeic();
+                        Types.DrateVioVirtual2.CTe.QueryModalRodoVeic veiculo = new Types.DrateVioVirtual2.CTe.QueryModalRodoVeic();
                         veiculo.Renavam = DAL.BancoDados.Cast.ToString(dr["veic_renavam"]);
                         veiculo.Placa = DAL.BancoDados.Cast.ToString(dr["veic_placa"]);
                         veiculo.Tara = DAL.BancoDados.Cast.ToDecimal(dr["veic_tara"]);

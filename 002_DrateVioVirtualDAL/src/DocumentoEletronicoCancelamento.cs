@@ -69,6 +69,24 @@ namespace DrateVio.Virtual.DAL
         }
 
         /// <summary>
+        /// Próxima sequencia dentro de grupo, empresa, uf e tipodocumento (a chave da tabela sem a
+        /// sequencia): a maior + 1, ou 1 quando não há nenhuma; como em XmlDocumentoEletronicoCancelamento.
+        /// </summary>
+        public int GeraSequencia(int pGrupo, int pEmpresa, string pUF, int pTipoDocumento)
+        {
+            string SQL = "SELECT COALESCE(MAX(sequencia), 0) + 1 AS sequencia FROM documentoeletronicocancelamento" +
+                         " WHERE grupo = :grupo AND empresa = :empresa AND uf = :uf AND tipodocumento = :tipodocumento";
+
+            System.Collections.Generic.Dictionary<string, object> parametros = new System.Collections.Generic.Dictionary<string, object>();
+            parametros.Add("grupo", pGrupo);
+            parametros.Add("empresa", pEmpresa);
+            parametros.Add("uf", pUF);
+            parametros.Add("tipodocumento", pTipoDocumento);
+
+            return Convert.ToInt32(base.dynamicListFromSql(SQL, parametros)[0]["sequencia"]);
+        }
+
+        /// <summary>
         /// Records a cancellation request for an NF-e found by its access key. All document
         /// identity fields are copied from the stored invoice, so the caller only supplies the
         /// user, the reason and the XML.

@@ -158,5 +158,23 @@ namespace DrateVio.Virtual.DAL
 
             return vSequenciaRegistro;
         }
+
+        /// <summary>
+        /// Depth of the record in the layout tree, counted through sequenciaregistropai: a record
+        /// without a parent is at level 0, its children at 1, and so on.
+        /// </summary>
+        public Int32 Level(Int64 pSequencia, Int32 pSequenciaRegistro)
+        {
+            Int32 vLevel = 0;
+            DrateVio.Virtual.Types.EdiExportacao_Registro vRegistro = this.Select(pSequencia, pSequenciaRegistro, new string[] { "sequenciaregistropai" });
+
+            while (vRegistro.HasRow && vRegistro.SequenciaRegistroPai.HasValue)
+            {
+                vLevel++;
+                vRegistro = this.Select(pSequencia, vRegistro.SequenciaRegistroPai.Value, new string[] { "sequenciaregistropai" });
+            }
+
+            return vLevel;
+        }
     }
 }

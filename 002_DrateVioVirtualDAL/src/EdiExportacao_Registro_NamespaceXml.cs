@@ -53,5 +53,13 @@ namespace DrateVio.Virtual.DAL
 
             return base.Select<List<DrateVio.Virtual.Types.EdiExportacao_Registro_NamespaceXml>>(vWhere.ToString());
         }
+
+        /// <summary>
+        /// Busca SequenciaRegistro mais alta e retorna 1 + esse numero
+        /// </summary>
+        public Int64 GeraSequencia()
+        {
+            return Convert.ToInt64(ExecuteScalar("SELECT COALESCE(MAX(sequenciaregistro), 0) + 1 FROM ediexportacao_registro_namespacexml"));
+        }
     }
 }

@@ -144,7 +144,7 @@ namespace DrateVio.Virtual.DAL
         /// pCodigoIBGEEntrega and pCNPJCPFCodigoCliente are passed on as given, null included.
         /// pAgruparNotaFiscal defaults to false when the caller leaves it out.
         /// </summary>
-        public List<Types.AvaRisk.GerenciamentoRiscoSelectProdutosRetorno> SelectGerenciamentoRiscoProdutos(long pSequencia, int pTipodocumento, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadornumero, int pSerie, int pNumero, Int32? pCodigoIBGEEntrega, String pCNPJCPFCodigoCliente, Boolean pAgruparNotaFiscal = false)
+        public List<Types.SolriRa.GerenciamentoRiscoSelectProdutosRetorno> SelectGerenciamentoRiscoProdutos(long pSequencia, int pTipodocumento, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadornumero, int pSerie, int pNumero, Int32? pCodigoIBGEEntrega, String pCNPJCPFCodigoCliente, Boolean pAgruparNotaFiscal = false)
         {
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
 
@@ -166,7 +166,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_produtos(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectProdutosRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectProdutosRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoNotasFiscais
@@ -174,7 +174,7 @@ namespace DrateVio.Virtual.DAL
         /// Uses the same document key as the products query, without the delivery and client
         /// filters.
         /// </summary>
-        public List<Types.AvaRisk.GerenciamentoRiscoSelectNotasFiscaisRetorno> SelectGerenciamentoRiscoNotasFiscais(long pSequencia, int pTipodocumento, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadornumero, int pSerie, int pNumero)
+        public List<Types.SolriRa.GerenciamentoRiscoSelectNotasFiscaisRetorno> SelectGerenciamentoRiscoNotasFiscais(long pSequencia, int pTipodocumento, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadornumero, int pSerie, int pNumero)
         {
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
 
@@ -190,7 +190,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_notasfiscais(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectNotasFiscaisRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectNotasFiscaisRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoMotorista
@@ -198,7 +198,7 @@ namespace DrateVio.Virtual.DAL
         /// The driver is identified by a string. Group, company and risk-manager id set the scope
         /// of the lookup.
         /// </summary>
-        public Types.AvaRisk.GerenciamentoRiscoSelectMotoristaRetorno SelectGerenciamentoRiscoMotorista(int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, String pMotorista)
+        public Types.SolriRa.GerenciamentoRiscoSelectMotoristaRetorno SelectGerenciamentoRiscoMotorista(int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, String pMotorista)
         {
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
 
@@ -209,7 +209,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_motorista(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectMotoristaRetorno>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectMotoristaRetorno>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoCliente
@@ -232,7 +232,7 @@ namespace DrateVio.Virtual.DAL
         /// Uses the same arguments as the driver lookup but returns a list of reference rows
         /// instead of one record.
         /// </summary>
-        public List<Types.AvaRisk.GerenciamentoRiscoSelectMotoristaReferenciasRetorno> SelectGerenciamentoRiscoMotoristaReferencias(int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, String pMotorista)
+        public List<Types.SolriRa.GerenciamentoRiscoSelectMotoristaReferenciasRetorno> SelectGerenciamentoRiscoMotoristaReferencias(int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, String pMotorista)
         {
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
 
@@ -243,11 +243,11 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_motoristareferencias(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectMotoristaReferenciasRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectMotoristaReferenciasRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoVeiculo
-        public Types.AvaRisk.GerenciamentoRiscoSelectVeiculoRetorno SelectGerenciamentoRiscoVeiculo(int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, String pVeiculo)
+        public Types.SolriRa.GerenciamentoRiscoSelectVeiculoRetorno SelectGerenciamentoRiscoVeiculo(int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, String pVeiculo)
         {
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
 
@@ -258,7 +258,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_veiculo(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectVeiculoRetorno>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectVeiculoRetorno>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoTrajeto
@@ -266,7 +266,7 @@ namespace DrateVio.Virtual.DAL
         /// pUtilizarRotograma is sent as an int, not a boolean. pSequenciaGR may be null when there
         /// is no existing request.
         /// </summary>
-        public Types.AvaRisk.GerenciamentoRiscoSelectTrajetoRetorno SelectGerenciamentoRiscoTrajeto(int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, Int32 pTrajeto, Int32 pUtilizarRotograma, Int64? pSequenciaGR)
+        public Types.SolriRa.GerenciamentoRiscoSelectTrajetoRetorno SelectGerenciamentoRiscoTrajeto(int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, Int32 pTrajeto, Int32 pUtilizarRotograma, Int64? pSequenciaGR)
         {
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
 
@@ -279,14 +279,14 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_trajeto(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectTrajetoRetorno>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectTrajetoRetorno>(PelvivioConection, sqlComando);
         }
         #endregion
         #region ProcessarDadosAdicionaisGerenciamentoRisco
         /// <summary>
         /// pjConteudo is sent as varchar, and the database function handles its content.
         /// </summary>
-        public Types.AvaRisk.GerenciamentoRiscoProcessarDadosAdicionais ProcessarDadosAdicionaisGerenciamentoRisco(Int32 pUsuario, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, Int32 pUnidade, Int64? pSequencia, String pjConteudo)
+        public Types.SolriRa.GerenciamentoRiscoProcessarDadosAdicionais ProcessarDadosAdicionaisGerenciamentoRisco(Int32 pUsuario, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, Int32 pUnidade, Int64? pSequencia, String pjConteudo)
         {
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
             ab.Append("int", pUsuario);
@@ -299,19 +299,19 @@ namespace DrateVio.Virtual.DAL
             // This function is schema-qualified as ixlanor, while the other calls in this class
             // go through the search path.
             string sqlComando = "SELECT * FROM ixlanor.fnc_gerenciamentorisco_processar_dadosadicionais(" + ab.ToString() + ")";
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoProcessarDadosAdicionais>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoProcessarDadosAdicionais>(PelvivioConection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoPontosApisul
         /// <summary>
         /// Returns the route points from the Apisul function for one sequence.
         /// </summary>
-        public List<Types.AvaRisk.GerenciamentoRiscoSelectPontosApisulRetorno> SelectGerenciamentoRiscoPontosApisul(long pSequencia)
+        public List<Types.SolriRa.GerenciamentoRiscoSelectPontosApisulRetorno> SelectGerenciamentoRiscoPontosApisul(long pSequencia)
         {
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
             ab.Append("bigint", pSequencia);
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_pontosapisul(" + ab.ToString() + ")";
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectPontosApisulRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectPontosApisulRetorno>>(PelvivioConection, sqlComando);
         }
         #endregion
         #endregion

@@ -35,7 +35,7 @@ namespace DrateVio.Virtual.DAL
         /// <param name="pNumero"></param>
         /// <param name="pCamposCarregar"></param>
         /// <returns></returns>
-        public Types.NotaFiscalSaida Select(int pGrupo, int pEmpresa, int pFilial, int pUnidade, string pCnpjCpfCodigoEmissor, int pDiferenciadorNumero, int pSerie, int pNumero, string[] pCamposCarregar)
+        public Types.NotaFiscalSaida Select(int pGrupo, int pEmpresa, int pFilial, int pUnidade, string pCnpjCpfCodigoEmissor, int pDiferenciadorNumero, int pSerie, int pNumero, params string[] pCamposCarregar)
         {
             StringBuilder lSql = new StringBuilder();
 

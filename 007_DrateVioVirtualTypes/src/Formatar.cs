@@ -12,6 +12,21 @@ namespace DrateVio.Virtual.Types
     public static class Formatar
     {
         /// <summary>
+        /// CNPJ (14 digits) as 00.000.000/0000-00 and CPF (11 digits) as 000.000.000-00; any other
+        /// code is returned as given.
+        /// </summary>
+        public static string CnpjCpfCodigo(string pCnpjCpfCodigo)
+        {
+            if (pCnpjCpfCodigo != null && System.Text.RegularExpressions.Regex.IsMatch(pCnpjCpfCodigo, @"^\d{14}$"))
+                return System.Text.RegularExpressions.Regex.Replace(pCnpjCpfCodigo, @"^(\d{2})(\d{3})(\d{3})(\d{4})(\d{2})$", "$1.$2.$3/$4-$5");
+
+            if (pCnpjCpfCodigo != null && System.Text.RegularExpressions.Regex.IsMatch(pCnpjCpfCodigo, @"^\d{11}$"))
+                return System.Text.RegularExpressions.Regex.Replace(pCnpjCpfCodigo, @"^(\d{3})(\d{3})(\d{3})(\d{2})$", "$1.$2.$3-$4");
+
+            return pCnpjCpfCodigo;
+        }
+
+        /// <summary>
         /// NULL, numbers with a decimal point, ISO dates, TRUE/FALSE, bytea and quoted text (quotes
         /// doubled); a list of values gives "(v1, v2, ...)".
         /// </summary>

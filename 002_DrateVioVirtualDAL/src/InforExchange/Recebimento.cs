@@ -24,7 +24,7 @@ namespace DrateVio.Virtual.DAL.InforExchange
         /// Null dates are passed through ArgumentBuilder as timestamp arguments, so how an open
         /// range is handled is left to the database function.
         /// </summary>
-        public List<DrateVio.Virtual.Types.InforExchange.AvaReceipt> CarregarDadosParaEnvio(
+        public List<DrateVio.Virtual.Types.InforExchange.PelvivioReceipt> CarregarDadosParaEnvio(
             int pGrupo, int pEmpresa, int pFilial, int pUnidade,
             DateTime? pDtInicial, DateTime? pDtFinal)
         {
@@ -32,8 +32,8 @@ namespace DrateVio.Virtual.DAL.InforExchange
             // Holds the integration id of the current header; grouping works only if the function
             // returns all lines of a receipt in consecutive rows.
             Int64 lIdIntegracao = 0; // Ultimo ID formado
-            List<DrateVio.Virtual.Types.InforExchange.AvaReceipt> lRetorno = new List<Virtual.Types.InforExchange.AvaReceipt>();
-            DrateVio.Virtual.Types.InforExchange.AvaReceipt lItem = null;
+            List<DrateVio.Virtual.Types.InforExchange.PelvivioReceipt> lRetorno = new List<Virtual.Types.InforExchange.PelvivioReceipt>();
+            DrateVio.Virtual.Types.InforExchange.PelvivioReceipt lItem = null;
 
 
             ArgumentBuilder lArgumentos = new ArgumentBuilder();
@@ -59,8 +59,8 @@ namespace DrateVio.Virtual.DAL.InforExchange
                     if ((lItem == null) || (lIdIntegracao != Cast.ToInt64(lReader["_idintegracao"])))
                     {
 
-                        lItem = new DrateVio.Virtual.Types.InforExchange.AvaReceipt();
-                        lItem.ID = new Types.InforExchange.AvaReceipt.ReceiptKey()
+                        lItem = new DrateVio.Virtual.Types.InforExchange.PelvivioReceipt();
+                        lItem.ID = new Types.InforExchange.PelvivioReceipt.ReceiptKey()
                         {
                             Grupo = Cast.ToInt32(lReader["_grupo"]),
                             Empresa = Cast.ToInt32(lReader["_empresa"]),
@@ -73,7 +73,7 @@ namespace DrateVio.Virtual.DAL.InforExchange
                         lItem.IdIntegracao = Cast.ToInt64(lReader["_idintegracao"]);
                         // Details are created empty here and filled by this row and the following
                         // rows with the same id.
-                        lItem.Details = new List<Types.InforExchange.AvaReceipDetail>();
+                        lItem.Details = new List<Types.InforExchange.PelvivioReceipDetail>();
 
                         lItem.WhseID = Cast.ToString(lReader["rcwhseid"]);
                         lItem.Receipt = Cast.ToString(lReader["rcreceipt"]);
@@ -100,10 +100,10 @@ namespace DrateVio.Virtual.DAL.InforExchange
                     }
 
                     // Processa os detalhes do recebimento
-                    DrateVio.Virtual.Types.InforExchange.AvaReceipDetail lDetalhe = new Types.InforExchange.AvaReceipDetail();
+                    DrateVio.Virtual.Types.InforExchange.PelvivioReceipDetail lDetalhe = new Types.InforExchange.PelvivioReceipDetail();
                     // The detail key repeats the header key and adds the invoice issuer, date,
                     // series, number and item sequence, identifying one invoice line.
-                    lDetalhe.ID = new Types.InforExchange.AvaReceipDetail.DetailKey()
+                    lDetalhe.ID = new Types.InforExchange.PelvivioReceipDetail.DetailKey()
                     {
                         Grupo = Cast.ToInt32(lReader["_grupo"]),
                         Empresa = Cast.ToInt32(lReader["_empresa"]),

@@ -1,6 +1,6 @@
 using DrateVio.Virtual.DAL.ComandoSql;
 using DrateVio.Virtual.OpenAccess;
-using DrateVio.Virtual.Types.PelvivioRisk;
+using DrateVio.Virtual.Types.SolriRa;
 using System;
 using System.Collections.Generic;
 using System.Linq;

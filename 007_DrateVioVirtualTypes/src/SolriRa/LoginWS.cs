@@ -8,5 +8,11 @@ namespace DrateVio.Virtual.Types.SolriRa
         public string Usuario { get; set; }
 
         public string Senha { get; set; }
+
+        public string ChaveOpenTech { get; set; }
+
+        public int CodigoPasOpentech { get; set; }
+
+        public int CodigoClienteOpentech { get; set; }
     }
 }

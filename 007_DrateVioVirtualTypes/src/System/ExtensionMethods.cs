@@ -17,5 +17,15 @@ namespace System
             // Integers reuse the text overload, so 3 is passed as "3".
             return EnumValueOf<T>(pEnumerador, pValueOfEnum.ToString());
         }
+
+        /// <summary>
+        /// The text with its characters in reverse order ("ABC" gives "CBA").
+        /// </summary>
+        public static string Reverse(this string pTexto)
+        {
+            char[] caracteres = pTexto.ToCharArray();
+            Array.Reverse(caracteres);
+            return new string(caracteres);
+        }
     }
 }

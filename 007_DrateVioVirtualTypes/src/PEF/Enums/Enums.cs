@@ -151,7 +151,8 @@ namespace DrateVio.Virtual.Types.PEF.Enums
 	public enum TipoIntegracao
 	{
 		Completa = 1,
-		SomenteEmissaoCIOT = 2
+		SomenteEmissaoCIOT = 2,
+		WebService = 3
 	}
 
 	public enum TipoMensagemRetorno

@@ -1,0 +1,53 @@
+using System;
+using System.Text;
+using DrateVio.Virtual.OpenAccess;
+using DrateVio.Virtual.DAL.ComandoSql;
+
+namespace DrateVio.Virtual.DAL
+{
+    /// <summary>
+    /// Data access for document series, keyed by grupo, empresa and codigo; the codigo sequence is per grupo and empresa.
+    /// </summary>
+    public class Serie : BaseDALFactory
+    {
+        public Serie(AvaConnection pConexao)
+            : base(pConexao)
+        {
+            this.Schema = "public";
+            this.Tabela = "serie";
+        }
+
+        /// <summary>
+        /// Busca o registro pela chave primária.
+        /// </summary>
+        /// <param name="pCamposCarregar">Colunas que serão carregadas, caso não seja informado, todas as colunas serão carregadas.</param>
+        public DrateVio.Virtual.Types.Serie Select(Int32 pGrupo, Int32 pEmpresa, Int32 pCodigo, params string[] pCamposCarregar)
+        {
+            StringBuilder vSql = new StringBuilder();
+            vSql.AppendLine(Where.Format("grupo", "int4", OperadorRelacional.Igual, pGrupo));
+            vSql.AppendLine(Where.Format("empresa", "int4", OperadorRelacional.Igual, pEmpresa, OperadorLogico.AND));
+            vSql.AppendLine(Where.Format("codigo", "int4", OperadorRelacional.Igual, pCodigo, OperadorLogico.AND));
+
+            if (pCamposCarregar != null && pCamposCarregar.Length > 0)
+            {
+                return base.Select<DrateVio.Virtual.Types.Serie>(vSql.ToString(), pCamposCarregar);
+            }
+
+            return base.Select<DrateVio.Virtual.Types.Serie>(vSql.ToString());
+        }
+
+        public DrateVio.Virtual.Types.Serie Select(Int32 pGrupo, Int32 pEmpresa, Int32 pCodigo)
+        {
+            return this.Select(pGrupo, pEmpresa, pCodigo, null);
+        }
+
+        /// <summary>
+        /// Método que gera nova Sequência na tabela para ser usada como identificador incremental
+        /// </summary>
+        public Int64 GeraSequencia(Int32 pGrupo, Int32 pEmpresa)
+        {
+            string lSql = string.Format("SELECT fnc_sequence('serie',{0},{1},NULL,NULL,NULL,NULL)", Helper.Format("int4", pGrupo), Helper.Format("int4", pEmpresa));
+            return Convert.ToInt64(this.ExecuteScalar(lSql));
+        }
+    }
+}
