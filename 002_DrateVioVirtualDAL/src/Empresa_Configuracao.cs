@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 using DrateVio.Virtual.OpenAccess;
 
@@ -66,6 +67,19 @@ namespace DrateVio.Virtual.DAL
             vWhere.Add("empresa", "int", DrateVio.Virtual.DAL.ComandoSql.OperadorRelacional.Igual, pEmpresa, DrateVio.Virtual.DAL.ComandoSql.OperadorLogico.AND);
 
             return new Empresa_Configuracao(this.PelvivioConection).Select<DrateVio.Virtual.Types.Empresa_Configuracao>(vWhere.ToString(), new string[] { "numeroserialcertificadodigital" }).NumeroSerialCertificadoDigital;
+        }
+
+        /// <summary>
+        /// The company's empresa_configuracao row as column name → value (empty when there is none).
+        /// </summary>
+        public Dictionary<string, object> ParametrosDinamicos(Int32 pGrupo, Int32 pEmpresa)
+        {
+            Dictionary<string, object> parametros = new Dictionary<string, object>();
+            parametros.Add("grupo", pGrupo);
+            parametros.Add("empresa", pEmpresa);
+
+            IList<IDictionary<string, object>> linhas = dynamicListFromSql("SELECT * FROM empresa_configuracao WHERE grupo = @grupo AND empresa = @empresa", parametros);
+            return linhas.Count == 0 ? new Dictionary<string, object>() : new Dictionary<string, object>(linhas[0]);
         }
 
         /// <summary>

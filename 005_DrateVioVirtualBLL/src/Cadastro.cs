@@ -184,9 +184,9 @@ namespace DrateVio.Virtual.BLL
         /// <returns></returns>
         public static Types.PEF.Enums.Adiministradora ObterCodigoAdministradoraPEF(AvaConnection pConexao,int pnGrupo,int pnEmpresa, string pCnpjCpfCodigoAdministradora)
         { 
-            // Starts at ValePedagio, but any failure below throws, so this value is returned only
-            // when parsing succeeds and sets it.
-            var oEtiquetaAdministradora = Types.PEF.Enums.Adiministradora.ValePedagio;
+            // Starts at the enum's default, but any failure below throws, so this value is returned
+            // only when parsing succeeds and sets it.
+            var oEtiquetaAdministradora = default(Types.PEF.Enums.Adiministradora);
             // Kept outside the try block so the error message can include the code that was read.
             // It stays 0 if the DAL call itself fails.
             int nAdiministradora = 0;

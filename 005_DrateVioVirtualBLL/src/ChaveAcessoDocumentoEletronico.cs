@@ -62,7 +62,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         public Int32 DigitoVerificador { get; set; }
 
-        public TipoDocumento TipoDocumento { get; set; }
+        public Types.Enums.TipoDocumento TipoDocumento { get; set; }
         #endregion Properties
 
         #region Construtors
@@ -110,13 +110,13 @@ namespace DrateVio.Virtual.BLL
             switch (this.Modelo)
             {
                 case "55":
-                    this.TipoDocumento = TipoDocumento.NFe;
+                    this.TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalSaida;
                     break;
                 case "57":
-                    this.TipoDocumento = TipoDocumento.CTe;
+                    this.TipoDocumento = Types.Enums.TipoDocumento.Conhecimento;
                     break;
                 case "58":
-                    TipoDocumento = TipoDocumento.MDFe;
+                    TipoDocumento = Types.Enums.TipoDocumento.ManifestoEletronico;
                     break;
                 default:
                     throw new Exception(String.Format("Modelo de documento \"{0}\" não homologado.", Modelo));

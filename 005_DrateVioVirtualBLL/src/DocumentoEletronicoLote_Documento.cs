@@ -69,7 +69,7 @@ namespace DrateVio.Virtual.BLL
 			// change it.
 			var intSituacaoDocumento = DocumentoEletronicoRetorno.SituacaoLoteDocumentos(Conexao, pTipoDocumento, pCodigoResposta, pDescricaoResposta, true);
 
-            if (pTipoDocumento == (int)Types.Enums.TipoDocumento.CTe)
+            if (pTipoDocumento == (int)Types.Enums.TipoDocumento.Conhecimento)
             {
                 var cte = new Conhecimento(Conexao);
                 // The repair only runs when no transport bill already carries this key. A key that
@@ -180,7 +180,7 @@ namespace DrateVio.Virtual.BLL
 			var tipoDocumento = TipoDocumento.TipoDocumentoChaveAcesso(pChaveAcesso);
 			switch (tipoDocumento)
 			{
-				case Types.Enums.TipoDocumento.CTe: {
+				case Types.Enums.TipoDocumento.Conhecimento: {
 					var cte = new Conhecimento(pConexao);
 					cte.AddColumnsPK();
 					cte.AddColumn(Types.Enums.Columns.Conhecimento.UsuarioEmissor);
@@ -201,7 +201,7 @@ namespace DrateVio.Virtual.BLL
 						return new DocumentoEletronicoGenerico
 						{
 							HasRow = true,
-							TipoDocumento = Types.Enums.TipoDocumento.CTe,
+							TipoDocumento = Types.Enums.TipoDocumento.Conhecimento,
 							Grupo = obj.Grupo,
 							Empresa = obj.Empresa,
 							Filial = obj.Filial,
@@ -218,7 +218,7 @@ namespace DrateVio.Virtual.BLL
 					}
 				}
 
-				case Types.Enums.TipoDocumento.NotaFiscalDeSaida: {
+				case Types.Enums.TipoDocumento.NotaFiscalSaida: {
 					var objNFS = new NotaFiscalSaida(pConexao);
 					objNFS.AddColumnsPK();
 					objNFS.AddColumn(Types.Enums.Columns.NotaFiscalSaida.UsuarioEmissor);
@@ -237,7 +237,7 @@ namespace DrateVio.Virtual.BLL
 						return new DocumentoEletronicoGenerico
 						{
 							HasRow = true,
-							TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalDeSaida,
+							TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalSaida,
 							Grupo = obj.Grupo,
 							Empresa = obj.Empresa,
 							Filial = obj.Filial,
@@ -255,7 +255,7 @@ namespace DrateVio.Virtual.BLL
 					}
 				}
 					
-				case Types.Enums.TipoDocumento.MDFe: {
+				case Types.Enums.TipoDocumento.ManifestoEletronico: {
 					var mdfe = new ManifestoEletronico(pConexao);
 					mdfe.AddColumnsPK();
 					mdfe.AddColumn(Types.Enums.Columns.ManifestoEletronico.UsuarioEmissor);
@@ -274,7 +274,7 @@ namespace DrateVio.Virtual.BLL
 						return new DocumentoEletronicoGenerico
 						{
 							HasRow = true,
-							TipoDocumento = Types.Enums.TipoDocumento.MDFe,
+							TipoDocumento = Types.Enums.TipoDocumento.ManifestoEletronico,
 							Grupo = obj.Grupo,
 							Empresa = obj.Empresa,
 							Filial = obj.Filial,
@@ -306,7 +306,7 @@ namespace DrateVio.Virtual.BLL
 		{
 			var result = new DocumentoEletronicoGenerico
 			{
-				TipoDocumento = Types.Enums.TipoDocumento.CTe,
+				TipoDocumento = Types.Enums.TipoDocumento.Conhecimento,
 				Grupo = pGrupo,
 				Empresa = pEmpresa,
 				Filial = pFilial,
@@ -321,7 +321,7 @@ namespace DrateVio.Virtual.BLL
 			// fall through to NotImplementedException.
 			switch (EnumHelper.EnumValueOf<Types.Enums.TipoDocumento>(pTipoDocumento))
 			{
-				case Types.Enums.TipoDocumento.CTe: {
+				case Types.Enums.TipoDocumento.Conhecimento: {
 					var objCte = new Conhecimento(pConexao);
 					objCte.AddColumn(Types.Enums.Columns.Conhecimento.UsuarioEmissor);
 					objCte.AddColumn(Types.Enums.Columns.Conhecimento.UfEmissorCTe);
@@ -338,7 +338,7 @@ namespace DrateVio.Virtual.BLL
 						result.HasRow = true;
 						// The type is set again here because the pre-filled value is always CTe,
 						// whatever type was asked for.
-						result.TipoDocumento = Types.Enums.TipoDocumento.CTe;
+						result.TipoDocumento = Types.Enums.TipoDocumento.Conhecimento;
 						result.DtEmissao = obj.DtEmissao.GetValueOrDefault();
 						result.AmbienteEmissao = obj.AmbienteEmissaoCTe.Value;
 						result.ChaveAcesso = obj.ChaveAcessoCTe;
@@ -349,7 +349,7 @@ namespace DrateVio.Virtual.BLL
 					}
 				}
 
-				case Types.Enums.TipoDocumento.NotaFiscalDeSaida: {
+				case Types.Enums.TipoDocumento.NotaFiscalSaida: {
 					var objNfs = new NotaFiscalSaida(pConexao);
 					objNfs.AddColumn(Types.Enums.Columns.NotaFiscalSaida.UsuarioEmissor);
 					objNfs.AddColumn(Types.Enums.Columns.NotaFiscalSaida.UfEmissorNFe);
@@ -362,7 +362,7 @@ namespace DrateVio.Virtual.BLL
 							return result;
 
 						result.HasRow = true;
-						result.TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalDeSaida;
+						result.TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalSaida;
 						result.DtEmissao = obj.DtEmissao.GetValueOrDefault();
 						result.AmbienteEmissao = obj.AmbienteEmissaoNFe.Value;
 						result.ChaveAcesso = obj.ChaveAcessoNFe;
@@ -373,7 +373,7 @@ namespace DrateVio.Virtual.BLL
 					}
 				}
 
-				case Types.Enums.TipoDocumento.MDFe: {
+				case Types.Enums.TipoDocumento.ManifestoEletronico: {
 					var objMdfe = new ManifestoEletronico(pConexao);
 					objMdfe.AddColumnsPK();
 					objMdfe.AddColumn(Types.Enums.Columns.ManifestoEletronico.UsuarioEmissor);
@@ -387,7 +387,7 @@ namespace DrateVio.Virtual.BLL
 							return result;
 
 						result.HasRow = true;
-						result.TipoDocumento = Types.Enums.TipoDocumento.MDFe;
+						result.TipoDocumento = Types.Enums.TipoDocumento.ManifestoEletronico;
 						result.DtEmissao = obj.DtEmissao.GetValueOrDefault();
 						result.AmbienteEmissao = obj.AmbienteEmissaoMDFe.Value;
 						result.ChaveAcesso = obj.ChaveAcessoMDFe;

@@ -154,7 +154,7 @@ namespace DrateVio.Virtual.BLL
         {
             // StringValueOf(true) turns the enum member into the NT name the DAL expects; the
             // document type is fixed to CTe so a CTe note cannot be installed under NFe.
-            return ImplementarNT(Types.Enums.TipoDocumento.CTe, pNomeNT.StringValueOf(true), pAmbientenEmissao);
+            return ImplementarNT(Types.Enums.TipoDocumento.Conhecimento, pNomeNT.StringValueOf(true), pAmbientenEmissao);
         }
         
         /// <summary>
@@ -164,7 +164,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pAmbientenEmissao">Selecione Homologação ou Produção</param>
         public bool ImplementarNTNFe(Types.Enums.NTNFeSefaz pNomeNT, Types.Enums.Ambiente pAmbientenEmissao)
         {
-            return ImplementarNT(Types.Enums.TipoDocumento.NFe, pNomeNT.StringValueOf(true), pAmbientenEmissao);
+            return ImplementarNT(Types.Enums.TipoDocumento.NotaFiscalSaida, pNomeNT.StringValueOf(true), pAmbientenEmissao);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace DrateVio.Virtual.BLL
         /// <param name="pAmbientenEmissao">Selecione Homologação ou Produção</param>
         public bool ImplementarNTMDFe(Types.Enums.NTMDFeSefaz pNomeNT, Types.Enums.Ambiente pAmbientenEmissao)
         {
-            return ImplementarNT(Types.Enums.TipoDocumento.MDFe, pNomeNT.StringValueOf(true), pAmbientenEmissao);
+            return ImplementarNT(Types.Enums.TipoDocumento.ManifestoEletronico, pNomeNT.StringValueOf(true), pAmbientenEmissao);
         }
 
         /// <summary>

@@ -167,11 +167,11 @@ namespace DrateVio.Virtual.BLL
 				// Only these three codes are recognised. Any other pair of characters at that
 				// position reaches the default branch.
 				case "55":
-					return TipoDocumento_Enum.NFeNormal;
+					return TipoDocumento_Enum.NotaFiscalSaida;
 				case "57":
-					return TipoDocumento_Enum.CTe;
+					return TipoDocumento_Enum.Conhecimento;
 				case "58":
-					return TipoDocumento_Enum.MDFe;
+					return TipoDocumento_Enum.ManifestoEletronico;
 				default:
 					// The exception type is NotImplementedException, not ArgumentException, so a
 					// catch must target that type. The full key is included in the message.
@@ -188,12 +188,12 @@ namespace DrateVio.Virtual.BLL
 			// cast straight to the enum.
 			switch (pTipoDocumento)
 			{
-				case (int)TipoDocumento_Enum.NFeNormal:
-					return TipoDocumento_Enum.NFeNormal;
-				case (int)TipoDocumento_Enum.CTe:
-					return TipoDocumento_Enum.CTe;
-				case (int)TipoDocumento_Enum.MDFe:
-					return TipoDocumento_Enum.MDFe;
+				case (int)TipoDocumento_Enum.NotaFiscalSaida:
+					return TipoDocumento_Enum.NotaFiscalSaida;
+				case (int)TipoDocumento_Enum.Conhecimento:
+					return TipoDocumento_Enum.Conhecimento;
+				case (int)TipoDocumento_Enum.ManifestoEletronico:
+					return TipoDocumento_Enum.ManifestoEletronico;
 				default:
 					// This throws the same exception type as TipoDocumentoChaveAcesso, with the
 					// rejected code in the message.

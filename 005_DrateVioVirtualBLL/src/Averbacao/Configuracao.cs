@@ -32,7 +32,7 @@ namespace DrateVio.Virtual.BLL.Averbacao
         {
             v.AverbacaoSeguro _Averbacao = null;
 
-            using (var _averbacao = new avc.DAL.AverbacaoSeguro(this.conexao))
+            using (var _averbacao = new avc.BLL.AverbacaoSeguro(this.conexao))
             {
                 _averbacao
                 .AddColumn(avc.Types.Enums.Columns.AverbacaoSeguro.AdministradoraPEF)
@@ -43,14 +43,14 @@ namespace DrateVio.Virtual.BLL.Averbacao
                 if (!_Averbacao.HasRow)
                     throw new Exception(string.Format("Averbação de Sequência {0} não encontrado.", pSequenciaAverbacao));
 
-                // An empty environment leaves AmbienteEmissao at its default, which the None check
+                // An empty environment leaves AmbienteEmissao at its default, which the Null check
                 // below relies on.
-                if (!string.IsNullOrEmpty(_Averbacao.AmbienteEmissao))
+                if (_Averbacao.AmbienteEmissao != 0)
                     this.AmbienteEmissao = _Averbacao.AmbienteEmissao.EnumValueOf<avc.Types.Enums.Ambiente>();
 
             }
 
-            using (var _administradoraConfigurcao = new avc.DAL.AdministradoraPEF_Configuracao(conexao))
+            using (var _administradoraConfigurcao = new avc.BLL.AdministradoraPEF_Configuracao(conexao))
             {
                 _administradoraConfigurcao
               .AddColumn(avc.Types.Enums.Columns.AdministradoraPEF_Configuracao.IDClienteSeguradora)
@@ -70,9 +70,9 @@ namespace DrateVio.Virtual.BLL.Averbacao
 
             // Only when the record gave no environment is it taken from the link parameters for
             // CnpjAdministradora, with parameter 27.
-            if (this.AmbienteEmissao == v.Enums.Ambiente.None)
+            if (this.AmbienteEmissao == v.Enums.Ambiente.Null)
             {
-                using (var _cadastroVinculo = new avc.DAL.Cadastro_Vinculo_Parametro(conexao))
+                using (var _cadastroVinculo = new avc.BLL.Cadastro_Vinculo_Parametro(conexao))
                 {
                     var _cadastroVinculoConfig = _cadastroVinculo
                     .AddColumn(avc.Types.Enums.Columns.Cadastro_Vinculo_Parametro.AmbienteIntegracaoSeguradora)

@@ -19,7 +19,7 @@ namespace DrateVio.Virtual.BLL.Averbacao
         {
             // The file is built in memory from layout pLayout; grupo, empresa and sequencia are
             // the parameters the layout receives.
-            avc.BLL.AvaEdi.ExportarEdi ediExportarEdi = new avc.BLL.AvaEdi.ExportarEdi(pConexao, pGrupo, pEmpresa, 1, 1, 1, pLayout);
+            avc.BLL.PelvivioEdi.ExportarEdi ediExportarEdi = new avc.BLL.PelvivioEdi.ExportarEdi(pConexao, pGrupo, pEmpresa, 1, 1, 1, pLayout);
             ediExportarEdi.Parametros.Add("grupo", pGrupo);
             ediExportarEdi.Parametros.Add("empresa", pEmpresa);
             ediExportarEdi.Parametros.Add("sequencia", pSequenciaAverbacao);

@@ -6,8 +6,6 @@ using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.BLL.DrateVioVirtual2.DFe;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe;
-using DrateVio.Virtual.BLL.DrateVioVirtual2.CTe;
-using DrateVio.Virtual.BLL.DrateVioVirtual2.NFe;
 
 namespace DrateVio.Virtual.BLL.DrateVioVirtual2
 {

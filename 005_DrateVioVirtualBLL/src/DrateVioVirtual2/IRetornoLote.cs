@@ -1,10 +1,8 @@
 using System.Xml;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.DrateVioVirtual2;
-using DrateVio.Virtual.BLL.DrateVioVirtual2.CTe;
 using DrateVio.Virtual.BLL.DrateVioVirtual2.DFe;
 using DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe;
-using DrateVio.Virtual.BLL.DrateVioVirtual2.NFe;
 using DrateVio.Virtual.OpenAccess;
 
 namespace DrateVio.Virtual.BLL.DrateVioVirtual2

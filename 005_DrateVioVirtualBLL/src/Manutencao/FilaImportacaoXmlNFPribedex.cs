@@ -101,7 +101,7 @@ namespace DrateVio.Virtual.BLL.Manutencao
 
         public void Update(DrateVio.Virtual.Types.Manutencao.FilaImportacaoXmlNFPribedex FilaImportacaoXmlNFPribedex)
         {
-            FilaImportacaoXmlNFPribedex.Update(Conexao, FilaImportacaoXmlNFPribedex);
+            Update(Conexao, FilaImportacaoXmlNFPribedex);
         }
 
         #endregion

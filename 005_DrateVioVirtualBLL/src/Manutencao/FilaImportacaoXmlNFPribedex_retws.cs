@@ -106,7 +106,7 @@ namespace DrateVio.Virtual.BLL.Manutencao
 
         public void Update(DrateVio.Virtual.Types.Manutencao.FilaImportacaoXmlNFPribedex_retws FilaImportacaoXmlNFPribedex_retws)
         {
-            FilaImportacaoXmlNFPribedex_retws.Update(Conexao, FilaImportacaoXmlNFPribedex_retws);
+            Update(Conexao, FilaImportacaoXmlNFPribedex_retws);
         }
 
         #endregion

@@ -16,7 +16,7 @@ namespace DrateVio.Virtual.BLL.NFSe
         /// </summary>
         public static DrateVio.Virtual.Types.LoteExportacaoEdi GeraArquivo_Envio(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadorNumero, int pSerie, int pNumero)
         {
-            BLL.AvaEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.AvaEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, pFilial, pUnidade, 1, 326);
+            BLL.PelvivioEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.PelvivioEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, pFilial, pUnidade, 1, 326);
 
             edi.Parametros.Add("pGrupo", pGrupo);
             edi.Parametros.Add("pEmpresa", pEmpresa);
@@ -35,7 +35,7 @@ namespace DrateVio.Virtual.BLL.NFSe
         /// </summary>
         public static DrateVio.Virtual.Types.LoteExportacaoEdi GeraArquivo_Cancelamento(DrateVio.Virtual.OpenAccess.AvaConnection pConexao, out string pRetArquivo, int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pDiferenciadorNumero, int pSerie, int pNumero, string pMotivo)
         {
-            BLL.AvaEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.AvaEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, pFilial, pUnidade, 1, 327);
+            BLL.PelvivioEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.PelvivioEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, pFilial, pUnidade, 1, 327);
 
             edi.Parametros.Add("grupo", pGrupo);
             edi.Parametros.Add("empresa", pEmpresa);

@@ -7,7 +7,6 @@ using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.PEF.Enums;
 using DrateVio.Virtual.Types.IxlaNor;
 using DrateVio.Virtual.BLL.IxlaNor;
-using Util;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
@@ -63,7 +62,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 dalPef.AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.AdministradoraPEF)
                 .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.AmbienteIntegracao)
                 .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.IxlaNor)
-                .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.CNPJCPFCodigoAdministrador)
+                .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.CnpjCpfCodigoAdministradoraPEF)
                 .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.Integracao);
 
                 DrateVio.Virtual.Types.PagamentoEletronicoFrete pef = dalPef.Select(pGrupo, pEmpresa, pSequenciaPEF);
@@ -83,7 +82,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 // Ambiente.Null and is resolved from the link parameters further down.
                 if (pef.AmbienteIntegracao.HasValue)
                 {
-                    this.AmbienteEmissao = EnumHelper.EnumValueOf<Ambiente>((Int32)pef.AmbienteIntegracao);
+                    this.AmbienteEmissao = EnumHelper.EnumValueOf<Types.Enums.Ambiente>((Int32)pef.AmbienteIntegracao);
                 }
 
                 // Only integration codes 1 and 2 are mapped. Any other value leaves TipoIntegracao
@@ -103,7 +102,7 @@ namespace DrateVio.Virtual.BLL.PEF
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.Versao)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.TipoFavorecidoAdiantamento)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.TipoFavorecidoSaldo)
-                  .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.AtivarResolucao58672019);
+                  .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.ativarResolucao58672019);
 
                 // This lookup is keyed by the administrator read from the PEF, so it has to come
                 // after the PEF read.
@@ -120,9 +119,9 @@ namespace DrateVio.Virtual.BLL.PEF
                 SerialCertificadoDigital = configAdmPef.NumeroSerialCertificadoDigital;
                 Versao = configAdmPef.Versao;
 
-                // ECARGONET cannot run without a version, so a blank version aborts the load.
+                // EFrete cannot run without a version, so a blank version aborts the load.
                 // Other administrators accept a blank version.
-                if (string.IsNullOrEmpty(Versao) && Administradora == Adiministradora.ECARGONET)
+                if (string.IsNullOrEmpty(Versao) && Administradora == Adiministradora.EFrete)
                 {
                     throw new Exception("Versão da integração com E-Frete não informada nas configurações, informar 1, 2 ou 3.");
                 }
@@ -142,7 +141,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 using (Cadastro_Vinculo_Parametro dalCadVinParametro = new Cadastro_Vinculo_Parametro(conexao))
                 {
                     var configuracoesParametros = dalCadVinParametro.AddColumn(Types.Enums.Columns.Cadastro_Vinculo_Parametro.AmbienteIntegracaoAdministradoraPEF)
-                                          .Select(pGrupo, pEmpresa, CnpjAdministradora, (int)DrateVio.Virtual.Types.Cadastro.Enum.OrigemVinculo.MDFe_ADMINISTRADORA_DESTINO_PEF);
+                                          .Select(pGrupo, pEmpresa, CnpjAdministradora, 27);
 
                     if (!configuracoesParametros.HasRow)
                     {
@@ -156,7 +155,7 @@ namespace DrateVio.Virtual.BLL.PEF
             // The proxy is loaded for every administrator, after the environment is known.
             Proxy = new Empresa_Configuracao(conexao).CarregarConfiguracoesProxy(pGrupo, pEmpresa);
 
-            if (Administradora == Types.PEF.Enums.Adiministradora.PAMCARY)
+            if (Administradora == Types.PEF.Enums.Adiministradora.GPSPamcary)
             {
                 // A missing app setting converts to false. Text that is not a boolean makes
                 // Convert.ToBoolean throw.
@@ -164,7 +163,7 @@ namespace DrateVio.Virtual.BLL.PEF
 
                 // Only the homologation environment picks the homologation URL; every other
                 // environment gets the production URL.
-                if (AmbienteEmissao == Ambiente.Homologacao)
+                if (AmbienteEmissao == Types.Enums.Ambiente.Homologacao)
                 {
                     this.SetCustomField("UrlWSPamcaryAntigo", System.Configuration.ConfigurationManager.AppSettings["UrlWSPamcaryAntigoHomologacao"]);
                 }
@@ -203,7 +202,7 @@ namespace DrateVio.Virtual.BLL.PEF
                     using (Cadastro_Vinculo_Parametro dalCadVinParamAdm = new Cadastro_Vinculo_Parametro(conexao))
                     {
                         Types.Cadastro_Vinculo_Parametro cadVinParamAdm = dalCadVinParamAdm.AddColumn(Types.Enums.Columns.Cadastro_Vinculo_Parametro.AmbienteIntegracaoAdministradoraPEF)
-                                                    .Select(pGrupo, pEmpresa, (Int32)this.Administradora, (int)DrateVio.Virtual.Types.Cadastro.Enum.OrigemVinculo.MDFe_ADMINISTRADORA_DESTINO_PEF);
+                                                    .Select(pGrupo, pEmpresa, (Int32)this.Administradora, 27);
 
                         if (!cadVinParamAdm.HasRow)
                         {
@@ -224,7 +223,7 @@ namespace DrateVio.Virtual.BLL.PEF
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.Versao)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.TipoFavorecidoAdiantamento)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.TipoFavorecidoSaldo)
-                  .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.AtivarResolucao58672019)
+                  .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.ativarResolucao58672019)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.AmbienteEmissaoPef);
 
                 // Unlike the PEF overload, this query also reads AmbienteEmissaoPef, because no
@@ -242,7 +241,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 SerialCertificadoDigital = configAdmPef.NumeroSerialCertificadoDigital;
                 Versao = configAdmPef.Versao;
 
-                if (string.IsNullOrEmpty(Versao) && Administradora == Adiministradora.ECARGONET)
+                if (string.IsNullOrEmpty(Versao) && Administradora == Adiministradora.EFrete)
                 {
                     throw new Exception("Versão da integração com E-Frete não informada nas configurações, informar 1 ou 2.");
                 }
@@ -259,11 +258,11 @@ namespace DrateVio.Virtual.BLL.PEF
             // The proxy and PAMCARY settings follow the same rules as in the PEF overload.
             Proxy = new Empresa_Configuracao(conexao).CarregarConfiguracoesProxy(pGrupo, pEmpresa);
 
-            if (Administradora == Types.PEF.Enums.Adiministradora.PAMCARY)
+            if (Administradora == Types.PEF.Enums.Adiministradora.GPSPamcary)
             {
                 this.SetCustomField("UsarWSPamcaryAntigo", Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["UsarWSPamcaryAntigo"]));
 
-                if (AmbienteEmissao == Ambiente.Homologacao)
+                if (AmbienteEmissao == Types.Enums.Ambiente.Homologacao)
                 {
                     this.SetCustomField("UrlWSPamcaryAntigo", System.Configuration.ConfigurationManager.AppSettings["UrlWSPamcaryAntigoHomologacao"]);
                 }

@@ -49,7 +49,7 @@ namespace DrateVio.Virtual.BLL.PEF
         {
             // This initial value is never returned. It is either replaced by the parsed code or an
             // exception is thrown.
-            DrateVio.Virtual.Types.PEF.Enums.Adiministradora administradora = Adiministradora.PAMCARY;
+            DrateVio.Virtual.Types.PEF.Enums.Adiministradora administradora = Adiministradora.GPSPamcary;
             int codigoAdministradora = 0;
 
             try

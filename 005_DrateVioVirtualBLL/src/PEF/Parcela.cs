@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums;
-using Util;
 using DrateVio.Virtual.DAL.PEF;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.PEF;
@@ -162,19 +161,19 @@ namespace DrateVio.Virtual.BLL.PEF
             // anything else is critical. A non-numeric code makes Convert.ToInt32 throw.
             foreach (MensagemRetorno msgRetorno in pRetornoWS.Mensagens)
             {
-                if (pAdministradoraPEF == Adiministradora.PAMCARY)
+                if (pAdministradoraPEF == Adiministradora.GPSPamcary)
                 {
                     if (Convert.ToInt32(msgRetorno.CodigoErroAdministradora) == 0)
                     {
-                        msgRetorno.Tipo = TipoMensagemRetorno.Informacao;
+                        msgRetorno.Tipo = TipoMensagemRetorno.Informativo;
                     }
                     else
                     {
-                        msgRetorno.Tipo = TipoMensagemRetorno.Critica;
+                        msgRetorno.Tipo = TipoMensagemRetorno.Rejeicao;
                     }
                 }
 
-                if (msgRetorno.Tipo == TipoMensagemRetorno.Critica)
+                if (msgRetorno.Tipo == TipoMensagemRetorno.Rejeicao)
                 {
                     // AppendLine plus the extra NewLine leaves a blank line between messages.
                     msgProcessamento.AppendLine(string.Format("{0}{1}", msgRetorno.Descricao, Environment.NewLine));
@@ -277,7 +276,7 @@ namespace DrateVio.Virtual.BLL.PEF
         {
             // PAMCARY IDs are zero-padded to 9 digits unless the parameter is 2. Example: 12345
             // becomes "000012345". Other administrators get the plain number.
-            if (pAdministradora == Adiministradora.PAMCARY)
+            if (pAdministradora == Adiministradora.GPSPamcary)
             {
                 if (zeroesquerdaparcelanumerocliente != 2)
                 {

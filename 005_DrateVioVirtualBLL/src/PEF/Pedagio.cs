@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums;
-using Util;
 using DrateVio.Virtual.DAL.PEF;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.PEF;

@@ -1,6 +1,6 @@
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
-using DrateVio.Virtual.Types.AvaRisk;
+using DrateVio.Virtual.Types.SolriRa;
 using DrateVio.Virtual.Types.AvaRisk.OpenTech;
 
 

@@ -17,7 +17,7 @@ namespace DrateVio.Virtual.BLL.AvaRisk.OpenTech
         /// from the configuration's web-service login; pGrupo, pEmpresa, pIdGerenciadoraRisco and
         /// pPlaca are not read here.
         /// </summary>
-        public DrateVio.Virtual.Types.AvaRisk.OpenTech.PesquisaVeiculo GerarPesquisaVeiculo(Virtual.Types.AvaRisk.Configuracao pConfiguracao, int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, string pPlaca, int pCodVeic, string pEmailRetornoPesquisa)
+        public DrateVio.Virtual.Types.AvaRisk.OpenTech.PesquisaVeiculo GerarPesquisaVeiculo(Virtual.Types.SolriRa.Configuracao pConfiguracao, int pGrupo, int pEmpresa, int pIdGerenciadoraRisco, string pPlaca, int pCodVeic, string pEmailRetornoPesquisa)
         {
             DrateVio.Virtual.Types.AvaRisk.OpenTech.PesquisaVeiculo vPesquisaVeiculo = new Virtual.Types.AvaRisk.OpenTech.PesquisaVeiculo
             {

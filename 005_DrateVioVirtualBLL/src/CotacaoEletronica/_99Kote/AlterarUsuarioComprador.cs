@@ -12,6 +12,7 @@ using DrateVio.Virtual.DAL.IxlaNor;
 
 namespace DrateVio.Virtual.BLL.CotacaoEletronica._99Kote
 {
+    using Empresa = DrateVio.Virtual.Types.CotacaoEletronica._99Kote.Empresa;
     public class AlterarUsuarioComprador : BaseBLL
     {
         public AlterarUsuarioComprador()

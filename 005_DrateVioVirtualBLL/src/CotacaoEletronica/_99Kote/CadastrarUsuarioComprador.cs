@@ -13,6 +13,8 @@ using DrateVio.Virtual.DAL.IxlaNor;
 
 namespace DrateVio.Virtual.BLL.CotacaoEletronica._99Kote
 {
+    using Empresa = DrateVio.Virtual.Types.CotacaoEletronica._99Kote.Empresa;
+    using Usuario = DrateVio.Virtual.Types.CotacaoEletronica._99Kote.Usuario;
     public class CadastrarUsuarioComprador : BaseBLL
     {
         public CadastrarUsuarioComprador()

@@ -1,8 +1,6 @@
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums.Columns;
-using Util.Conversion;
-using DrateVio.Virtual.Types.IntegracaoSAT;
 using DrateVio.Virtual.Types.IntegracaoValePedagio;
 using DrateVio.Virtual.Types.PEF;
 using DrateVio.Virtual.Types.PEF.PagBem;

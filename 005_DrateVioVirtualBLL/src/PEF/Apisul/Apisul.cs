@@ -32,7 +32,7 @@ namespace DrateVio.Virtual.BLL.PEF.Apisul
             if (ixlanor == 1)
                 idLayout = 602;
 
-            BLL.AvaEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.AvaEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
+            BLL.PelvivioEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.PelvivioEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
 
             edi.Parametros.Add("grupo", pGrupo);
             edi.Parametros.Add("empresa", pEmpresa);
@@ -57,7 +57,7 @@ namespace DrateVio.Virtual.BLL.PEF.Apisul
             if (ixlanor == 1)
                 idLayout = 604;
 
-            BLL.AvaEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.AvaEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
+            BLL.PelvivioEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.PelvivioEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
 
             edi.Parametros.Add("grupo", pGrupo);
             edi.Parametros.Add("empresa", pEmpresa);
@@ -79,7 +79,7 @@ namespace DrateVio.Virtual.BLL.PEF.Apisul
             if (ixlanor == 1)
                 idLayout = 605;
 
-            BLL.AvaEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.AvaEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
+            BLL.PelvivioEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.PelvivioEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
 
             edi.Parametros.Add("grupo", pGrupo);
             edi.Parametros.Add("empresa", pEmpresa);
@@ -101,7 +101,7 @@ namespace DrateVio.Virtual.BLL.PEF.Apisul
             if (ixlanor == 1)
                 idLayout = 606;
 
-            BLL.AvaEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.AvaEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
+            BLL.PelvivioEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.PelvivioEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
 
             edi.Parametros.Add("grupo", pGrupo);
             edi.Parametros.Add("empresa", pEmpresa);
@@ -122,7 +122,7 @@ namespace DrateVio.Virtual.BLL.PEF.Apisul
             if (ixlanor == 1)
                 idLayout = 607;
 
-            BLL.AvaEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.AvaEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
+            BLL.PelvivioEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.PelvivioEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
 
             edi.Parametros.Add("grupo", pGrupo);
             edi.Parametros.Add("empresa", pEmpresa);
@@ -143,7 +143,7 @@ namespace DrateVio.Virtual.BLL.PEF.Apisul
             if (ixlanor == 1)
                 idLayout = 608;
 
-            BLL.AvaEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.AvaEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
+            BLL.PelvivioEdi.ExportarEdi edi = new DrateVio.Virtual.BLL.PelvivioEdi.ExportarEdi( pConexao, pGrupo, pEmpresa, 1, 1, 1, idLayout);
 
             edi.Parametros.Add("grupo", pGrupo);
             edi.Parametros.Add("empresa", pEmpresa);

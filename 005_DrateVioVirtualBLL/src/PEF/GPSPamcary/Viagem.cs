@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.ExtensionMethods;
 using System.Linq;
 using System.Web;
 using DrateVio.Virtual.DAL;
