@@ -141,7 +141,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 using (Cadastro_Vinculo_Parametro dalCadVinParametro = new Cadastro_Vinculo_Parametro(conexao))
                 {
                     var configuracoesParametros = dalCadVinParametro.AddColumn(Types.Enums.Columns.Cadastro_Vinculo_Parametro.AmbienteIntegracaoAdministradoraPEF)
-                                          .Select(pGrupo, pEmpresa, CnpjAdministradora, 27);
+                                          .Select(pGrupo, pEmpresa, CnpjAdministradora, (int)DrateVio.Virtual.Types.Cadastro.Enum.OrigemVinculo.MDFe_ADMINISTRADORA_DESTINO_PEF);
 
                     if (!configuracoesParametros.HasRow)
                     {
@@ -202,7 +202,7 @@ namespace DrateVio.Virtual.BLL.PEF
                     using (Cadastro_Vinculo_Parametro dalCadVinParamAdm = new Cadastro_Vinculo_Parametro(conexao))
                     {
                         Types.Cadastro_Vinculo_Parametro cadVinParamAdm = dalCadVinParamAdm.AddColumn(Types.Enums.Columns.Cadastro_Vinculo_Parametro.AmbienteIntegracaoAdministradoraPEF)
-                                                    .Select(pGrupo, pEmpresa, (Int32)this.Administradora, 27);
+                                                    .Select(pGrupo, pEmpresa, (Int32)this.Administradora, (int)DrateVio.Virtual.Types.Cadastro.Enum.OrigemVinculo.MDFe_ADMINISTRADORA_DESTINO_PEF);
 
                         if (!cadVinParamAdm.HasRow)
                         {

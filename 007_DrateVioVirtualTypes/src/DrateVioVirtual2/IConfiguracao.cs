@@ -1,5 +1,3 @@
-using DrateVio.Virtual.Types.Enums;
-
 namespace DrateVio.Virtual.Types.DrateVioVirtual2
 {
     /// <summary>
@@ -7,7 +5,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2
     /// </summary>
     public interface IConfiguracao
     {
-        ServicoDocumentoEletronico ServicoDocumentoEletronico { get; }
+        DrateVio.Virtual.Types.Enums.ServicoDocumentoEletronico ServicoDocumentoEletronico { get; }
 
         /// <summary>
         /// Layout version, e.g. "3.00".

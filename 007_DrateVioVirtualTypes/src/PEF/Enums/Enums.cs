@@ -151,8 +151,7 @@ namespace DrateVio.Virtual.Types.PEF.Enums
 	public enum TipoIntegracao
 	{
 		Completa = 1,
-		SomenteEmissaoCIOT = 2,
-		WebService = 3
+		SomenteEmissaoCIOT = 2
 	}
 
 	public enum TipoMensagemRetorno

@@ -113,54 +113,6 @@ namespace DrateVio.Virtual.Types.PEF.PagBem
 			get;
 			set;
 		}
-
-		public bool ticketBalanca
-		{
-			get;
-			set;
-		}
-
-		public bool avaria
-		{
-			get;
-			set;
-		}
-
-		public bool canhotoNFe
-		{
-			get;
-			set;
-		}
-
-		public bool comprovantePedagio
-		{
-			get;
-			set;
-		}
-
-		public bool DACTE
-		{
-			get;
-			set;
-		}
-
-		public bool contratoTransporte
-		{
-			get;
-			set;
-		}
-
-		public bool dataDesembarque
-		{
-			get;
-			set;
-		}
-
-		public bool relatorioInspecaoDesembarque
-		{
-			get;
-			set;
-		}
 	}
 
 	/// <summary>
