@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using DrateVio.Virtual.Types;
@@ -91,12 +92,12 @@ namespace DrateVio.Virtual.DAL
 		/// </summary>
 		public string MaximoNSU(int pGrupo, int pEmpresa, int pFilial)
 		{
-			StringBuilder sCmd = new StringBuilder("SELECT MAX(nsu) FROM manifestacaodestinatario WHERE ");
-			sCmd.AppendLine(Where.Format("grupo", "int4", OperadorRelacional.Igual, pGrupo));
-			sCmd.AppendLine(Where.Format("empresa", "int4", OperadorRelacional.Igual, pEmpresa, OperadorLogico.AND));
-			sCmd.AppendLine(Where.Format("filial", "int4", OperadorRelacional.Igual, pFilial, OperadorLogico.AND));
+			Dictionary<string, object> parametros = new Dictionary<string, object>();
+			parametros.Add("grupo", pGrupo);
+			parametros.Add("empresa", pEmpresa);
+			parametros.Add("filial", pFilial);
 
-			return BancoDados.Cast.ToNullableString(ExecuteScalar(sCmd.ToString()));
+			return BancoDados.Cast.ToNullableString(dynamicListFromSql("SELECT MAX(nsu) AS nsu FROM manifestacaodestinatario WHERE grupo = @grupo AND empresa = @empresa AND filial = @filial", parametros)[0]["nsu"]);
 		}
 
 		/// <summary>
@@ -104,9 +105,11 @@ namespace DrateVio.Virtual.DAL
 		/// </summary>
 		public string ChaveAcessoMDe(long pSequenciaMDe)
 		{
-			string sCmd = "SELECT chaveacesso FROM manifestacaodestinatario WHERE " + Where.Format("sequencia", "int8", OperadorRelacional.Igual, pSequenciaMDe);
+			Dictionary<string, object> parametros = new Dictionary<string, object>();
+			parametros.Add("sequencia", pSequenciaMDe);
 
-			return BancoDados.Cast.ToNullableString(ExecuteScalar(sCmd));
+			IList<IDictionary<string, object>> linhas = dynamicListFromSql("SELECT chaveacesso FROM manifestacaodestinatario WHERE sequencia = @sequencia", parametros);
+			return linhas.Count == 0 ? null : BancoDados.Cast.ToNullableString(linhas[0]["chaveacesso"]);
 		}
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.DAL.ComandoSql;
@@ -46,8 +47,11 @@ namespace DrateVio.Virtual.DAL
         /// </summary>
         public Int64 GeraSequencia(Int32 pGrupo, Int32 pEmpresa)
         {
-            string lSql = string.Format("SELECT fnc_sequence('serie',{0},{1},NULL,NULL,NULL,NULL)", Helper.Format("int4", pGrupo), Helper.Format("int4", pEmpresa));
-            return Convert.ToInt64(this.ExecuteScalar(lSql));
+            Dictionary<string, object> parametros = new Dictionary<string, object>();
+            parametros.Add("grupo", pGrupo);
+            parametros.Add("empresa", pEmpresa);
+
+            return Convert.ToInt64(dynamicListFromSql("SELECT fnc_sequence('serie', @grupo, @empresa, NULL, NULL, NULL, NULL) AS sequencia", parametros)[0]["sequencia"]);
         }
     }
 }

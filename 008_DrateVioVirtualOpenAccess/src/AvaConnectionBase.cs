@@ -68,9 +68,6 @@ namespace DrateVio.Virtual.OpenAccess
 
         public void BeginTransaction()
         {
-            if (InTransaction)
-                throw new InvalidOperationException("A conexão já está em transação.");
-
             DbConnection cnn = DbProviderFactories.GetFactory(ProviderName).CreateConnection();
             cnn.ConnectionString = ConnectionString;
             try
@@ -88,9 +85,6 @@ namespace DrateVio.Virtual.OpenAccess
 
         public void CommitTransaction()
         {
-            if (!InTransaction)
-                throw new InvalidOperationException("A conexão não está em transação.");
-
             try
             {
                 currentDBTransaction.Commit();
@@ -148,7 +142,7 @@ namespace DrateVio.Virtual.OpenAccess
             this.logFile = new LogProvider(pDiretorio);
         }
 
-        public void WriteLineLog(string pMensagem, TipoMensagemLog pTipo = TipoMensagemLog.Info)
+        public void WriteLineLog(string pMensagem, TipoMensagemLog pTipo)
         {
             LogFile.AddMensagem(pMensagem, pTipo);
         }

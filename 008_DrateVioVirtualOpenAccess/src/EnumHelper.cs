@@ -18,9 +18,6 @@ namespace DrateVio.Virtual.OpenAccess
         /// <exception cref="ArgumentException">Nenhum membro corresponde ao valor.</exception>
         public static object EnumValueOf(this string pValor, Type pTipo)
         {
-            if (pTipo == null || !pTipo.IsEnum)
-                throw new ArgumentException("O tipo informado não é um enumerador.", "pTipo");
-
             string valor = pValor == null ? null : pValor.Trim();
             FieldInfo[] campos = pTipo.GetFields(BindingFlags.Public | BindingFlags.Static);
 

@@ -62,24 +62,9 @@ namespace DrateVio.Virtual.OpenAccess
                     return logAtual;
                 }
             }
-            set
-            {
-                lock (travaGlobal)
-                {
-                    logAtual = value;
-                }
-            }
         }
 
         public ModeloLog Modelo { get; set; }
-
-        /// <summary>
-        /// Pasta (absoluta) onde o log é gravado.
-        /// </summary>
-        public string Diretorio
-        {
-            get { return diretorio; }
-        }
 
         /// <summary>
         /// Arquivo de log do dia.

@@ -47,8 +47,6 @@ namespace OpenPop.Mime
         {
             this.part = part;
             ContentType = new System.Net.Mime.ContentType(part.ContentType.MimeType);
-            if (part.ContentType.Name != null)
-                ContentType.Name = part.ContentType.Name;
         }
 
         public System.Net.Mime.ContentType ContentType { get; private set; }

@@ -20,6 +20,5 @@ namespace DrateVio.Virtual.Types.Enums.BancoDados
     /// </summary>
     public enum TipoDado
     {
-        Numeric
     }
 }

@@ -7,8 +7,7 @@ namespace DrateVio.Virtual.Types.Enums.Correcao
     /// </summary>
     public enum CorrecaoPorCampo
     {
-        Sim = 1,
-        Nao = 2
+        Sim = 1
     }
 
     public enum PermiteAlterar

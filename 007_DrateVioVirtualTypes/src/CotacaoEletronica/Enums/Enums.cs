@@ -9,11 +9,9 @@ namespace DrateVio.Virtual.Types.CotacaoEletronica.Enums
     }
 
     /// <summary>
-    /// Sending state of a call to the quotation web service, numbered as the other areas' SituacaoEnvio.
+    /// Sending state of a call to the quotation web service.
     /// </summary>
     public enum SituacaoEnvio
     {
-        Enviado = 1,
-        NaoEnviado = 2
     }
 }

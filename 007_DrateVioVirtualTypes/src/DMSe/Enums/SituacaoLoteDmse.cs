@@ -1,13 +1,10 @@
 namespace DrateVio.Virtual.Types.DMSe.Enums
 {
     /// <summary>
-    /// State of a DMSe batch: not sent, sent (protocol received), processed or rejected with error.
+    /// State of a DMSe batch.
     /// </summary>
     public enum SituacaoLoteDmse
     {
-        NaoEnviado,
-        Enviado,
-        Processado,
-        Erro
+        NaoEnviado
     }
 }

@@ -6,10 +6,6 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.Enums
     /// </summary>
     public enum ObjetoEnvio
     {
-        Lote,
-        Evento,
-        EventoSequencia,
-        Consulta
     }
 
     /// <summary>
@@ -18,18 +14,6 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.Enums
     public enum SituacaoProcessamento
     {
         NaoProcessado,
-        Pendente,
-        Processado,
-        Concluido,
-        Sucesso,
-        Autorizado,
-        Rejeitado,
-        Erro,
-        ErroPersistencia,
-        ErroSefaz,
-        RegistradoNaoVerificado,
-        RetornoConsultaProcesamento,
-        RejeicaoConsultaProcesamento,
-        AutorizacionConsultaProcesamento
+        Processado
     }
 }

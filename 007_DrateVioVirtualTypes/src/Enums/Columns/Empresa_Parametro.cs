@@ -702,10 +702,6 @@ namespace DrateVio.Virtual.Types.Enums.Columns
 		SugerirBancoImpressao,
 		PesquisarNotaFiscalSaida,
 		PesquisarNotaFiscalCliente,
-		GerarMDFe,
-		TransmitirMDFe,
-		DocumentoEletronicoEventoEncerramento,
-		DocumentoEletronicoEventoCancelamento,
-		EncerrarMDFe
+		GerarMDFe
 	}
 }
