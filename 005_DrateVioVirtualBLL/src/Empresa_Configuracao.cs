@@ -163,12 +163,13 @@ namespace DrateVio.Virtual.BLL
         }
 
         /// <summary>
-        /// Loads only the four proxy columns. Columns added here stay in ColunasCarregadas on this
+        /// Loads only the five proxy columns. Columns added here stay in ColunasCarregadas on this
         /// instance and affect later Selects.
         /// </summary>
         public ProxySettings CarregarConfiguracoesProxy(int pGrupo, int pEmpresa)
         {
             Types.Empresa_Configuracao lConfig = this
+                                                       .AddColumn(Types.Enums.Columns.Empresa_Configuracao.UsaServidorProxy)
                                                        .AddColumn(Types.Enums.Columns.Empresa_Configuracao.EnderecoServidorProxy)
                                                        .AddColumn(Types.Enums.Columns.Empresa_Configuracao.PortaServidorProxy)
                                                        .AddColumn(Types.Enums.Columns.Empresa_Configuracao.UsuarioServidorProxy)

@@ -780,6 +780,7 @@ namespace DrateVio.Virtual.Types.Enums.Columns {
         UtilizarControleOrcamentario,
         ManifestoComporConferenciacColetaDistribuicao,
         ObrigatorioDistritoRegialUnidade,
-        PrazoCteAguardandoProcessarChaveacesso
+        PrazoCteAguardandoProcessarChaveacesso,
+        UsaServidorProxy
     }
 }
