@@ -1,8 +1,7 @@
 namespace DrateVio.Virtual.Types.DrateVioVirtual2.Enums
 {
     /// <summary>
-    /// What a processing request carries: a batch, an event (or one event by its sequence) or a
-    /// query.
+    /// What a processing request carries; only the type is used by the files in the build.
     /// </summary>
     public enum ObjetoEnvio
     {
