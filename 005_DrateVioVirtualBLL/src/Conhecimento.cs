@@ -269,7 +269,7 @@ namespace DrateVio.Virtual.BLL
             // The exporter is built with filial 1, unidade 1, a third 1 and layout 140 whatever
             // the caller passes; the caller's filial and unidade reach it only through the
             // parameters added below.
-            PelvivioEdi.ExportarEdi obj = new PelvivioEdi.ExportarEdi(pConexao, pGrupo, pEmpresa, 1, 1, 1, 140L);
+            AvaEdi.ExportarEdi obj = new AvaEdi.ExportarEdi(pConexao, pGrupo, pEmpresa, 1, 1, 1, 140L);
 
             // The parameter names must match what the layout expects, and each name can be added
             // once; adding an existing name to the same exporter would throw if Parametros is a
@@ -358,7 +358,7 @@ namespace DrateVio.Virtual.BLL
             {
                 // Mode 1 exports the issuing XML; ExportarXmlCancelamento uses 2 for the
                 // cancellation XML.
-                return objDocEleLote.ExportXml(Types.Enums.TipoDocumento.Conhecimento, pListaChaveAcesso, 1);
+                return objDocEleLote.ExportXml(TipoDocumento.ConhecimentoTransporteEletronico, pListaChaveAcesso, 1);
             }
         }
 
@@ -381,7 +381,7 @@ namespace DrateVio.Virtual.BLL
         {
             using (DocumentoEletronicoLote objDocEleLote = new DocumentoEletronicoLote(this.Conexao))
             {
-                return objDocEleLote.ExportXml(Types.Enums.TipoDocumento.Conhecimento, pListaChaveAcesso, 2);
+                return objDocEleLote.ExportXml(TipoDocumento.ConhecimentoTransporteEletronico, pListaChaveAcesso, 2);
             }
         }
 
@@ -514,7 +514,7 @@ namespace DrateVio.Virtual.BLL
             {
                 // The cancel runs in the database through the functions layer; its returned
                 // message is passed back unchanged. pMarcarComoRejeitado is not passed on.
-                return dalFuncoes.Cancelar_Documentos(Virtual.Types.Enums.TipoDocumento.Conhecimento, objCTe.Grupo, objCTe.Empresa, objCTe.Filial, objCTe.Unidade, objCTe.DiferenciadorNumero, objCTe.Serie, objCTe.Numero, null, null, pCodigoUsuario, pMotivoCancelamento);
+                return dalFuncoes.Cancelar_Documentos(Virtual.Types.Enums.TipoDocumento.ConhecimentoTransporteEletronico, objCTe.Grupo, objCTe.Empresa, objCTe.Filial, objCTe.Unidade, objCTe.DiferenciadorNumero, objCTe.Serie, objCTe.Numero, null, null, pCodigoUsuario, pMotivoCancelamento);
             }
         }
         

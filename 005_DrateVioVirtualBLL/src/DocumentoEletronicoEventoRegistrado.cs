@@ -261,14 +261,14 @@ namespace DrateVio.Virtual.BLL
         public Types.DocumentoEletronicoEventoRegistrado SelectByID(string pIDEventoRegistrado)
         {
             using (DAL.DocumentoEletronicoEventoRegistrado objDal = new DAL.DocumentoEletronicoEventoRegistrado(this.Conexao))
-                return objDal.SelectByID(pIDEventoRegistrado: pIDEventoRegistrado, pColunasCarregar: PegarArrayColunas());
+                return objDal.SelectByID(pnIDEventoRegistrado: pIDEventoRegistrado, pastrCamposRetorno: PegarArrayColunas());
 
         }
 
         public Types.DocumentoEletronicoEventoRegistrado SelectByLote(int pGrupo, int pEmpresa, string pUF, long pNumeroLote)
         {
             using (DAL.DocumentoEletronicoEventoRegistrado objDal = new DAL.DocumentoEletronicoEventoRegistrado(this.Conexao))
-                return objDal.SelectByLote(pGrupo: pGrupo, pEmpresa: pEmpresa, pUF: pUF, pNumeroLote: pNumeroLote, pColunasCarregar: PegarArrayColunas());
+                return objDal.SelectByLote(pnGrupo: pGrupo, pnEmpresa: pEmpresa, pnUF: pUF, pnNumeroLote: pNumeroLote, pastrCamposRetorno: PegarArrayColunas());
         }
         #endregion [Select]
 
@@ -294,60 +294,60 @@ namespace DrateVio.Virtual.BLL
             {
                 // The .Value reads throw InvalidOperationException when the event row lacks any of
                 // these document fields.
-                case Types.Enums.TipoDocumento.Conhecimento:
+                case Types.Enums.TipoDocumento.ConhecimentoTransporteEletronico:
                     vResult
                         = new Conhecimento(pConexao: Conexao)
-                            .ChaveAcessoCTe(pGrupo: documentoEletronicoEventoRegistrado.GrupoDocumento.Value
-                            , pEmpresa: documentoEletronicoEventoRegistrado.EmpresaDocumento.Value
-                            , pFilial: documentoEletronicoEventoRegistrado.FilialDocumento.Value
-                            , pUnidade: documentoEletronicoEventoRegistrado.UnidadeDocumento.Value
-                            , pDiferenciadorNumero: documentoEletronicoEventoRegistrado.DiferenciadorNumeroDocumento.Value
-                            , pSerie: documentoEletronicoEventoRegistrado.SerieDocumento.Value
-                            , pNumero: documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value);
+                            .ChaveAcessoCTe(pnGrupo: documentoEletronicoEventoRegistrado.GrupoDocumento.Value
+                            , pnEmpresa: documentoEletronicoEventoRegistrado.EmpresaDocumento.Value
+                            , pnFilial: documentoEletronicoEventoRegistrado.FilialDocumento.Value
+                            , pnUnidade: documentoEletronicoEventoRegistrado.UnidadeDocumento.Value
+                            , pnDiferenciadorNumero: documentoEletronicoEventoRegistrado.DiferenciadorNumeroDocumento.Value
+                            , pnSerie: documentoEletronicoEventoRegistrado.SerieDocumento.Value
+                            , pnNumeroSequencia: documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value);
 
                     break;
                 // Output invoices also need the issuer identifier; the other types build the key
                 // without it.
-                case Types.Enums.TipoDocumento.NotaFiscalSaida:
+                case Types.Enums.TipoDocumento.NotaFiscalEletronicaSaida:
                     vResult
                         = new NotaFiscalSaida(pConexao: Conexao)
-                            .ChaveAcessoNFe(pGrupo: documentoEletronicoEventoRegistrado.GrupoDocumento.Value
-                            , pEmpresa: documentoEletronicoEventoRegistrado.EmpresaDocumento.Value
-                            , pFilial: documentoEletronicoEventoRegistrado.FilialDocumento.Value
-                            , pUnidade: documentoEletronicoEventoRegistrado.UnidadeDocumento.Value
-                            , pCnpjCpfCodigoEmissor: documentoEletronicoEventoRegistrado.CnpjCpfCodigoEmissorDocumento
-                            , pDiferenciadorNumero: documentoEletronicoEventoRegistrado.DiferenciadorNumeroDocumento.Value
-                            , pSerie: documentoEletronicoEventoRegistrado.SerieDocumento.Value
-                            , pNumero: documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value);
+                            .ChaveAcessoNFe(pnGrupo: documentoEletronicoEventoRegistrado.GrupoDocumento.Value
+                            , pnEmpresa: documentoEletronicoEventoRegistrado.EmpresaDocumento.Value
+                            , pnFilial: documentoEletronicoEventoRegistrado.FilialDocumento.Value
+                            , pnUnidade: documentoEletronicoEventoRegistrado.UnidadeDocumento.Value
+                            , pastrCodigoEmissor: documentoEletronicoEventoRegistrado.CnpjCpfCodigoEmissorDocumento
+                            , pnDiferenciadorNumero: documentoEletronicoEventoRegistrado.DiferenciadorNumeroDocumento.Value
+                            , pnSerie: documentoEletronicoEventoRegistrado.SerieDocumento.Value
+                            , pnNumeroSequencia: documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value);
 
                     break;
                 // For recipient acknowledgements and service disagreements the document sequence
                 // alone identifies the source record, so the other document fields are not read.
-                case Types.Enums.TipoDocumento.ManifestacaoDestinatario:
+                case Types.Enums.TipoDocumento.ManifestDestinatarioEletronico:
                     vResult
                         = new ManifestacaoDestinatario(pConexao: Conexao)
-                            .ChaveAcessoMDe(pSequenciaMDe: documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value);
+                            .ChaveAcessoMDe(pnSequenciaManifestacaoDestinatario: documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value);
 
                     break;
                 // The key is read from the loaded record, so a missing record depends on what
                 // Select returns there.
-                case Types.Enums.TipoDocumento.DesacordoPrestacaoServico:
+                case Types.Enums.TipoDocumento.DesacordoServico:
                     vResult
                         = new desaCordoPrestacaoServico(pConexao: Conexao)
                             .Select(documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value)
                             .ChaveAcesso;
 
                     break;
-                case Types.Enums.TipoDocumento.ManifestoEletronico:
+                case Types.Enums.TipoDocumento.ManifestoEletronicoDocumentosFiscais:
                     vResult
                         = new ManifestoEletronico(pConexao: Conexao)
-                            .ChaveAcessoMDFe(pGrupo: documentoEletronicoEventoRegistrado.GrupoDocumento.Value
-                            , pEmpresa: documentoEletronicoEventoRegistrado.EmpresaDocumento.Value
-                            , pFilial: documentoEletronicoEventoRegistrado.FilialDocumento.Value
-                            , pUnidade: documentoEletronicoEventoRegistrado.UnidadeDocumento.Value
-                            , pDiferenciadorNumero: documentoEletronicoEventoRegistrado.DiferenciadorNumeroDocumento.Value
-                            , pSerie: documentoEletronicoEventoRegistrado.SerieDocumento.Value
-                            , pNumero: documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value);
+                            .ChaveAcessoMDFe(pnGrupoManifesto: documentoEletronicoEventoRegistrado.GrupoDocumento.Value
+                            , pnEmpresaManifesto: documentoEletronicoEventoRegistrado.EmpresaDocumento.Value
+                            , pnFilialManifesto: documentoEletronicoEventoRegistrado.FilialDocumento.Value
+                            , pnUnidadeManifesto: documentoEletronicoEventoRegistrado.UnidadeDocumento.Value
+                            , pnDiferenciadorNumero: documentoEletronicoEventoRegistrado.DiferenciadorNumeroDocumento.Value
+                            , pnSerieManifesto: documentoEletronicoEventoRegistrado.SerieDocumento.Value
+                            , pnNumeroManifesto: documentoEletronicoEventoRegistrado.NumeroSequenciaDocumento.Value);
 
                     break;
             }
@@ -370,7 +370,7 @@ namespace DrateVio.Virtual.BLL
 
             switch (vTipoDocumento)
             {
-                case Types.Enums.TipoDocumento.Conhecimento:
+                case Types.Enums.TipoDocumento.ConhecimentoTransporteEletronico:
                     using (Conhecimento vConhecimento = new Conhecimento(Conexao))
                     {
                         Types.Conhecimento vInfoDocumento = vConhecimento.SelectByChaveAcesso(pChaveAcesso);
@@ -379,57 +379,57 @@ namespace DrateVio.Virtual.BLL
                         // manifest lookups send null for it.
                         retorno
                             = vNFELEvento.SelectByOrigem(pTipoDocumento: (int)vTipoDocumento
-                            , pGrupoDocumento: vInfoDocumento.Grupo
-                            , pEmpresaDocumento: vInfoDocumento.Empresa
-                            , pFilialDocumento: vInfoDocumento.Filial
-                            , pUnidadeDocumento: vInfoDocumento.Unidade
-                            , pCnpjCpfCodigoEmissorDocumento: null
-                            , pDiferenciadorNumeroDocumento: vInfoDocumento.DiferenciadorNumero
-                            , pSerieDocumento: vInfoDocumento.Serie
-                            , pNumeroDocumento: vInfoDocumento.Numero
-                            , pTipoEvento: pTipoEvento
-                            , pSequenciaEvento: pSequenciaEvento
-                            , pColunasCarregar: PegarArrayColunas());
+                            , pGrupo: vInfoDocumento.Grupo
+                            , pEmpresa: vInfoDocumento.Empresa
+                            , pFilial: vInfoDocumento.Filial
+                            , pUnidade: vInfoDocumento.Unidade
+                            , pstrCnpjCpfCodigoEmissor: null
+                            , pDiferenciadorNumero: vInfoDocumento.DiferenciadorNumero
+                            , pSerie: vInfoDocumento.Serie
+                            , pNumero: vInfoDocumento.Numero
+                            , pnEvento: pTipoEvento
+                            , pnSequenciaEvento: pSequenciaEvento
+                            , pastrCamposRetorno: PegarArrayColunas());
                     }
                     break;
-                case Types.Enums.TipoDocumento.NotaFiscalSaida:
+                case Types.Enums.TipoDocumento.NotaFiscalEletronicaSaida:
                     using (NotaFiscalSaida vNotaFiscalSaida = new NotaFiscalSaida(Conexao))
                     {
                         Types.NotaFiscalSaida vInfoDocumento = vNotaFiscalSaida.SelectByChaveAcesso(pChaveAcesso);
 
                         retorno
                             = vNFELEvento.SelectByOrigem(pTipoDocumento: (int)vTipoDocumento
-                            , pGrupoDocumento: vInfoDocumento.Grupo
-                            , pEmpresaDocumento: vInfoDocumento.Empresa
-                            , pFilialDocumento: vInfoDocumento.Filial
-                            , pUnidadeDocumento: vInfoDocumento.Unidade
-                            , pCnpjCpfCodigoEmissorDocumento: vInfoDocumento.CnpjCpfCodigoEmissor
-                            , pDiferenciadorNumeroDocumento: vInfoDocumento.DiferenciadorNumero
-                            , pSerieDocumento: vInfoDocumento.Serie
-                            , pNumeroDocumento: vInfoDocumento.Numero
-                            , pTipoEvento: pTipoEvento
-                            , pSequenciaEvento: pSequenciaEvento
-                            , pColunasCarregar: PegarArrayColunas());
+                            , pGrupo: vInfoDocumento.Grupo
+                            , pEmpresa: vInfoDocumento.Empresa
+                            , pFilial: vInfoDocumento.Filial
+                            , pUnidade: vInfoDocumento.Unidade
+                            , pstrCnpjCpfCodigoEmissor: vInfoDocumento.CnpjCpfCodigoEmissor
+                            , pDiferenciadorNumero: vInfoDocumento.DiferenciadorNumero
+                            , pSerie: vInfoDocumento.Serie
+                            , pNumero: vInfoDocumento.Numero
+                            , pnEvento: pTipoEvento
+                            , pnSequenciaEvento: pSequenciaEvento
+                            , pastrCamposRetorno: PegarArrayColunas());
                     }
                     break;
-                case Types.Enums.TipoDocumento.ManifestoEletronico:
+                case Types.Enums.TipoDocumento.ManifestoEletronicoDocumentosFiscais:
                     using (ManifestoEletronico vManifestoEletronico = new ManifestoEletronico(Conexao))
                     {
                         Types.ManifestoEletronico vInfoDocumento = vManifestoEletronico.SelectByChaveAcesso(pChaveAcesso);
 
                         retorno
                             = vNFELEvento.SelectByOrigem(pTipoDocumento: (int)vTipoDocumento
-                            , pGrupoDocumento: vInfoDocumento.Grupo
-                            , pEmpresaDocumento: vInfoDocumento.Empresa
-                            , pFilialDocumento: vInfoDocumento.Filial
-                            , pUnidadeDocumento: vInfoDocumento.Unidade
-                            , pCnpjCpfCodigoEmissorDocumento: null
-                            , pDiferenciadorNumeroDocumento: vInfoDocumento.DiferenciadorNumero
-                            , pSerieDocumento: vInfoDocumento.Serie
-                            , pNumeroDocumento: vInfoDocumento.Numero
-                            , pTipoEvento: pTipoEvento
-                            , pSequenciaEvento: pSequenciaEvento
-                            , pColunasCarregar: PegarArrayColunas());
+                            , pGrupo: vInfoDocumento.Grupo
+                            , pEmpresa: vInfoDocumento.Empresa
+                            , pFilial: vInfoDocumento.Filial
+                            , pUnidade: vInfoDocumento.Unidade
+                            , pstrCnpjCpfCodigoEmissor: null
+                            , pDiferenciadorNumero: vInfoDocumento.DiferenciadorNumero
+                            , pSerie: vInfoDocumento.Serie
+                            , pNumero: vInfoDocumento.Numero
+                            , pnEvento: pTipoEvento
+                            , pnSequenciaEvento: pSequenciaEvento
+                            , pastrCamposRetorno: PegarArrayColunas());
                     }
                     break;
                 default:
@@ -504,7 +504,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         public long GerarEvento(string pChaveAcesso, Types.Enums.TipoEventoDocumentoEletronico pTipoEvento, string pDescricaoEvento, int pCodigoUsuario, bool pIncluirComoAutorizado, bool pRetornarExistente, bool pSobrescreverDescricao)
         {
-            Types.DocumentoEletronicoGenerico docEleGenerico = DocumentoEletronicoLote_Documento.DocumentoGenericoByChaveAcesso(pConexao: Conexao, pChaveAcesso: pChaveAcesso);
+            Types.DocumentoEletronicoGenerico docEleGenerico = DocumentoEletronicoLote_Documento.DocumentoGenericoByChaveAcesso(pConexao: Conexao, pnChaveAcesso: pChaveAcesso);
             return
                 GerarEvento(docEleGenerico: docEleGenerico
                     , pTipoEvento: pTipoEvento
@@ -531,10 +531,10 @@ namespace DrateVio.Virtual.BLL
                     // return, description to compare and update.
                     Types.DocumentoEletronicoEventoRegistrado vRetorno
                         = objDal
-                        .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.Sequencia)
-                        .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.SituacaoEvento)
-                        .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.Descricao)
-                        .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.DocumentoEletronicoEvento)
+                        .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.SEQUENCIA)
+                        .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.SITUACAO)
+                        .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.DESCRICAO)
+                        .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.DOCUMENTOELETRONICOEVENTO)
                         .SelectByTipoEvento(pChaveAcesso: docEleGenerico.ChaveAcesso, pTipoEvento: pTipoEvento);
 
                     if (vRetorno.HasRow)
@@ -561,7 +561,7 @@ namespace DrateVio.Virtual.BLL
                 // The event type must exist in the event catalogue before inserting; otherwise the
                 // method throws with the numeric code.
                 if (!DocumentoEletronicoEvento.Select(pConexao: Conexao
-                    , pCodigo: (int)(pTipoEvento)).HasRow)
+                    , pnDocumentoEletronicoEvento: (int)(pTipoEvento)).HasRow)
                     throw new Exception($"Tipo de evento não cadastrado: {((int)pTipoEvento)}");
 
                 // Action "I" asks the database function to insert. Origin is fixed at 2 and the

@@ -1,8 +1,8 @@
 using DrateVio.Virtual.DAL;
+using DrateVio.Virtual.DAL.BaseDALFactories;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums;
-using Columns = DrateVio.Virtual.Types.Enums.Columns;
 using DrateVio.Virtual.Types.Queries;
 using System.Xml;
 using System;
@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
+using DrateVio.Virtual.OpenAccess.OptimisticLocking;
 using System.Diagnostics.CodeAnalysis;
 using TypesTP_DocumentoEletronicoLote = DrateVio.Virtual.Types.DocumentoEletronicoLote;
 
@@ -30,7 +31,7 @@ namespace DrateVio.Virtual.BLL
         /// parsed back into the Ambiente enum, so a stored value with no matching enum member is
         /// left to EnumHelper to handle.
         /// </summary>
-        public static Types.Enums.Ambiente AmbienteEmissao(AvaConnection pConexao, Int32 pGrupo, Int32 pEmpresa, string pUF, Int32 pTipoDocumento, Int64 pNumeroLote)
+        public static Ambiente AmbienteEmissao(AvaConnection pConexao, Int32 pGrupo, Int32 pEmpresa, string pUF, Int32 pTipoDocumento, Int64 pNumeroLote)
         {
             using (DocumentoEletronicoLote obj = new DocumentoEletronicoLote(pConexao))
             {
@@ -39,7 +40,7 @@ namespace DrateVio.Virtual.BLL
                     .Select(pGrupo, pEmpresa, pUF, pTipoDocumento, pNumeroLote)
                     .AmbienteEmissao.ToString();
 
-                return (Types.Enums.Ambiente)EnumHelper.EnumValueOf(valorEnumTemp, typeof(Types.Enums.Ambiente));
+                return (Ambiente)EnumHelper.EnumValueOf(valorEnumTemp, typeof(Ambiente));
             }
         }
 

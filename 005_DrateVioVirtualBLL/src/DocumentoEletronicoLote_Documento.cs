@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
+using DrateVio.Virtual.Types.Documentos.CTe;
 using DrateVio.Virtual.Types.Enums;
 namespace DrateVio.Virtual.BLL
 {
@@ -69,7 +70,7 @@ namespace DrateVio.Virtual.BLL
 			// change it.
 			var intSituacaoDocumento = DocumentoEletronicoRetorno.SituacaoLoteDocumentos(Conexao, pTipoDocumento, pCodigoResposta, pDescricaoResposta, true);
 
-            if (pTipoDocumento == (int)Types.Enums.TipoDocumento.Conhecimento)
+            if (pTipoDocumento == (int)Types.Enums.TipoDocumento.CTe)
             {
                 var cte = new Conhecimento(Conexao);
                 // The repair only runs when no transport bill already carries this key. A key that
@@ -180,7 +181,7 @@ namespace DrateVio.Virtual.BLL
 			var tipoDocumento = TipoDocumento.TipoDocumentoChaveAcesso(pChaveAcesso);
 			switch (tipoDocumento)
 			{
-				case Types.Enums.TipoDocumento.Conhecimento: {
+				case Types.Enums.TipoDocumento.CTe: {
 					var cte = new Conhecimento(pConexao);
 					cte.AddColumnsPK();
 					cte.AddColumn(Types.Enums.Columns.Conhecimento.UsuarioEmissor);
@@ -201,7 +202,7 @@ namespace DrateVio.Virtual.BLL
 						return new DocumentoEletronicoGenerico
 						{
 							HasRow = true,
-							TipoDocumento = Types.Enums.TipoDocumento.Conhecimento,
+							TipoDocumento = Types.Enums.TipoDocumento.CTe,
 							Grupo = obj.Grupo,
 							Empresa = obj.Empresa,
 							Filial = obj.Filial,
@@ -218,7 +219,7 @@ namespace DrateVio.Virtual.BLL
 					}
 				}
 
-				case Types.Enums.TipoDocumento.NotaFiscalSaida: {
+				case Types.Enums.TipoDocumento.NotaFiscalDeSaida: {
 					var objNFS = new NotaFiscalSaida(pConexao);
 					objNFS.AddColumnsPK();
 					objNFS.AddColumn(Types.Enums.Columns.NotaFiscalSaida.UsuarioEmissor);
@@ -237,7 +238,7 @@ namespace DrateVio.Virtual.BLL
 						return new DocumentoEletronicoGenerico
 						{
 							HasRow = true,
-							TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalSaida,
+							TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalDeSaida,
 							Grupo = obj.Grupo,
 							Empresa = obj.Empresa,
 							Filial = obj.Filial,
@@ -255,7 +256,7 @@ namespace DrateVio.Virtual.BLL
 					}
 				}
 					
-				case Types.Enums.TipoDocumento.ManifestoEletronico: {
+				case Types.Enums.TipoDocumento.MDFe: {
 					var mdfe = new ManifestoEletronico(pConexao);
 					mdfe.AddColumnsPK();
 					mdfe.AddColumn(Types.Enums.Columns.ManifestoEletronico.UsuarioEmissor);
@@ -274,7 +275,7 @@ namespace DrateVio.Virtual.BLL
 						return new DocumentoEletronicoGenerico
 						{
 							HasRow = true,
-							TipoDocumento = Types.Enums.TipoDocumento.ManifestoEletronico,
+							TipoDocumento = Types.Enums.TipoDocumento.MDFe,
 							Grupo = obj.Grupo,
 							Empresa = obj.Empresa,
 							Filial = obj.Filial,
@@ -306,7 +307,7 @@ namespace DrateVio.Virtual.BLL
 		{
 			var result = new DocumentoEletronicoGenerico
 			{
-				TipoDocumento = Types.Enums.TipoDocumento.Conhecimento,
+				TipoDocumento = Types.Enums.TipoDocumento.CTe,
 				Grupo = pGrupo,
 				Empresa = pEmpresa,
 				Filial = pFilial,
@@ -321,7 +322,7 @@ namespace DrateVio.Virtual.BLL
 			// fall through to NotImplementedException.
 			switch (EnumHelper.EnumValueOf<Types.Enums.TipoDocumento>(pTipoDocumento))
 			{
-				case Types.Enums.TipoDocumento.Conhecimento: {
+				case Types.Enums.TipoDocumento.CTe: {
 					var objCte = new Conhecimento(pConexao);
 					objCte.AddColumn(Types.Enums.Columns.Conhecimento.UsuarioEmissor);
 					objCte.AddColumn(Types.Enums.Columns.Conhecimento.UfEmissorCTe);
@@ -338,7 +339,7 @@ namespace DrateVio.Virtual.BLL
 						result.HasRow = true;
 						// The type is set again here because the pre-filled value is always CTe,
 						// whatever type was asked for.
-						result.TipoDocumento = Types.Enums.TipoDocumento.Conhecimento;
+						result.TipoDocumento = Types.Enums.TipoDocumento.CTe;
 						result.DtEmissao = obj.DtEmissao.GetValueOrDefault();
 						result.AmbienteEmissao = obj.AmbienteEmissaoCTe.Value;
 						result.ChaveAcesso = obj.ChaveAcessoCTe;
@@ -349,7 +350,7 @@ namespace DrateVio.Virtual.BLL
 					}
 				}
 
-				case Types.Enums.TipoDocumento.NotaFiscalSaida: {
+				case Types.Enums.TipoDocumento.NotaFiscalDeSaida: {
 					var objNfs = new NotaFiscalSaida(pConexao);
 					objNfs.AddColumn(Types.Enums.Columns.NotaFiscalSaida.UsuarioEmissor);
 					objNfs.AddColumn(Types.Enums.Columns.NotaFiscalSaida.UfEmissorNFe);
@@ -362,7 +363,7 @@ namespace DrateVio.Virtual.BLL
 							return result;
 
 						result.HasRow = true;
-						result.TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalSaida;
+						result.TipoDocumento = Types.Enums.TipoDocumento.NotaFiscalDeSaida;
 						result.DtEmissao = obj.DtEmissao.GetValueOrDefault();
 						result.AmbienteEmissao = obj.AmbienteEmissaoNFe.Value;
 						result.ChaveAcesso = obj.ChaveAcessoNFe;
@@ -373,7 +374,7 @@ namespace DrateVio.Virtual.BLL
 					}
 				}
 
-				case Types.Enums.TipoDocumento.ManifestoEletronico: {
+				case Types.Enums.TipoDocumento.MDFe: {
 					var objMdfe = new ManifestoEletronico(pConexao);
 					objMdfe.AddColumnsPK();
 					objMdfe.AddColumn(Types.Enums.Columns.ManifestoEletronico.UsuarioEmissor);
@@ -387,7 +388,7 @@ namespace DrateVio.Virtual.BLL
 							return result;
 
 						result.HasRow = true;
-						result.TipoDocumento = Types.Enums.TipoDocumento.ManifestoEletronico;
+						result.TipoDocumento = Types.Enums.TipoDocumento.MDFe;
 						result.DtEmissao = obj.DtEmissao.GetValueOrDefault();
 						result.AmbienteEmissao = obj.AmbienteEmissaoMDFe.Value;
 						result.ChaveAcesso = obj.ChaveAcessoMDFe;

@@ -11,6 +11,7 @@ using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.Enums.Columns;
 using DALEnterprise = DrateVio.Virtual.DAL.Estado_ParametroDocumentoEletronico;
 using TPLEnterprise = DrateVio.Virtual.Types.Estado_ParametroDocumentoEletronico;
+using SITEnterprise = DrateVio.Virtual.Types.Enums.Situacao;
 
 #endregion
 

@@ -9,6 +9,7 @@ using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.BLL;
 using System.Linq;
+using Util;
 using System.Data;
 
 

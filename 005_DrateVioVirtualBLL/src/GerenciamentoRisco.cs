@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.AvaRisk;
-using Enums = DrateVio.Virtual.Types.Enums;
 
 namespace DrateVio.Virtual.BLL
 {
@@ -270,7 +269,7 @@ namespace DrateVio.Virtual.BLL
 		///  </summary>
 		///  <param name="pSequencia"> Sequencia</param>
 		///  <returns> List(of GerenciamentoRiscoSelectProdutosRetorno)</returns>
-		public List<Types.SolriRa.GerenciamentoRiscoSelectProdutosRetorno> SelectGerenciamentoRiscoProdutos(Int64 pSequencia, Int32 pTipodocumento = 0, Int32 pGrupo = 0, Int32 pEmpresa = 0, Int32 pFilial = 0, Int32 pUnidade = 0, Int32 pDiferenciadornumero = 0, Int32 pSerie = 0, Int32 pNumero = 0)
+		public List<Types.AvaRisk.GerenciamentoRiscoSelectProdutosRetorno> SelectGerenciamentoRiscoProdutos(Int64 pSequencia, Int32 pTipodocumento = 0, Int32 pGrupo = 0, Int32 pEmpresa = 0, Int32 pFilial = 0, Int32 pUnidade = 0, Int32 pDiferenciadornumero = 0, Int32 pSerie = 0, Int32 pNumero = 0)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{
@@ -283,7 +282,7 @@ namespace DrateVio.Virtual.BLL
 		/// delivery area code, client and invoice grouping are passed through. A null area code or
 		/// client is forwarded as is.
 		/// </summary>
-		public List<Types.SolriRa.GerenciamentoRiscoSelectProdutosRetorno> SelectGerenciamentoRiscoProdutos(Int64 pSequencia, Int32? pCodigoIBGEEntrega, string pCNPJCPFCodigoCliente, Boolean pAgruparNotaFiscal = false)
+		public List<Types.AvaRisk.GerenciamentoRiscoSelectProdutosRetorno> SelectGerenciamentoRiscoProdutos(Int64 pSequencia, Int32? pCodigoIBGEEntrega, string pCNPJCPFCodigoCliente, Boolean pAgruparNotaFiscal = false)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{
@@ -300,7 +299,7 @@ namespace DrateVio.Virtual.BLL
 		///  </summary>
 		///  <param name="pSequencia"> Sequencia</param>
 		///  <returns> List(of GerenciamentoRiscoSelectNotasFiscaisRetorno)</returns>
-		public List<Types.SolriRa.GerenciamentoRiscoSelectNotasFiscaisRetorno> SelectGerenciamentoRiscoNotasFiscais(Int64 pSequencia, Int32 pTipodocumento = 0, Int32 pGrupo = 0, Int32 pEmpresa = 0, Int32 pFilial = 0, Int32 pUnidade = 0, Int32 pDiferenciadornumero = 0, Int32 pSerie = 0, Int32 pNumero = 0)
+		public List<Types.AvaRisk.GerenciamentoRiscoSelectNotasFiscaisRetorno> SelectGerenciamentoRiscoNotasFiscais(Int64 pSequencia, Int32 pTipodocumento = 0, Int32 pGrupo = 0, Int32 pEmpresa = 0, Int32 pFilial = 0, Int32 pUnidade = 0, Int32 pDiferenciadornumero = 0, Int32 pSerie = 0, Int32 pNumero = 0)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{
@@ -320,7 +319,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pIdGerenciadoraRisco">Id da Gerenciadora de Risco</param>
 		/// <param name="pMotorista">CPF do Motorista sem pontos e traços</param>
 		/// <returns>GerenciamentoRiscoSelectMotoristaRetorno</returns>
-		public Types.SolriRa.GerenciamentoRiscoSelectMotoristaRetorno SelectGerenciamentoRiscoMotorista(Int32 pGrupo, Int32 pEmpresa, Int32 pIdGerenciadoraRisco, string pMotorista)
+		public Types.AvaRisk.GerenciamentoRiscoSelectMotoristaRetorno SelectGerenciamentoRiscoMotorista(Int32 pGrupo, Int32 pEmpresa, Int32 pIdGerenciadoraRisco, string pMotorista)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{
@@ -360,7 +359,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pIdGerenciadoraRisco">Id da Gerenciadora de Risco</param>
 		/// <param name="pMotorista">CPF do Motorista sem pontos e traços</param>
 		/// <returns>List(of GerenciamentoRiscoSelectMotoristaReferenciasRetorno)</returns>
-		public List<Types.SolriRa.GerenciamentoRiscoSelectMotoristaReferenciasRetorno> SelectGerenciamentoRiscoMotoristaReferencias(Int32 pGrupo, Int32 pEmpresa, Int32 pIdGerenciadoraRisco, string pMotorista)
+		public List<Types.AvaRisk.GerenciamentoRiscoSelectMotoristaReferenciasRetorno> SelectGerenciamentoRiscoMotoristaReferencias(Int32 pGrupo, Int32 pEmpresa, Int32 pIdGerenciadoraRisco, string pMotorista)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{
@@ -380,7 +379,7 @@ namespace DrateVio.Virtual.BLL
 		/// <param name="pIdGerenciadoraRisco">Id da Gerenciadora de Risco</param>
 		/// <param name="pVeiculo">Placa</param>
 		/// <returns>GerenciamentoRiscoSelectVeiculoRetorno</returns>
-		public Types.SolriRa.GerenciamentoRiscoSelectVeiculoRetorno SelectGerenciamentoRiscoVeiculo(Int32 pGrupo, Int32 pEmpresa, Int32 pIdGerenciadoraRisco, string pVeiculo)
+		public Types.AvaRisk.GerenciamentoRiscoSelectVeiculoRetorno SelectGerenciamentoRiscoVeiculo(Int32 pGrupo, Int32 pEmpresa, Int32 pIdGerenciadoraRisco, string pVeiculo)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{
@@ -402,7 +401,7 @@ namespace DrateVio.Virtual.BLL
 		///  <param name="pUtilizarRotograma">Utilizar Rotograma</param>
 		///  <param name="pSequenciaGR">Sequência do GR</param>
 		///  <returns> GerenciamentoRiscoSelectTrajetoRetorno</returns>
-		public Types.SolriRa.GerenciamentoRiscoSelectTrajetoRetorno SelectGerenciamentoRiscoTrajeto(Int32 pGrupo, Int32 pEmpresa, Int32 pIdGerenciadoraRisco, Int32 pTrajeto, Int32 pUtilizarRotograma, Int64? pSequenciaGR)
+		public Types.AvaRisk.GerenciamentoRiscoSelectTrajetoRetorno SelectGerenciamentoRiscoTrajeto(Int32 pGrupo, Int32 pEmpresa, Int32 pIdGerenciadoraRisco, Int32 pTrajeto, Int32 pUtilizarRotograma, Int64? pSequenciaGR)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{
@@ -418,7 +417,7 @@ namespace DrateVio.Virtual.BLL
 		///  </summary>
 		///  <param name="pSequencia"> Sequencia</param>
 		///  <returns> List(of GerenciamentoRiscoSelectPontosApisulRetorno)</returns>
-		public List<Types.SolriRa.GerenciamentoRiscoSelectPontosApisulRetorno> SelectGerenciamentoRiscoPontosApisul(Int64 pSequencia)
+		public List<Types.AvaRisk.GerenciamentoRiscoSelectPontosApisulRetorno> SelectGerenciamentoRiscoPontosApisul(Int64 pSequencia)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{
@@ -440,7 +439,7 @@ namespace DrateVio.Virtual.BLL
 		///  <param name="pSequencia">Sequência do Gerenciamento de Risco</param>
 		///  <param name="pjConteudo">Dados Adicionais</param>
 		///  <returns> GerenciamentoRiscoProcessarDadosAdicionais</returns>
-		public Types.SolriRa.GerenciamentoRiscoProcessarDadosAdicionais ProcessarDadosAdicionaisGerenciamentoRisco(Int32 pUsuario, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, Int32 pUnidade, Int64? pSequencia, string pjConteudo)
+		public Types.AvaRisk.GerenciamentoRiscoProcessarDadosAdicionais ProcessarDadosAdicionaisGerenciamentoRisco(Int32 pUsuario, Int32 pGrupo, Int32 pEmpresa, Int32 pFilial, Int32 pUnidade, Int64? pSequencia, string pjConteudo)
 		{
 			using (DAL.GerenciamentoRisco idal = DALFactory(Conexao))
 			{

@@ -208,7 +208,7 @@ namespace DrateVio.Virtual.BLL {
             using (DAL.Funcoes dalFuncoes = new DAL.Funcoes(Conexao)) {
                 // The null argument sits in the position between the issuer code and the user
                 // code. Keep the argument order if that signature changes.
-                return dalFuncoes.Cancelar_Documentos(Types.Enums.TipoDocumento.NotaFiscalSaida, nfCancelar.Grupo, nfCancelar.Empresa, nfCancelar.Filial, nfCancelar.Unidade, nfCancelar.DiferenciadorNumero, nfCancelar.Serie, nfCancelar.Numero, nfCancelar.CnpjCpfCodigoEmissor, null, pCodigoUsuario, pMotivoCancelamento);
+                return dalFuncoes.Cancelar_Documentos(Types.Enums.TipoDocumento.NFe, nfCancelar.Grupo, nfCancelar.Empresa, nfCancelar.Filial, nfCancelar.Unidade, nfCancelar.DiferenciadorNumero, nfCancelar.Serie, nfCancelar.Numero, nfCancelar.CnpjCpfCodigoEmissor, null, pCodigoUsuario, pMotivoCancelamento);
             }
         }
 
@@ -229,7 +229,7 @@ namespace DrateVio.Virtual.BLL {
         /// </summary>
         public List<DrateVio.Virtual.Types.RetornoExportarXml> ExportarXmlEmissao(List<string> pListaChaveAcesso) {
             using (BLL.DocumentoEletronicoLote bllDocumentoEletronicoLote = new BLL.DocumentoEletronicoLote(Conexao)) {
-                return bllDocumentoEletronicoLote.ExportXml(Types.Enums.TipoDocumento.NotaFiscalSaida, pListaChaveAcesso, 1);
+                return bllDocumentoEletronicoLote.ExportXml(Types.Enums.TipoDocumento.NFe, pListaChaveAcesso, 1);
             }
         }
 
@@ -239,7 +239,7 @@ namespace DrateVio.Virtual.BLL {
 
         public List<DrateVio.Virtual.Types.RetornoExportarXml> ExportarXmlCancelamento(List<string> pListaChaveAcesso) {
             using (BLL.DocumentoEletronicoLote bllDocumentoEletronicoLote = new BLL.DocumentoEletronicoLote(Conexao)) {
-                return bllDocumentoEletronicoLote.ExportXml(Types.Enums.TipoDocumento.NotaFiscalSaida, pListaChaveAcesso, 2);
+                return bllDocumentoEletronicoLote.ExportXml(Types.Enums.TipoDocumento.NFe, pListaChaveAcesso, 2);
             }
         }
 

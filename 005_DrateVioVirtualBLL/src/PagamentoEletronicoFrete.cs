@@ -157,7 +157,7 @@ namespace DrateVio.Virtual.BLL
         {
             // The text status that the card administrator uses for a cancelled trip is looked up
             // first, then written together with the reason.
-            string situacaoAdministradora = BLL.PEF.ContratoFrete.ObterSituacaoAdministradora(pConexao, pGrupo, pEmpresa, Types.PEF.Enums.SituacaoViagem.Cancelado, pAdministradora);
+            string situacaoAdministradora = BLL.PEF.ContratoFrete.ObterSituacaoAdministradora(pConexao, pGrupo, pEmpresa, Types.PEF.Enums.SituacaoViagem.CANCELADO, pAdministradora);
             new DAL.PagamentoEletronicoFrete(pConexao).Cancelar(pGrupo, pEmpresa, pSequenciaPEF, situacaoAdministradora, pMotivoCancelamento);
         }
         public static Types.PagamentoEletronicoFrete PegarPorParcela(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial, int pUnidade, long pSequencia)

@@ -31,15 +31,15 @@ namespace DrateVio.Virtual.DAL.Arquivo
         public Types.Arquivo.FilaImpressao_Documento Select(long pid) => 
             this.Select(pid, null);
 
-        public List<DrateVio.Virtual.Types.PelvivioImpressao.FncFilaImpressaoBuscaDocumentoPorServicoRetorno> SelectDocumentoImpressao(string pcNomeServico, long pIdFilaImpressao)
+        public List<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoBuscaDocumentoPorServicoRetorno> SelectDocumentoImpressao(string pcNomeServico, long pIdFilaImpressao)
         {
             ArgumentBuilder argumentBuilder = new ArgumentBuilder();
             argumentBuilder.Append("varchar", pcNomeServico);
             argumentBuilder.Append("bigint", pIdFilaImpressao);
-            return Generico.SelectByQueryString<List<DrateVio.Virtual.Types.PelvivioImpressao.FncFilaImpressaoBuscaDocumentoPorServicoRetorno>>(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_buscadocumentoporservico({argumentBuilder.ToString()})");
+            return this.Generico.SelectByQueryString<List<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoBuscaDocumentoPorServicoRetorno>>(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_buscadocumentoporservico({argumentBuilder.ToString()})");
         }
 
-        public DrateVio.Virtual.Types.PelvivioImpressao.FncFilaImpressaoMarcaDocumentoImpresso MarcaDocumentoComoImpresso(long pIdFilaImpressao, long pIdFilaImpressaoDocumento, int pSituacao, string pNomeComputador, string pNomeImpressora, string pVersaoServico)
+        public DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoMarcaDocumentoImpresso MarcaDocumentoComoImpresso(long pIdFilaImpressao, long pIdFilaImpressaoDocumento, int pSituacao, string pNomeComputador, string pNomeImpressora, string pVersaoServico)
         {
             ArgumentBuilder argumentBuilder = new ArgumentBuilder();
             argumentBuilder.Append("bigint", pIdFilaImpressao);
@@ -48,7 +48,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
             argumentBuilder.Append("varchar", pNomeComputador);
             argumentBuilder.Append("varchar", pNomeImpressora);
             argumentBuilder.Append("varchar", pVersaoServico);
-            return System.Linq.Enumerable.FirstOrDefault<DrateVio.Virtual.Types.PelvivioImpressao.FncFilaImpressaoMarcaDocumentoImpresso>(Generico.SelectByQueryString<List<DrateVio.Virtual.Types.PelvivioImpressao.FncFilaImpressaoMarcaDocumentoImpresso>>(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_marcadocumentoimpresso({argumentBuilder.ToString()})"));
+            return System.Linq.Enumerable.FirstOrDefault<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoMarcaDocumentoImpresso>(this.Generico.SelectByQueryString<List<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoMarcaDocumentoImpresso>>(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_marcadocumentoimpresso({argumentBuilder.ToString()})"));
         }
 
         public void GravaLogImpressao(long pIdFilaImpressao, long pIdFilaImpressaoDocumento, string pMensagem, string cNomeComputador)
@@ -59,7 +59,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
             argumentBuilder.Append("text", pMensagem);
             argumentBuilder.Append("text", cNomeComputador);
             argumentBuilder.Append("bool", true);
-            Generico.ExecuteByQueryString(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_gravalog({argumentBuilder.ToString()})");
+            this.Generico.ExecuteByQueryString(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_gravalog({argumentBuilder.ToString()})");
         }
     }
 }

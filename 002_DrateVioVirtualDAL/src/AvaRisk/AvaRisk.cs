@@ -5,7 +5,9 @@ namespace DrateVio.Virtual.DAL.AvaRisk
     using System.Text;
     using System.Collections.Generic;
     using System.Data.Common;
+    using System.ExtensionMethods;
     using DrateVio.Virtual.DAL;
+    using DrateVio.Virtual.DAL.Factory;
     using DrateVio.Virtual;
     using DrateVio.Virtual.Types;
     using DrateVio.Virtual.Types.AvaRisk;

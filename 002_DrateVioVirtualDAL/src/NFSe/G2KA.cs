@@ -6,7 +6,6 @@ using DrateVio.Virtual.Types.NFSe.Enums;
 using System.Data.Common;
 using System.Text;
 using DrateVio.Virtual.DAL.BancoDados;
-using Ambiente = DrateVio.Virtual.Types.Enums.Ambiente;
 
 namespace DrateVio.Virtual.DAL.NFSe
 {

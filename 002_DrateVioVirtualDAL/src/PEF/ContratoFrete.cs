@@ -191,7 +191,7 @@ namespace DrateVio.Virtual.DAL.PEF
                     doc.SerieSigla = BancoDados.Cast.ToString(dbReaderCompos["seriesigla"]);
                     doc.NumeroSequenciaDocumento = BancoDados.Cast.ToInt32(dbReaderCompos["numero"]);
                     doc.NumeroSequenciaDocumentoAlternativo = BancoDados.Cast.ToString(dbReaderCompos["numeroalternativo"]);
-                    doc.TipoDocumento = EnumHelper.EnumValueOf<Types.Enums.TipoDocumento>(BancoDados.Cast.ToInt32(dbReaderCompos["tipodocumento"]));
+                    doc.TipoDocumento = EnumHelper.EnumValueOf<TipoDocumento>(BancoDados.Cast.ToInt32(dbReaderCompos["tipodocumento"]));
                     doc.Peso = BancoDados.Cast.ToDecimal(dbReaderCompos["peso"]);
                     doc.Quantidade = BancoDados.Cast.ToDecimal((dbReaderCompos["quantidade"]));
                     doc.ValorMercadoria = BancoDados.Cast.ToDecimal(dbReaderCompos["valormercadoria"]);
@@ -292,7 +292,7 @@ namespace DrateVio.Virtual.DAL.PEF
                     // loaded once above, so the database is not queried per document.
                     if (pef.Administradora == Types.PEF.Enums.Adiministradora.Repom || pef.Administradora == Types.PEF.Enums.Adiministradora.Repom_Graneleiro)
                     {
-                        if (doc.TipoDocumento != Types.Enums.TipoDocumento.ConhecimentoAvulso)
+                        if (doc.TipoDocumento != TipoDocumento.ConhecimentoAvulso)
                         {
                             // Matches on type, group, company, branch, unit, number differentiator
                             // and number.
@@ -378,7 +378,7 @@ namespace DrateVio.Virtual.DAL.PEF
                 var dbReader = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, SQL);
                 while (dbReader.Read())
                 {
-                    Types.PEF.Parcela parc = new Types.PEF.Parcela(pef);
+                    Parcela parc = new Parcela(pef);
                     // Each instalment gets a back-reference to its PEF.
                     parc.Grupo = BancoDados.Cast.ToInt32(dbReader["grupo"]);
                     parc.Empresa = BancoDados.Cast.ToInt32(dbReader["empresa"]);
@@ -405,9 +405,9 @@ namespace DrateVio.Virtual.DAL.PEF
                     informacoesPagto.ParcelaPai = parc;
                     informacoesPagto.TipoParcela = EnumHelper.EnumValueOf<Types.PEF.Enums.TipoParcela>(BancoDados.Cast.ToInt32(dbReader["tipoparcela"]));
                     informacoesPagto.FormaPagamento = EnumHelper.EnumValueOf<Types.PEF.Enums.FormaPagamento>(BancoDados.Cast.ToInt32(dbReader["formapagamento"]));
-                    // Bank data is read only for DepositoEmConta. Both card forms read only the card
+                    // Bank data is read only for ContaCorrente. Both card forms read only the card
                     // number. Any other payment form leaves these fields at their defaults.
-                    if (informacoesPagto.FormaPagamento == Types.PEF.Enums.FormaPagamento.DepositoEmConta)
+                    if (informacoesPagto.FormaPagamento == Types.PEF.Enums.FormaPagamento.ContaCorrente)
                     {
                         informacoesPagto.Banco = BancoDados.Cast.ToInt32(dbReader["banco"]);
                         informacoesPagto.Agencia = BancoDados.Cast.ToString(dbReader["agencia"]);

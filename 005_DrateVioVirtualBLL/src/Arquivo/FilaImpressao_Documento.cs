@@ -3,6 +3,7 @@ using System.Net.NetworkInformation;
 using System.Text;
 using System.Collections.Generic;
 using DrateVio.Virtual.Types.Enums.Columns;
+using DrateVio.Virtual.BLL.Util;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 

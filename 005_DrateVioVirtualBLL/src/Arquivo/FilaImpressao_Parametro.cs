@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 using DrateVio.Virtual.Types.Enums.Columns;
+using DrateVio.Virtual.BLL.Util;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 

@@ -171,7 +171,7 @@ namespace DrateVio.Virtual.BLL.AvaEdi
             // Encoding.Default is the machine's ANSI code page, so accented bytes decode only if
             // the file was written in that page.
             StreamReader reader = new StreamReader(arquivo.FullName, System.Text.Encoding.Default);
-            DrateVio.Virtual.Types.Ediascii registro = new DrateVio.Virtual.Types.Ediascii()
+            DrateVio.Virtual.Types.Ediascii registro = new Ediascii()
             {
                 Grupo = grupo,
                 Empresa = empresa,

@@ -1,13 +1,17 @@
 using System;
 using System.Linq;
 using System.Data;
+using DrateVio.Virtual.Cadastro;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.OpenAccess;
-using Columns = DrateVio.Virtual.Types.Enums.Columns;
+using DrateVio.Virtual.Types.Enums.Columns;
+using DrateVio.Virtual.Types.IntegracaoSAT;
 using DrateVio.Virtual.Types.IntegracaoValePedagio;
 using DrateVio.Virtual.Types.PEF;
+using Util.Conversion;
 using DrateVio.Virtual.Types.PEF.Enums;
 using DrateVio.Virtual.Types.Enums;
+using Util.Dominio;
 
 
 namespace DrateVio.Virtual.BLL.IntegracaoValePedagio
@@ -73,7 +77,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio
                 // fails here rather than falling through to a lookup with an undefined provider.
                 this.Administradora = valePedagio.AdministradoraPEF.Value.EnumValueOf<Adiministradora>();
                 this.CnpjAdministradora = valePedagio.CnpjCpfCodigoAdministradora;
-                this.AmbienteEmissao = valePedagio.AmbienteEmissao.EnumValueOf<Types.Enums.Ambiente>();
+                this.AmbienteEmissao = valePedagio.AmbienteEmissao.EnumValueOf<Ambiente>();
 
             }
 
@@ -116,11 +120,11 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio
             // These fields are set only for PAMCARY. Convert.ToBoolean treats a missing app
             // setting (null) as false, but any text other than "True" or "False" throws
             // FormatException.
-            if (this.Administradora == Adiministradora.GPSPamcary)
+            if (this.Administradora == Adiministradora.PAMCARY)
             {
                 this.SetCustomField("UsarWSPamcaryAntigo", Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["UsarWSPamcaryAntigo"]));
                 // Any environment other than homologation takes the production URL.
-                if (this.AmbienteEmissao == Types.Enums.Ambiente.Homologacao)
+                if (this.AmbienteEmissao == Ambiente.AMBIENTE_HOMOLOGACAO)
                     this.SetCustomField("UrlWSPamcaryAntigo", System.Configuration.ConfigurationManager.AppSettings["UrlWSPamcaryAntigoHomologacao"]);
                 else
                     this.SetCustomField("UrlWSPamcaryAntigo", System.Configuration.ConfigurationManager.AppSettings["UrlWSPamcaryAntigoProducao"]);
@@ -134,7 +138,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio
 
         /// <summary>
         /// The provider tax id is looked up first in the provider parameters. If there is no row
-        /// there, it falls back to the link parameters of link 27 (PEF administrator), and if both are
+        /// there, it falls back to the link parameters with CONSIDERAR_VINCULOS, and if both are
         /// missing it throws.
         /// </summary>
         public ConfiguracaoIntegracao Carregar(int pGrupo, int pEmpresa, int pFilial, int pUnidade, int pAdministradora)
@@ -152,7 +156,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio
             else
             {
                 DAL.Cadastro_Vinculo_Parametro cadVinculoParametro = new DAL.Cadastro_Vinculo_Parametro(conexao);
-                Types.Cadastro_Vinculo_Parametro cadVinculoParametroLista = cadVinculoParametro.Select(pGrupo, pEmpresa, (int)pAdministradora, 27);
+                Types.Cadastro_Vinculo_Parametro cadVinculoParametroLista = cadVinculoParametro.Select(pGrupo, pEmpresa, (int)pAdministradora, (int)Parametros.CONSIDERAR_VINCULOS);
                 // The tax id is assigned before the HasRow check, so the error message can only
                 // show whatever an empty row holds.
                 this.CnpjAdministradora = cadVinculoParametroLista.CnpjCpfCodigo;
@@ -189,7 +193,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio
                 this.TipoFavorecidoValePedagio = configuracaoAdm.TipoFavorecidoValePedagio;
                 // In this overload the issuing environment comes from the configuration row, so
                 // the PAMCARY URL choice below depends on that column.
-                this.AmbienteEmissao = configuracaoAdm.AmbienteEmissaoValePedagio.EnumValueOf<Types.Enums.Ambiente>();
+                this.AmbienteEmissao = configuracaoAdm.AmbienteEmissaoValePedagio.EnumValueOf<Ambiente>();
             }
 
             //caso esteja configurado para usar proxy, carrega as configurações
@@ -198,10 +202,10 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio
 
             #region customfields
 
-            if (this.Administradora == Adiministradora.GPSPamcary)
+            if (this.Administradora == Adiministradora.PAMCARY)
             {
                 this.SetCustomField("UsarWSPamcaryAntigo", Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["UsarWSPamcaryAntigo"]));
-                if (this.AmbienteEmissao == Types.Enums.Ambiente.Homologacao)
+                if (this.AmbienteEmissao == Ambiente.AMBIENTE_HOMOLOGACAO)
                     this.SetCustomField("UrlWSPamcaryAntigo", System.Configuration.ConfigurationManager.AppSettings["UrlWSPamcaryAntigoHomologacao"]);
                 else
                     this.SetCustomField("UrlWSPamcaryAntigo", System.Configuration.ConfigurationManager.AppSettings["UrlWSPamcaryAntigoProducao"]);

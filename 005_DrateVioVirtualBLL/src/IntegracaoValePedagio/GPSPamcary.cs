@@ -5,6 +5,10 @@ using System.Web;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
+using DrateVio.Virtual.Types.Cte.LayoutE;
+using DrateVio.Virtual.Types.Cte.Util;
+using DrateVio.Virtual.Types.UtilCte;
+using DrateVio.Virtual.Util.WebService;
 
 namespace DrateVio.Virtual.BLL.IntegracaoValePedagio
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using DrateVio.Virtual.Exceptions;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using System.Data;

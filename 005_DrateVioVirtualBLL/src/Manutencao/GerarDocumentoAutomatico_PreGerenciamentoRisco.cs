@@ -1,6 +1,6 @@
 using DrateVio.Virtual.DAL.Manutencao;
 using DrateVio.Virtual.DAL;
-using DrateVio.Virtual.Types.SolriRa;
+using DrateVio.Virtual.Types.AvaRisk;
 using DrateVio.Virtual.Types.Manutencao.Enums.Columns;
 using System.Collections.Generic;
 using System.Text;

@@ -130,7 +130,7 @@ namespace DrateVio.Virtual.BLL.NFSe
             Virtual.DAL.Filial dal = new Virtual.DAL.Filial(pConexao);
             // Reads the public G2KA mapping for the branch. The data layer is disposed by hand, so
             // an exception inside PegaValorPARA skips the Dispose call.
-            Dictionary<string, object> data = dal.PegaValorPARA(Virtual.Types.Enums.PrivadoPublico.Publico, Virtual.Types.Enums.TipoIntegracaoDePara.G2KA, filial);
+            Dictionary<string, object> data = dal.PegaValorPARA(Virtual.Types.Enums.PrivadoPublico.Publico, Virtual.Types.Enums.TipoIntegracaoDePara.NFSe_G2KA, filial);
             dal.Dispose();
 
             // verifica se o código do emitente foi informado na tabela De/Para

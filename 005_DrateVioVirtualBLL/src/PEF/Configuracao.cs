@@ -7,6 +7,7 @@ using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.PEF.Enums;
 using DrateVio.Virtual.Types.IxlaNor;
 using DrateVio.Virtual.BLL.IxlaNor;
+using Util;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
@@ -62,7 +63,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 dalPef.AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.AdministradoraPEF)
                 .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.AmbienteIntegracao)
                 .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.IxlaNor)
-                .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.CnpjCpfCodigoAdministradoraPEF)
+                .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.CNPJCPFCodigoAdministrador)
                 .AddColumn(Types.Enums.Columns.PagamentoEletronicoFrete.Integracao);
 
                 DrateVio.Virtual.Types.PagamentoEletronicoFrete pef = dalPef.Select(pGrupo, pEmpresa, pSequenciaPEF);
@@ -82,7 +83,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 // Ambiente.Null and is resolved from the link parameters further down.
                 if (pef.AmbienteIntegracao.HasValue)
                 {
-                    this.AmbienteEmissao = EnumHelper.EnumValueOf<Types.Enums.Ambiente>((Int32)pef.AmbienteIntegracao);
+                    this.AmbienteEmissao = EnumHelper.EnumValueOf<Ambiente>((Int32)pef.AmbienteIntegracao);
                 }
 
                 // Only integration codes 1 and 2 are mapped. Any other value leaves TipoIntegracao
@@ -102,7 +103,7 @@ namespace DrateVio.Virtual.BLL.PEF
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.Versao)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.TipoFavorecidoAdiantamento)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.TipoFavorecidoSaldo)
-                  .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.ativarResolucao58672019);
+                  .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.AtivarResolucao58672019);
 
                 // This lookup is keyed by the administrator read from the PEF, so it has to come
                 // after the PEF read.
@@ -119,9 +120,9 @@ namespace DrateVio.Virtual.BLL.PEF
                 SerialCertificadoDigital = configAdmPef.NumeroSerialCertificadoDigital;
                 Versao = configAdmPef.Versao;
 
-                // EFrete cannot run without a version, so a blank version aborts the load.
+                // ECARGONET cannot run without a version, so a blank version aborts the load.
                 // Other administrators accept a blank version.
-                if (string.IsNullOrEmpty(Versao) && Administradora == Adiministradora.EFrete)
+                if (string.IsNullOrEmpty(Versao) && Administradora == Adiministradora.ECARGONET)
                 {
                     throw new Exception("Versão da integração com E-Frete não informada nas configurações, informar 1, 2 ou 3.");
                 }
@@ -155,7 +156,7 @@ namespace DrateVio.Virtual.BLL.PEF
             // The proxy is loaded for every administrator, after the environment is known.
             Proxy = new Empresa_Configuracao(conexao).CarregarConfiguracoesProxy(pGrupo, pEmpresa);
 
-            if (Administradora == Types.PEF.Enums.Adiministradora.GPSPamcary)
+            if (Administradora == Types.PEF.Enums.Adiministradora.PAMCARY)
             {
                 // A missing app setting converts to false. Text that is not a boolean makes
                 // Convert.ToBoolean throw.
@@ -163,7 +164,7 @@ namespace DrateVio.Virtual.BLL.PEF
 
                 // Only the homologation environment picks the homologation URL; every other
                 // environment gets the production URL.
-                if (AmbienteEmissao == Types.Enums.Ambiente.Homologacao)
+                if (AmbienteEmissao == Ambiente.Homologacao)
                 {
                     this.SetCustomField("UrlWSPamcaryAntigo", System.Configuration.ConfigurationManager.AppSettings["UrlWSPamcaryAntigoHomologacao"]);
                 }
@@ -223,7 +224,7 @@ namespace DrateVio.Virtual.BLL.PEF
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.Versao)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.TipoFavorecidoAdiantamento)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.TipoFavorecidoSaldo)
-                  .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.ativarResolucao58672019)
+                  .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.AtivarResolucao58672019)
                   .AddColumn(DrateVio.Virtual.Types.Enums.Columns.AdministradoraPEF_Configuracao.AmbienteEmissaoPef);
 
                 // Unlike the PEF overload, this query also reads AmbienteEmissaoPef, because no
@@ -241,7 +242,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 SerialCertificadoDigital = configAdmPef.NumeroSerialCertificadoDigital;
                 Versao = configAdmPef.Versao;
 
-                if (string.IsNullOrEmpty(Versao) && Administradora == Adiministradora.EFrete)
+                if (string.IsNullOrEmpty(Versao) && Administradora == Adiministradora.ECARGONET)
                 {
                     throw new Exception("Versão da integração com E-Frete não informada nas configurações, informar 1 ou 2.");
                 }
@@ -258,11 +259,11 @@ namespace DrateVio.Virtual.BLL.PEF
             // The proxy and PAMCARY settings follow the same rules as in the PEF overload.
             Proxy = new Empresa_Configuracao(conexao).CarregarConfiguracoesProxy(pGrupo, pEmpresa);
 
-            if (Administradora == Types.PEF.Enums.Adiministradora.GPSPamcary)
+            if (Administradora == Types.PEF.Enums.Adiministradora.PAMCARY)
             {
                 this.SetCustomField("UsarWSPamcaryAntigo", Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["UsarWSPamcaryAntigo"]));
 
-                if (AmbienteEmissao == Types.Enums.Ambiente.Homologacao)
+                if (AmbienteEmissao == Ambiente.Homologacao)
                 {
                     this.SetCustomField("UrlWSPamcaryAntigo", System.Configuration.ConfigurationManager.AppSettings["UrlWSPamcaryAntigoHomologacao"]);
                 }

@@ -4,10 +4,17 @@ using System.Text;
 using System.Xml.Serialization;
 using DrateVio.Virtual.DAL;
 using DrateVio.Virtual.DAL.PEF;
+using DrateVio.Virtual.DAL.PMC;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
+using DrateVio.Virtual.Types.AQV;
+using DrateVio.Virtual.Types.OPE;
 using DrateVio.Virtual.Types.PEF;
+using DrateVio.Virtual.Types.PEF.CadastroMotorista;
+using DrateVio.Virtual.Types.PEF.CadastroTransportador;
 using DrateVio.Virtual.Types.PEF.Exceptions;
+using DrateVio.Virtual.Types.PMC;
+using DrateVio.Virtual.Types.CadastroUnificado;
 using Enums = DrateVio.Virtual.Types.PEF.Enums;
 
 namespace DrateVio.Virtual.BLL.PEF

@@ -4,6 +4,8 @@ using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums.Columns;
 using System.Linq;
+using Util.Conversion;
+using DrateVio.Virtual.Types.IntegracaoSAT;
 using DrateVio.Virtual.Types.IntegracaoValePedagio;
 using DrateVio.Virtual.Types.IntegracaoValePedagio.PagBem;
 

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using DrateVio.Virtual.Types.Enums.Columns;
+using Util.Conversion;
+using DrateVio.Virtual.Types.IntegracaoSAT;
 using DrateVio.Virtual.Types.IntegracaoValePedagio;
 using DrateVio.Virtual.Types.IntegracaoValePedagio.PagBem;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DrateVio.Virtual.BLL.PEF.GPSPamcary;
+using DrateVio.Virtual.BLL.PEF.GPSPamcary.Offline.GerarRegistros;
 using DrateVio.Virtual.Types.Enums;
 using DrateVio.Virtual.Types.PEF;
 using DrateVio.Virtual.Types;
@@ -12,6 +13,7 @@ using DrateVio.Virtual.Types.PEF.GPSPamcary.Enums;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.PEF.Enums;
 using Parcela = DrateVio.Virtual.BLL.PEF.Parcela;
+using DrateVio.Virtual.Types.PEF.PNL;
 
 namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
 {

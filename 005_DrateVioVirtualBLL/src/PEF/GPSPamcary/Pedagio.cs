@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types.PEF.GPSPamcary;
+using DrateVio.Virtual.Types.Campos;
 using DrateVio.Virtual.Types.PEF.GPSPamcary.Base;
 using DrateVio.Virtual.Types.PEF.GPSPamcary.Enums;
 using System.Text.RegularExpressions;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.ExtensionMethods;
 using System.Linq;
 using System.Web;
 using DrateVio.Virtual.DAL;

@@ -639,9 +639,9 @@ namespace DrateVio.Virtual.BLL.PEF.PagBem
         {
             List<Adiantamento> retorno = null;
 
-            // Only parcels with TipoCalculo SaldoFrete become entries here, each as a fixed value with
+            // Only parcels with TipoCalculo Saldo become entries here, each as a fixed value with
             // no date.
-            foreach(var parcela in pPef.Parcelas.Where(x => x.TipoCalculo == Types.Enums.TipoCalculo.SaldoFrete))
+            foreach(var parcela in pPef.Parcelas.Where(x => x.TipoCalculo == Types.Enums.TipoCalculo.Saldo))
             {
                 if (retorno == null)
                     retorno = new List<Adiantamento>();
@@ -786,13 +786,13 @@ namespace DrateVio.Virtual.BLL.PEF.PagBem
                     retorno = new List<documentosViagem>();
 
                 var buff = new documentosViagem();
-                // Conhecimento maps to "CTe" and NotaFiscalServico to "NFS"; any other document type is sent as "OC".
+                // Ctrc maps to "CTe" and Nfse to "NFS"; any other document type is sent as "OC".
                 switch (doc.TipoDocumento)
                 {
-                    case Types.Enums.TipoDocumento.Conhecimento:
+                    case Types.Enums.TipoDocumento.Ctrc:
                         buff.tipoDocumentoViagem = "CTe";
                         break;
-                    case Types.Enums.TipoDocumento.NotaFiscalServico:
+                    case Types.Enums.TipoDocumento.Nfse:
                         buff.tipoDocumentoViagem = "NFS";
                         break;
                     default:
