@@ -80,14 +80,16 @@ namespace MileTec.Tests
             if (Directory.Exists(caixa))
                 Directory.Delete(caixa, true);
             Directory.CreateDirectory(caixa);
-            Filial(Database, 5, 3, "ews@drt.test", Senha, 1, new Uri(caixa).AbsoluteUri);
-            string a = Chave();
+            Filial(Database, 5, 3, "ews@drt.test", Senha, 2, new Uri(caixa).AbsoluteUri);
+            string a = Chave(), b = Chave();
             Mensagem("NFe", Anexo(a + "-nfe.xml", "application/xml", Nfe(a))).WriteTo(Path.Combine(caixa, "1.eml"));
+            Mensagem("NFe", Anexo(b + "-nfe.xml", "application/xml", Nfe(b))).WriteTo(Path.Combine(caixa, "2.eml"));
 
             Verificacao(5).BaixarMensagens();
 
-            Assert.Equal(1, Importados(5));
-            Assert.True(File.Exists(Path.Combine(caixa, "read", "1.eml")));
+            Assert.Equal(new[] { a, b }, Consultar("SELECT chaveacesso FROM xmldocumentoeletronico WHERE filial = 5 ORDER BY 1"));
+            Assert.Equal(2, Importados(5));
+            Assert.Empty(Directory.GetFiles(caixa, "*.eml", SearchOption.AllDirectories));
         }
     }
 }

@@ -638,8 +638,8 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     FindItemsResults<Item> finditems;
                     ExchangeService service = GetConnectedExchangeClient();
                     // This is a new, unfiltered search over the whole inbox. The saved msgNum
-                    // values (which are 1-based counters from the read loop) are then used as
-                    // 0-based indexes into this new result.
+                    // values are 1-based counters from the read loop, so each one less 1 is the
+                    // 0-based index into this new result.
                     finditems = service.FindItems(WellKnownFolderName.Inbox, new ItemView(pNumberOfMessages));
 
                     //Excluindo as mensagens (Parte do sistema que faz a conversão para xml)
@@ -648,7 +648,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     {
                         try
                         {
-                            finditems.Items[pMsgNum].Delete(DeleteMode.HardDelete);
+                            finditems.Items[pMsgNum - 1].Delete(DeleteMode.HardDelete);
                             pNumeroPorVez--;
                         }
                         catch (Exception ex)
