@@ -2,10 +2,12 @@ using System;
 using System.Collections;
 using System.Configuration.Install;
 using System.Data.Common;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading;
 using DrateVio.Virtual.OpenAccess;
 using Xunit;
 
@@ -32,6 +34,49 @@ namespace MileTec.Tests
 
             string log = string.Concat(Directory.GetFiles(Infra.EventLogDir, "*", SearchOption.AllDirectories).Select(File.ReadAllText));
             Assert.Contains("Erro ao iniciar serviço:\r\nA senha da conta de email não está preenchida.", log);
+        }
+
+        [Fact]
+        public void Parada_OServicoImportaEEncerraOProcesso()
+        {
+            Infra.CriarBanco("drt_miletec_parada");
+            Infra.CaixaPostal("pop9@drt.test");
+            Infra.Filial("drt_miletec_parada", 1, 1, "pop9@drt.test", Infra.Senha, 2);
+            string chave = Infra.Chave();
+            Infra.Entregar("pop9@drt.test", Infra.Mensagem("NFe", Infra.Anexo(chave + "-nfe.xml", "application/xml", Infra.Nfe(chave))));
+            string dir = Path.Combine(Path.GetTempPath(), "miletec-tests-parada");
+            Directory.CreateDirectory(dir);
+            foreach (string arquivo in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+                File.Copy(arquivo, Path.Combine(dir, Path.GetFileName(arquivo)), true);
+            File.WriteAllText(Path.Combine(dir, "MileTec.exe.config"), Regex.Replace(File.ReadAllText(Path.Combine(Infra.Repo, "001_DrateVio", "App.config")),
+                "connectionString=\"[^\"]*\"", "connectionString=\"" + Infra.ConnectionString("drt_miletec_parada") + "\""));
+            File.Delete(Path.Combine(dir, "MileTec.lock"));
+            ProcessStartInfo inicio = new ProcessStartInfo("mono-service", "-d:" + dir + " -l:" + Path.Combine(dir, "MileTec.lock") + " --no-daemon MileTec.exe")
+            {
+                UseShellExecute = false,
+                WorkingDirectory = dir
+            };
+            inicio.EnvironmentVariables["temp"] = dir;
+            inicio.EnvironmentVariables["MONO_IOMAP"] = "all";
+
+            using (Process servico = Process.Start(inicio))
+            {
+                try
+                {
+                    for (int i = 0; i < 60 && Infra.Contar("pop9@drt.test", "ALL") > 0; i++)
+                        Thread.Sleep(500);
+                    Assert.Equal(0, Infra.Contar("pop9@drt.test", "ALL"));
+
+                    Process.Start("kill", "-TERM " + servico.Id).WaitForExit();
+
+                    Assert.True(servico.WaitForExit(15000), "O processo do serviço não terminou depois de OnStop.");
+                }
+                finally
+                {
+                    if (!servico.HasExited)
+                        servico.Kill();
+                }
+            }
         }
 
         [Fact]

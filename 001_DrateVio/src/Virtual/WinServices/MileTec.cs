@@ -108,8 +108,9 @@ namespace DrateVio.Virtual.WinServices
                         }
 
                         Thread tr = new Thread(new VerificaEmailFiliais((AvaConnection)cnClone.Clone(), f.Grupo, f.Empresa, f.Filial, Convert.ToInt32(f.TempoRecebimentoAutomaticoXml)).IniciaServico);
-                        // Threads are foreground by default and are not tracked, and OnStop does
-                        // nothing with them.
+                        // Threads run in the background so they do not keep the process alive;
+                        // they are not tracked, and OnStop does nothing with them.
+                        tr.IsBackground = true;
                         tr.Start();
                     }
                 }
