@@ -80,6 +80,7 @@ namespace DrateVio.Virtual.DAL
                         ocorrenciapadraoentrega = 0;
                     }
                 }
+                sqlDataReaderOcorrencia.Close();
 
                 ocorrencias.codigo = Convert.ToInt32(sqlDataReader["codigo"]);
                 ocorrencias.descricao = Convert.ToString(sqlDataReader["descricao"]);
