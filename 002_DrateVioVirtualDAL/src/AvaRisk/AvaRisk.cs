@@ -1521,10 +1521,9 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                 // pMensagem must not be null, because Replace would throw.
                 string MensagemRetirarAspa = pMensagem.Replace("'", "\"");
 
-                // A successful send and a cancellation both stamp dtcancelamento with the local
-                // time of the origin branch, and they store the message as the cancel reason when
-                // it isn't empty.
-                if (pSituacaoEnvioGR == GR.SituacaoEnvioGR.EnviadaSucesso || pSituacaoEnvioGR == GR.SituacaoEnvioGR.Cancelada)
+                // A cancellation stamps dtcancelamento with the local time of the origin branch,
+                // and it stores the message as the cancel reason when it isn't empty.
+                if (pSituacaoEnvioGR == GR.SituacaoEnvioGR.Cancelada)
                 {
                     cmd.AppendLine("  , dtcancelamento = FNC_DEFINE_HORARIOLOCAL(gerenciamentorisco.grupodocumentoorigem, gerenciamentorisco.empresadocumentoorigem, gerenciamentorisco.filialdocumentoorigem, 1, null, 1, 1, 1)::TIMESTAMP ");
 
@@ -2060,6 +2059,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                         // Clear the order document so the first pedido of this point can't be
                         // merged into the last pedido of the previous point.
                         pontoDocumento = null;
+                        pontoCarga = null;
                         pontIdent = BancoDados.Cast.ToString(reader["Identificador"]);
                         // Remember the first row's document so the check at line 1905 doesn't add
                         // this same row's value a second time.
@@ -2147,13 +2147,12 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                     // 50 give a cargo value of 100 + 50 = 150.
                     if (pontIdent == BancoDados.Cast.ToString(reader["Identificador"]))
                     {
-                        if (nNumDocumento != BancoDados.Cast.ToNullableInt32(reader["numerodocumento"]))
+                        if (pontoCarga != null && nNumDocumento != BancoDados.Cast.ToNullableInt32(reader["numerodocumento"]))
                         {
                             nNumDocumento = BancoDados.Cast.ToNullableInt32(reader["numerodocumento"]);
-                            // This adds to the cargo object of the current point. It relies on the
-                            // point having one, which only points with nTipoPonto other than 1
-                            // have.
-                            pontoCarga.ValorCarga = pontoCarga.ValorCarga + BancoDados.Cast.ToDecimal(reader["ValorCarga"]);
+                            // This adds to the cargo object of the current point. Points with
+                            // nTipoPonto 1 have none and are skipped.
+                            pontoCarga.ValorCarga = (pontoCarga.ValorCarga ?? 0) + BancoDados.Cast.ToDecimal(reader["ValorCarga"]);
                         }
                     }
                     // Order documents are built only from rows that carry a numeropedido. Rows
