@@ -175,7 +175,7 @@ namespace DrateVio.Virtual.DAL.BancoDados
 				// A CommandTimeout of 0 means the command never times out.
 				cmd.CommandTimeout = 0;
 
-				DbDataReader reader = cmd.ExecuteReader();
+				using (DbDataReader reader = cmd.ExecuteReader())
 
 				while (reader.Read())
 				{
@@ -204,6 +204,7 @@ namespace DrateVio.Virtual.DAL.BancoDados
 			}
 			finally
 			{
+				cmd.Dispose();
 				// Inside a transaction the connection stays open so later commands in that
 				// transaction can still use it.
 				if (!pConnection.InTransaction)
@@ -253,7 +254,7 @@ namespace DrateVio.Virtual.DAL.BancoDados
 			stb.AppendFormat(" WHERE schemaname = '{0}'", Cast.EscaparAspas(pSchemaName));
 			stb.AppendFormat(" AND viewname = '{0}'", Cast.EscaparAspas(pViewName));
 
-			DbDataReader reader = Generico.SelectByQueryString<DbDataReader>(pConnection, stb.ToString());
+			using (DbDataReader reader = Generico.SelectByQueryString<DbDataReader>(pConnection, stb.ToString()))
 
 			// Returns the definition from the first matching row, or null when no view matches
 			// that schema and name.
