@@ -146,6 +146,9 @@ namespace DrateVio.Virtual.DAL
                 }
             }
             
+            if (string.IsNullOrEmpty(vFraseUpdate.ToString()))
+                return;
+
             StringBuilder vFraseUpdateCompleta = new StringBuilder();
             vFraseUpdateCompleta.AppendLine("UPDATE " + this.tabela + " SET");
             vFraseUpdateCompleta.AppendLine(vFraseUpdate.ToString());
@@ -425,11 +428,12 @@ namespace DrateVio.Virtual.DAL
                 try
                 {
                     this.CreateConnection();
-                    PgSqlDataReader reader = sqlCommand.ExecuteReader();
-
-                    while (reader.Read())
+                    using (PgSqlDataReader reader = sqlCommand.ExecuteReader())
                     {
-                        retorno.Add(reader[0].ToString());
+                        while (reader.Read())
+                        {
+                            retorno.Add(reader[0].ToString());
+                        }
                     }
                 }
 
