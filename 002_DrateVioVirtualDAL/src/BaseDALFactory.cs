@@ -396,7 +396,7 @@ namespace DrateVio.Virtual.DAL
             if (!string.IsNullOrEmpty(pWhere))
                 SQL.AppendLine("WHERE " + pWhere);
 
-            return Select<T>(pWhere, RetornaTodosCampos());
+            return SelectByQueryString<T>(SQL.ToString(), campos);
 
         }
 
@@ -599,7 +599,7 @@ namespace DrateVio.Virtual.DAL
 
             if (pRemoverTriggersFk)
             {
-                ret.Add(string.Format("SELECT fnc_removetriggerstabela('{0}');", tabela.ToLower()));
+                ret.Add(string.Format("SELECT fnc_removetriggerstabela('{0}');", GetTableName(false).ToLower()));
             }
 
             if (string.IsNullOrEmpty(pWhere))
@@ -623,11 +623,12 @@ namespace DrateVio.Virtual.DAL
             CreateConnection();
             try
             {
-                DbDataReader leitor = com.ExecuteReader();
-
-                while (leitor.Read())
+                using (DbDataReader leitor = com.ExecuteReader())
                 {
-                    ret.Add(leitor[0].ToString());
+                    while (leitor.Read())
+                    {
+                        ret.Add(leitor[0].ToString());
+                    }
                 }
             }
             catch (Exception ex)
