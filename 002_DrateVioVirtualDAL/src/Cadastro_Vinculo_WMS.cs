@@ -80,7 +80,7 @@ namespace DrateVio.Virtual.DAL
             // The client code is quoted with its quotes doubled. A null code is searched as an
             // empty string.
             sql.AppendLine(" AND cnpjcpfcodigo = '" + (pCnpjCpfCodigoClienteWMS ?? string.Empty).Replace("'", "''") + "'");
-            sql.AppendLine(" AND vinculo = 1");
+            sql.AppendLine(" AND vinculo = " + pVinculo.ToString());
 
             return SelectByQueryString<List<Virtual.Types.Cadastro_Vinculo_WMS>>(sql.ToString());
         }
