@@ -136,7 +136,7 @@ namespace DrateVio.Virtual.DAL
             vSQL.AppendFormat("AND conhecimento_documentoanterior.diferenciadornumero = {0} ", pDiferenciadorNumero);
             vSQL.AppendFormat("AND conhecimento_documentoanterior.serie = {0} ", pSerie);
             vSQL.AppendFormat("AND conhecimento_documentoanterior.numero = {0} ", pNumero);
-            // The reader is never closed in this method.
+            // The reader is closed in the finally block below.
             PgSqlDataReader dr = null;
 
             try
@@ -178,6 +178,11 @@ namespace DrateVio.Virtual.DAL
             {
                 // Rethrowing with "throw ex" resets the stack trace to this line.
                 throw ex;
+            }
+            finally
+            {
+                if (dr != null)
+                    dr.Close();
             }
 
             // When no rows match, an empty list is returned, not null.
