@@ -269,8 +269,7 @@ namespace DrateVio.Virtual.DAL
                 sql.AppendFormat(" AND serie = {0}", pSerie);
                 sql.AppendFormat(" AND numero = {0}", pNumero);
             }
-            else if ((pTipoDocumento == 142) &&
-                    (pTipoDocumento == 6))
+            else if (pTipoDocumento == 142)
             {
                 sql.Append("SELECT dtcancelamento FROM manifestoeletronico");
                 sql.AppendFormat(" WHERE grupo = {0}", pGrupo);
