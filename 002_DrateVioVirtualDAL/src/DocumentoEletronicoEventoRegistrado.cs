@@ -189,14 +189,27 @@ namespace DrateVio.Virtual.DAL
         }
 
         /// <summary>
-        /// Writes the hash and its timestamp directly. A null pDhHash is formatted as an empty
-        /// string, which yields datahash = ''. A non-null value uses the current culture's date
-        /// format.
+        /// Writes the hash and its timestamp directly. A null pDhHash yields datahash = NULL.
+        /// A non-null value is written in an invariant ISO format.
         /// </summary>
         public void UpdateHash(long pSequencia, string pcHash, DateTime? pDhHash)
         {
-            string strQuery = string.Format("UPDATE documentoeletronicoeventoregistrado SET hash = '{0}'::VARCHAR, datahash = '{1}' WHERE sequencia = {2};", (pcHash ?? string.Empty).Replace("'", "''"), pDhHash, pSequencia);
+            string strDataHash = pDhHash.HasValue ? "'" + pDhHash.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'" : "NULL";
+            string strQuery = string.Format("UPDATE documentoeletronicoeventoregistrado SET hash = '{0}'::VARCHAR, datahash = {1} WHERE sequencia = {2};", (pcHash ?? string.Empty).Replace("'", "''"), strDataHash, pSequencia);
             ExecuteNonQuery(strQuery);
+        }
+
+        private static string EscapeJson(string pValor)
+        {
+            if (pValor == null) return string.Empty;
+            StringBuilder stb = new StringBuilder();
+            foreach (char c in pValor)
+            {
+                if (c == '"' || c == '\\') stb.Append('\\').Append(c);
+                else if (c < ' ') stb.AppendFormat("\\u{0:x4}", (int)c);
+                else stb.Append(c);
+            }
+            return stb.ToString();
         }
 
         /// <summary>
@@ -254,9 +267,8 @@ namespace DrateVio.Virtual.DAL
             }
             valorParametroEvento += "\"tipoinclusao\" : 2, ";
             valorParametroEvento += "\"origem\" : " + pOrigem.ToString() + ", ";
-            // The description and the issuer code are inserted without JSON escaping, so a double
-            // quote or backslash in them breaks the JSON.
-            valorParametroEvento += "\"descricao\" : \"" + pDescricao + "\", ";
+            // The description and the issuer code are JSON-escaped before insertion.
+            valorParametroEvento += "\"descricao\" : \"" + EscapeJson(pDescricao) + "\", ";
             valorParametroEvento += "\"tipodocumento\" : " + pTipoDocumento.ToString() + ", ";
             valorParametroEvento += "\"grupodocumento\" : " + pGrupo.ToString() + ", ";
             valorParametroEvento += "\"empresadocumento\" : " + pEmpresa.ToString() + ", ";
@@ -264,7 +276,7 @@ namespace DrateVio.Virtual.DAL
             valorParametroEvento += "\"unidadedocumento\" : " + pUnidade.ToString() + ", ";
             // The key is left out, not sent as null, when the issuer code is empty.
             if (!string.IsNullOrEmpty(pCnpjCpfCodigoEmissor))
-                valorParametroEvento += "\"cnpjcpfcodigoemissordocumento\" : \"" + pCnpjCpfCodigoEmissor + "\", ";
+                valorParametroEvento += "\"cnpjcpfcodigoemissordocumento\" : \"" + EscapeJson(pCnpjCpfCodigoEmissor) + "\", ";
             valorParametroEvento += "\"diferenciadornumerodocumento\" : " + pDiferenciadorNumero.ToString() + ", ";
             valorParametroEvento += "\"seriedocumento\" : " + pSerie.ToString() + ", ";
             valorParametroEvento += "\"numerosequenciadocumento\" : " + pNumero.ToString() + ", ";
