@@ -80,10 +80,10 @@ namespace DrateVio.Virtual.DAL
             sql.AppendLine("      WHEN 5 THEN 'Validação de Dados'");
             sql.AppendLine("      WHEN 6 THEN 'Complemento de Mensagem'");
             sql.AppendLine("   END AS tipoacao,");
-            // Antes/Depois plus Registro or Arquivo: a NULL sequenciaregistro yields 'Registro',
-            // any other value 'Arquivo'.
+            // Antes/Depois plus Registro or Arquivo: a NULL sequenciaregistro yields 'Arquivo',
+            // any other value 'Registro'.
             sql.AppendLine("   CASE WHEN ediexportacao_acao.antesdepois = 1 THEN 'Antes de Gerar o ' ELSE 'Depois de Gerar o ' END ");
-            sql.AppendLine("   || CASE WHEN ediexportacao_acao.sequenciaregistro IS NULL THEN 'Registro' ELSE 'Arquivo' END ");
+            sql.AppendLine("   || CASE WHEN ediexportacao_acao.sequenciaregistro IS NULL THEN 'Arquivo' ELSE 'Registro' END ");
             sql.AppendLine("   AS antesdepois,");
 
             if (pPalavrasInteiras)
