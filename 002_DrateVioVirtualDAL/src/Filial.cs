@@ -115,10 +115,14 @@ namespace DrateVio.Virtual.DAL
             sql.AppendLine("  CASE WHEN ativoinativo = 1 THEN 'Sim' ELSE 'Não' END AS ativo");
             sql.AppendLine("FROM filial");
 
-            // The filter depends only on pGrupoFiltro; when it has a value, pEmpresaFiltro is
-            // formatted into the query even if it is null.
+            // The filter depends on pGrupoFiltro; when it has a value, pEmpresaFiltro narrows
+            // the query only if it also has a value.
             if (pGrupoFiltro.HasValue)
-                sql.AppendFormat(" WHERE grupo = {0} AND empresa = {1}", pGrupoFiltro, pEmpresaFiltro);
+            {
+                sql.AppendFormat(" WHERE grupo = {0}", pGrupoFiltro);
+                if (pEmpresaFiltro.HasValue)
+                    sql.AppendFormat(" AND empresa = {0}", pEmpresaFiltro);
+            }
 
             return Generico.SelectByQueryString<DataTable>(pConnection, sql.ToString());
         }
