@@ -3,6 +3,7 @@ using DrateVio.Virtual.OpenAccess;
 using DrateVio.Virtual.Types;
 using System;
 using System.Data.Common;
+using System.Globalization;
 using System.Linq;
 
 namespace DrateVio.Virtual.DAL.FleetCor
@@ -16,7 +17,7 @@ namespace DrateVio.Virtual.DAL.FleetCor
 		public void GravarAbastecimento(int codigoProduto, string cNPJPostoGoodCard, DateTime dataSituacao, string cPFMotorista, DateTime dataOperacao, string descricaoProduto, int hodometroAnterior, int hodometroInformado, long idOperacao, string nomeProduto, string numeroCartao, string placaVeiculo, decimal precoLitro, decimal qtdeLitros, decimal valorOperacao)
 		{
 			// Values go straight into the SQL text. Texto doubles quotes, and null text formats as
-			// ''. The dates use the current culture's default DateTime format. Each decimal is cut
+			// ''. The dates use the invariant "yyyy-MM-dd HH:mm:ss" format. Each decimal is cut
 			// to two places and its comma replaced by a point, so 5.499 becomes "5.50" even under
 			// pt-BR. The plate is trimmed and its hyphens removed, so " ABC-1234" becomes
 			// "ABC1234", and a null plate throws before any query runs.
@@ -35,7 +36,7 @@ namespace DrateVio.Virtual.DAL.FleetCor
                 '{11}',
                 {12},
                 {13},
-                {14});", codigoProduto, Texto(cNPJPostoGoodCard), dataSituacao, Texto(cPFMotorista), dataOperacao, Texto(descricaoProduto), hodometroAnterior, hodometroInformado, idOperacao, Texto(nomeProduto), Texto(numeroCartao), Texto(placaVeiculo.Trim().Replace("-", "")), precoLitro.ToString("#0.00").Replace(',', '.'), qtdeLitros.ToString("#0.00").Replace(',', '.'), valorOperacao.ToString("#0.00").Replace(',', '.'));
+                {14});", codigoProduto, Texto(cNPJPostoGoodCard), dataSituacao.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), Texto(cPFMotorista), dataOperacao.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture), Texto(descricaoProduto), hodometroAnterior, hodometroInformado, idOperacao, Texto(nomeProduto), Texto(numeroCartao), Texto(placaVeiculo.Trim().Replace("-", "")), precoLitro.ToString("#0.00").Replace(',', '.'), qtdeLitros.ToString("#0.00").Replace(',', '.'), valorOperacao.ToString("#0.00").Replace(',', '.'));
 
 			ExecuteNonQuery(commandText);
 		}
