@@ -101,6 +101,10 @@ namespace DrateVio.Virtual.DAL
             DbCommand cmd = dbConnection.CreateCommand();
 
             cmd.CommandText = pQueryString;
+            if (connection.InTransaction)
+            {
+                cmd.Transaction = connection.CurrentDBTransaction;
+            }
             // Zero means the provider applies no timeout, so a long query blocks until the server
             // answers.
             cmd.CommandTimeout = 0;
@@ -322,6 +326,10 @@ namespace DrateVio.Virtual.DAL
 
             cmd.Connection = dbConnection;
             cmd.CommandTimeout = 0;
+            if (pConnection.InTransaction)
+            {
+                cmd.Transaction = pConnection.CurrentDBTransaction;
+            }
 
             // The catalog query depends on the server; with ODBC the driver name decides which one
             // is used.
@@ -350,13 +358,12 @@ namespace DrateVio.Virtual.DAL
             try
             {
                 //Busca os dados do banco de dados
-                DbDataReader dr = cmd.ExecuteReader();
-
-                // The reader is not disposed explicitly; it ends when the connection is disposed
-                // in finally.
-                while (dr.Read())
+                using (DbDataReader dr = cmd.ExecuteReader())
                 {
-                    result.Add(Convert.ToString(dr["dbname"]));
+                    while (dr.Read())
+                    {
+                        result.Add(Convert.ToString(dr["dbname"]));
+                    }
                 }
             }
             catch (Exception ex)
@@ -453,11 +460,12 @@ namespace DrateVio.Virtual.DAL
                 if (typeof(T) == typeof(List<string>))
                 {
                     List<string> result = new List<string>();
-                    DbDataReader drLeLinha = cmd.ExecuteReader();
-
-                    while (drLeLinha.Read())
+                    using (DbDataReader drLeLinha = cmd.ExecuteReader())
                     {
-                        result.Add(BancoDados.Cast.ToNullableString(drLeLinha[0]));
+                        while (drLeLinha.Read())
+                        {
+                            result.Add(BancoDados.Cast.ToNullableString(drLeLinha[0]));
+                        }
                     }
 
                     return (T)(object)result;
