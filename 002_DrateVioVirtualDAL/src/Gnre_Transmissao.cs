@@ -103,7 +103,7 @@ namespace DrateVio.Virtual.DAL
 			}
 			if (gnre_transmissao.DtTransmissao != null)
 			{
-				sql.AppendLine(string.Format("tTabela.dttransmissao = '{0}';", gnre_transmissao.DtTransmissao));
+				sql.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "tTabela.dttransmissao = '{0:yyyy-MM-dd HH:mm:ss.fff}';", gnre_transmissao.DtTransmissao));
 			}
 			else
 			{
@@ -132,7 +132,7 @@ namespace DrateVio.Virtual.DAL
 			}
 			if (gnre_transmissao.DtVencimento != null)
 			{
-				sql.AppendLine(string.Format("tTabela.dtvencimento = '{0}';", gnre_transmissao.DtVencimento));
+				sql.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "tTabela.dtvencimento = '{0:yyyy-MM-dd HH:mm:ss.fff}';", gnre_transmissao.DtVencimento));
 			}
 			sql.AppendLine("SELECT");
 			sql.AppendLine("*");

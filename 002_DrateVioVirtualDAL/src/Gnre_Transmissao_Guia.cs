@@ -67,7 +67,7 @@ namespace DrateVio.Virtual.DAL
 			sql.AppendLine("cWhere = NULL;");
 			sql.AppendLine(string.Format("tTabela.id = {0};", gnre_Transmissao_Guia.id));
 			sql.AppendLine(string.Format("tTabela.idtransmissao = {0};", gnre_Transmissao_Guia.iDTransmissao));
-			sql.AppendLine(string.Format("tTabela.dtpagamento = '{0}';", gnre_Transmissao_Guia.DTPagamento));
+			sql.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "tTabela.dtpagamento = '{0:yyyy-MM-dd HH:mm:ss.fff}';", gnre_Transmissao_Guia.DTPagamento));
 			sql.AppendLine("tTabela.codigobarras = '" + Literal(gnre_Transmissao_Guia.CodigoBarras) + "';");
 			sql.AppendLine("tTabela.mensagem = '" + Literal(gnre_Transmissao_Guia.Mensagem) + "';");
 			sql.AppendLine("tTabela.nossonumerosefaz = '" + Literal(gnre_Transmissao_Guia.NossoNumeroSEFAZ) + "';");

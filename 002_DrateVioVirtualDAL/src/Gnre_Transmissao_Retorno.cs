@@ -66,7 +66,7 @@ namespace DrateVio.Virtual.DAL
 			sql.AppendLine("cCampos = NULL;");
 			sql.AppendLine("cWhere = NULL;");
 			sql.AppendLine(string.Format("tTabela.idtransmissao = {0};", gnre_Transmissao_Retorno.iDTransmissao));
-			sql.AppendLine(string.Format("tTabela.dtretorno = '{0}';", gnre_Transmissao_Retorno.DtRetorno));
+			sql.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "tTabela.dtretorno = '{0:yyyy-MM-dd HH:mm:ss.fff}';", gnre_Transmissao_Retorno.DtRetorno));
 			sql.AppendLine(string.Format("tTabela.codigomensagem = {0};", gnre_Transmissao_Retorno.CodigoMensagem));
 			sql.AppendLine("tTabela.dtinc = CURRENT_TIMESTAMP;");
 			sql.AppendLine(string.Format("tTabela.id = {0};", gnre_Transmissao_Retorno.id));
