@@ -38,12 +38,13 @@ namespace DrateVio.Virtual.DAL.InforExchange
         }
 
         /// <summary>
-        /// This overload passes its argument as the storer and a null SKU as the only field to
-        /// load.
+        /// This overload looks the product up by its SKU alone, loading all fields.
         /// </summary>
         public Types.InforExchange.CHPSKU Select(string pSKSKU)
         {
-            return this.Select(pSKSKU, (string)null);
+            StringBuilder lSql = new StringBuilder();
+            lSql.AppendLine(Where.Format("sksku", "varchar", OperadorRelacional.Igual, pSKSKU));
+            return this.Select<Types.InforExchange.CHPSKU>(lSql.ToString());
         }
 
         #endregion
