@@ -150,10 +150,11 @@ namespace DrateVio.Virtual.DAL.Manutencao
         public Types.manutencao.GerenciamentoServico_Parametro_Lista Select(Int32 pCodigoServico, string pNomeParametro, string pValorParametro, params string[] pCamposCarregar)
         {
             StringBuilder sbWhere = new StringBuilder();
-            // The filter is built from the service code and the parameter name.
+            // The filter is built from the service code, the parameter name and the parameter value.
             sbWhere.AppendLine(Where.Format("codigoservico", "int4", OperadorRelacional.Igual, pCodigoServico));
             // The name is ANDed with the service code.
             sbWhere.AppendLine(Where.Format("nomeparametro", "varchar", OperadorRelacional.Igual, pNomeParametro, OperadorLogico.AND));
+            sbWhere.AppendLine(Where.Format("valorparametro", "varchar", OperadorRelacional.Igual, pValorParametro, OperadorLogico.AND));
             // A null or empty field list uses the overload without a field list.
             return (pCamposCarregar != null && pCamposCarregar.Length > 0) ? base.Select<Types.manutencao.GerenciamentoServico_Parametro_Lista>(sbWhere.ToString(), pCamposCarregar) : base.Select<Types.manutencao.GerenciamentoServico_Parametro_Lista>(sbWhere.ToString());
         }
