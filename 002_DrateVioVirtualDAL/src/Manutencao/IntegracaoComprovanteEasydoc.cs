@@ -74,7 +74,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
             try
             {
                 // Reads raw rows through a data reader and maps each column by hand below.
-                var result = DrateVio.Virtual.DAL.Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConection, sb.ToString());
+                using (var result = DrateVio.Virtual.DAL.Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConection, sb.ToString()))
                 // Each Read advances one row. The loop ends when the batch is exhausted, and an
                 // empty result returns an empty list.
                 while (result.Read())
@@ -130,6 +130,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
             {
                 // The reader that comes back is not read from this method.
                 var result = DrateVio.Virtual.DAL.Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConection, sb.ToString());
+                result.Close();
             }
             catch (Exception e)
             {
