@@ -51,9 +51,8 @@ namespace DrateVio.Virtual.DAL.NFSe
                               pSequenciaXML.ToSqlValue(),
                               pCodigoUsuario.ToSqlValue());
 
-            // The reader is returned by the base class; this method neither closes nor disposes
-            // it.
-            DbDataReader dr = this.SelectByQueryString<DbDataReader>(mSql.ToString());
+            // The reader is returned by the base class; this method disposes it before returning.
+            using (DbDataReader dr = this.SelectByQueryString<DbDataReader>(mSql.ToString()))
             // Only the first row is read; any further rows the function returns are ignored.
             if (dr.Read())
             {
@@ -106,7 +105,7 @@ namespace DrateVio.Virtual.DAL.NFSe
                               pSequenciaXML.ToSqlValue(),
                               pCodigoUsuario.ToSqlValue());
 
-            DbDataReader dr = this.SelectByQueryString<DbDataReader>(mSql.ToString());
+            using (DbDataReader dr = this.SelectByQueryString<DbDataReader>(mSql.ToString()))
             // Only the first row is used.
             if (dr.Read())
             {
