@@ -196,11 +196,11 @@ namespace DrateVio.Virtual.DAL.NFSe
             StringBuilder mSql = new StringBuilder();
             mSql.Append("UPDATE notafiscalservico ");
             // The enum is written as its integer value, which is also how Consultar reads it back.
-            mSql.AppendFormat(" SET situacaonfse = {0}", (int)pNovaSituacao);
+            mSql.AppendFormat(" SET situacaonfse = {0} ", (int)pNovaSituacao);
 
-            // The write is gated on pNumeroRPS, but the value stored in chaveacessorps is
-            // pNFSeCodVerificacao; a null code puts an empty string between the quotes.
-            if (!string.IsNullOrEmpty(pNumeroRPS))
+            // The write is gated on pNumeroRPS and pNFSeCodVerificacao, and the value stored in
+            // chaveacessorps is pNFSeCodVerificacao.
+            if (!string.IsNullOrEmpty(pNumeroRPS) && !string.IsNullOrEmpty(pNFSeCodVerificacao))
                 mSql.AppendFormat(", chaveacessorps = '{0}' ", pNFSeCodVerificacao?.Replace("'", "''"));
 
             // Single quotes are doubled so that a value such as O'X is stored as O'X inside the
