@@ -413,7 +413,7 @@ namespace DrateVio.Virtual.DAL.PEF
                         informacoesPagto.Agencia = BancoDados.Cast.ToString(dbReader["agencia"]);
                         informacoesPagto.DigitoAgencia = BancoDados.Cast.ToString(dbReader["digitoagencia"]);
                         informacoesPagto.Conta = BancoDados.Cast.ToString(dbReader["conta"]);
-                        informacoesPagto.DigitoConta = BancoDados.Cast.ToString(dbReader["digitoagencia"]);
+                        informacoesPagto.DigitoConta = BancoDados.Cast.ToString(dbReader["digitoconta"]);
                         informacoesPagto.TipoConta = EnumHelper.EnumValueOf<Types.PEF.Enums.TipoContaDepositoFrete>(BancoDados.Cast.ToInt32(dbReader["tipoconta"]));
                         informacoesPagto.AgenciaComDigito = BancoDados.Cast.ToString(dbReader["agenciasemdigito"]);
                         informacoesPagto.ContaComDigito = BancoDados.Cast.ToString(dbReader["contasemdigito"]);
