@@ -180,7 +180,7 @@ namespace DrateVio.Virtual.DAL
                 _sql.AppendFormat(",{0}", (string.IsNullOrEmpty(pSituacaoAdministradora) ? "null" : "'" + EscapaAspas(pSituacaoAdministradora) + "'"));
                 _sql.AppendFormat(",{0}", (string.IsNullOrEmpty(pDataPagamentoParcela) ? "null" : "'" + EscapaAspas(pDataPagamentoParcela) + "'"));
                 _sql.AppendLine(")"); ;
-                PgSqlDataReader _reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, _sql.ToString());
+                using (PgSqlDataReader _reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, _sql.ToString()))
                 // The routine returns erro and mensagem rows; the first row with erro true throws
                 // with that message, and no rows or no errors returns quietly.
                 if (_reader.HasRows)
