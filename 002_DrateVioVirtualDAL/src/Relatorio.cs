@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using Types = DrateVio.Virtual.Types;
 
@@ -93,12 +94,12 @@ namespace DrateVio.Virtual.DAL
 			recordset.AppendFormat("E'{0}',", EscapaTextoE(nomePasta));
 			recordset.AppendFormat("'{0}',", EscapaTexto(relatorio.Nome));
 			recordset.AppendFormat("'{0}',", EscapaTexto(relatorio.Arquivo));
-			// Dates are written with the current culture's DateTime.ToString. The server must be
-			// able to parse that format.
-			recordset.AppendFormat("'{0}',", relatorio.DtcriAcaoArquivo);
-			recordset.AppendFormat("'{0}',", relatorio.DtmodificAcaoArquivo);
-			recordset.AppendFormat("'{0}',", relatorio.DtInc);
-			recordset.AppendFormat("'{0}',", relatorio.DtAlt);
+			// Dates are written in the culture-independent yyyy-MM-dd HH:mm:ss format, which the
+			// server parses the same way regardless of its date style.
+			recordset.AppendFormat(CultureInfo.InvariantCulture, "'{0:yyyy-MM-dd HH:mm:ss}',", relatorio.DtcriAcaoArquivo);
+			recordset.AppendFormat(CultureInfo.InvariantCulture, "'{0:yyyy-MM-dd HH:mm:ss}',", relatorio.DtmodificAcaoArquivo);
+			recordset.AppendFormat(CultureInfo.InvariantCulture, "'{0:yyyy-MM-dd HH:mm:ss}',", relatorio.DtInc);
+			recordset.AppendFormat(CultureInfo.InvariantCulture, "'{0:yyyy-MM-dd HH:mm:ss}',", relatorio.DtAlt);
 			recordset.AppendFormat("'{0}')", EscapaTexto(relatorio.Versao));
 
 			ExecuteNonQuery(recordset.ToString());
