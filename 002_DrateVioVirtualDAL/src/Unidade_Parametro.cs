@@ -30,10 +30,10 @@ namespace DrateVio.Virtual.DAL
             stb.AppendLine(" FROM ");
             stb.AppendLine(" 	unidade_parametro ");
             stb.AppendLine(" WHERE ");
-            stb.AppendLine(" 	grupo                 = " + pGrupo);
-            stb.AppendLine(" 	AND empresa           = " + pEmpresa);
-            stb.AppendLine(" 	AND filial            = " + pFilial);
-            stb.AppendLine(" 	AND unidade           = " + pUnidade);
+            stb.AppendLine(" 	grupo                 " + (pGrupo.HasValue ? "= " + pGrupo : "IS NULL"));
+            stb.AppendLine(" 	AND empresa           " + (pEmpresa.HasValue ? "= " + pEmpresa : "IS NULL"));
+            stb.AppendLine(" 	AND filial            " + (pFilial.HasValue ? "= " + pFilial : "IS NULL"));
+            stb.AppendLine(" 	AND unidade           " + (pUnidade.HasValue ? "= " + pUnidade : "IS NULL"));
             stb.AppendLine(" 	AND tipodocumento     = " + pTipoDocumento);
 
             return base.SelectByQueryString<Types.Unidade_Parametro>(stb.ToString());
