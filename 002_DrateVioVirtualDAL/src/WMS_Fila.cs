@@ -156,10 +156,9 @@ namespace DrateVio.Virtual.DAL
             _Where.AppendLine(" 	AND unidade =  " + pUnidade.ToString());
             _Where.AppendLine(" 	AND diferenciadornumerosip =  " + pDiferenciadorNumero.ToString());
             _Where.AppendLine(" 	AND numeroseparacaosip = " + pNumero.ToString());
-            // A null int? turns into an empty string here, which leaves "validado =" with no value
-            // in the SQL, so both nullable arguments need a value before this runs.
-            _Where.AppendLine(" 	AND validado = " + pValidado.ToString());
-            _Where.AppendLine(" 	AND usuarioexecutor = " + pUsuarioEmissor.ToString());
+            // A null int? is matched with IS NULL, the same way DISTINCT ON groups null values.
+            _Where.AppendLine(" 	AND validado " + (pValidado.HasValue ? "= " + pValidado.ToString() : "IS NULL"));
+            _Where.AppendLine(" 	AND usuarioexecutor " + (pUsuarioEmissor.HasValue ? "= " + pUsuarioEmissor.ToString() : "IS NULL"));
             // Requiring the current value 1 makes a repeated call touch no rows instead of
             // rewriting entries already marked 2.
             _Where.AppendLine(" 	AND separacaovolumeimpressaautomatica = 1 ");
