@@ -55,8 +55,8 @@ namespace DrateVio.Virtual.DAL
 		public int GeraSequencia(int pGrupo, int pEmpresa, string pUF, int pTipoDocumento)
 		{   
 			StringBuilder cmdSql = new StringBuilder();
-			// No space follows the closing parenthesis, so the text joins directly onto "FROM".
-			cmdSql.Append("SELECT COALESCE(MAX(sequencia ),0)+1");      
+			// A space follows the closing parenthesis, so the text stays apart from "FROM".
+			cmdSql.Append("SELECT COALESCE(MAX(sequencia ),0)+1 ");      
 			cmdSql.Append("FROM xmldocumentoeletronicocancelamento ");
 			cmdSql.AppendFormat("WHERE grupo = {0} AND empresa = {1} AND uf = {2} AND tipodocumento = {3}", pGrupo, pEmpresa, pUF.ToSqlValue(), pTipoDocumento);
 			return this.ExecuteScalar(cmdSql.ToString()).ToInt32();
