@@ -74,11 +74,11 @@ namespace DrateVio.Virtual.DAL
 			StringBuilder cmdSql = new StringBuilder();
 
 			cmdSql.Append("SELECT ");
-			cmdSql.Append(" xmldocumentoeletronicolote.grupo, ");
-			cmdSql.Append(" xmldocumentoeletronicolote.empresa, ");
-			cmdSql.Append(" xmldocumentoeletronicolote.tipodocumento, ");
-			cmdSql.Append(" xmldocumentoeletronicolote.uf, ");
-			cmdSql.Append(" xmldocumentoeletronicolote.numerolote, ");
+			cmdSql.Append(" documentoeletronicolote.grupo, ");
+			cmdSql.Append(" documentoeletronicolote.empresa, ");
+			cmdSql.Append(" documentoeletronicolote.tipodocumento, ");
+			cmdSql.Append(" documentoeletronicolote.uf, ");
+			cmdSql.Append(" documentoeletronicolote.numerolote, ");
 			cmdSql.Append(" xmldocumentoeletronicolote.dtinc, ");
 			cmdSql.Append(" xmldocumentoeletronicolote.dtalt, ");
 			cmdSql.Append(" xmldocumentoeletronicolote.xmlenvio, ");
@@ -139,14 +139,17 @@ namespace DrateVio.Virtual.DAL
 							TipoDocumento = Convert.ToInt32(dr["tipodocumento"]),
 							Uf = Convert.ToString(dr["uf"]),
 							NumeroLote = Convert.ToInt64(dr["numerolote"]),
-							DtInc = Convert.ToDateTime(dr["dtinc"]),
 							XmlEnvio = Convert.ToString(dr["xmlEnvio"]),
 							XmlRetornoEnvio = Convert.ToString(dr["xmlretornoenvio"]),
 							XmlRetornoProcessamento = Convert.ToString(dr["xmlRetornoProcessamento"])
 						};
 
-						// dtalt may be null and is set only when present; dtinc is converted
-						// without a null check.
+						// dtinc and dtalt may be null and are set only when present.
+						if (!Convert.IsDBNull(dr["dtinc"]))
+						{
+							nota.DtInc = Convert.ToDateTime(dr["dtinc"]);
+						}
+
 						if (!Convert.IsDBNull(dr["dtalt"]))
 						{
 							nota.DtAlt = Convert.ToDateTime(dr["dtalt"]);
