@@ -22,11 +22,11 @@ namespace DrateVio.Virtual.Util
 
         public static string Convert(String texto, Encoding srcEncoding, Encoding dstEncoding)
         {
-            // The input is always read as UTF-8 bytes, whatever srcEncoding says.
-            byte[] convertedBytes = Encoding.Convert(srcEncoding, dstEncoding, EncodingHelper.StrToByteArray(texto));
+            // The input is read as bytes in srcEncoding.
+            byte[] convertedBytes = Encoding.Convert(srcEncoding, dstEncoding, srcEncoding.GetBytes(texto));
 
-            // The converted bytes are decoded with srcEncoding, not dstEncoding.
-            return srcEncoding.GetString(convertedBytes);
+            // The converted bytes are decoded with dstEncoding.
+            return dstEncoding.GetString(convertedBytes);
         }
 
         public static byte[] StrToByteArray(string str)
