@@ -155,9 +155,8 @@ namespace DrateVio.Virtual.Util.Helpers
 				httpRequest.Credentials = Credential;
 			}
 			if(!this.UsePathTemplate && this.hasParameters) {
-				// The POST body is built in path template form, so it holds "/value" segments
-				// rather than key=value pairs.
-				byte[] requestData = Encoding.UTF8.GetBytes(this.enlistParameters(true));
+				// The POST body holds key=value pairs joined by "&".
+				byte[] requestData = Encoding.UTF8.GetBytes(this.enlistParameters(false).TrimStart('?'));
 				httpRequest.ContentLength = requestData.Length;
 				using (Stream requestStream = httpRequest.GetRequestStream( )) {
 					// envia o objeto para a API até aqui ele não foi, só foi preparado
@@ -182,7 +181,7 @@ namespace DrateVio.Virtual.Util.Helpers
 			string UrlWebservice = this.Url.TrimEnd('/');
 			if(!string.IsNullOrEmpty(ResourceName)) { UrlWebservice += "/" + ResourceName; }
 			if(!string.IsNullOrEmpty(WebServiceMethodName)) { UrlWebservice += "/" + WebServiceMethodName; }
-			if(Parameters.Count > 0) { UrlWebservice += this.enlistParameters(false); }
+			if(Parameters.Count > 0) { UrlWebservice += this.enlistParameters(this.UsePathTemplate); }
 			this.writeLog("URL do serviço: {0}", UrlWebservice);
 			HttpWebRequest httpRequest = WebRequest.Create(new Uri(UrlWebservice)) as HttpWebRequest;
 			httpRequest.Method = "GET";
