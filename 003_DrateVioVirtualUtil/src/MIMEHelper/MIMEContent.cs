@@ -204,7 +204,7 @@ namespace DrateVio.Virtual.Util.MIMEHelper
             // Without a blank line both groups are empty.
             Regex rOne = new Regex(@"(.*?)(\r\n){2}(.*)", RegexOptions.Singleline);
 
-            mimeReader = rOne.Match(mimeContent).Groups[1].Value;
+            mimeReader = rOne.Match(mimeContent).Groups[1].Value + "\r\n";
             // Headers must be parsed before the body is split, since CarregarReader works on
             // mimeReader.
             CarregarReader();
@@ -319,10 +319,10 @@ namespace DrateVio.Virtual.Util.MIMEHelper
             #endregion
 
             #region InformacoesDoTO
-            // Singleline lets the match span folded continuation lines; the capture stops before
-            // the last character that is not a comma or space ahead of a line break, so that
-            // character is left out of the result.
-            rOne = new Regex(@"\bTo: (.*?)[^, ]\r\n", RegexOptions.Singleline);
+            // Singleline lets the match span folded continuation lines; anchored to line start so
+            // Reply-To is not taken, and the capture ends with the last character that is not a
+            // comma or space ahead of a line break.
+            rOne = new Regex(@"^To: (.*?[^, ])\r\n", RegexOptions.Singleline | RegexOptions.Multiline);
             string tempString = rOne.Match(mimeReader).Groups[1].Value;
             tempString = tempString.Replace("\r\n", String.Empty).Replace("\t", String.Empty).Replace("\"", String.Empty);
 
