@@ -93,13 +93,13 @@ namespace DrateVio.Virtual.Util.MIMEHelper
 
             // The type must be followed by ';'. A bare "Content-Type: text/plain\r\n" leaves type,
             // charset and format empty. Quotes around the charset are kept.
-            Regex regex_content_type = new Regex(@"\bContent-Type: (?<type>.*?);( charset=(?<charset>.*?)){0,1}(; format=(?<format>.*?)){0,1}\r\n", RegexOptions.Multiline | RegexOptions.IgnoreCase);
+            Regex regex_content_type = new Regex(@"\bContent-Type: (?<type>[^;\r\n]*);(?:[^\r\n]*?\bcharset=(?<charset>[^;\r\n]*))?(?:[^\r\n]*?\bformat=(?<format>[^;\r\n]*))?[^\r\n]*\r\n", RegexOptions.Multiline | RegexOptions.IgnoreCase);
             matchTmp = regex_content_type.Match(pMIMEPart);
             _content_type = matchTmp.Groups["type"].Value;
             _content_charset = matchTmp.Groups["charset"].Value;
             _content_format = matchTmp.Groups["format"].Value;
 
-            Regex regex_name = new Regex(@"\bName[^=]{0,}=" + @"""?" + AnyValue + @"""?" + @"(;|\r\n)", RegexOptions.Multiline | RegexOptions.IgnoreCase);
+            Regex regex_name = new Regex(@"\bName[ \t]*=" + @"""?" + AnyValue + @"""?" + @"(;|\r\n)", RegexOptions.Multiline | RegexOptions.IgnoreCase);
             matchTmp = regex_name.Match(pMIMEPart);
             _name = Decoding.AnyToString(matchTmp.Groups["value"].Value, matchTmp.Groups["encoding"].Value);
 
