@@ -169,7 +169,7 @@ namespace DrateVio.Virtual.Util
                     oStrm.Write(cmd, 0, cmd.Length);
                     oStrm.Flush();
                 }
-                catch (SocketException)
+                catch (IOException)
                 {
                     if (AutoReconnect && !UsouPrimeiraVez)
                     {
@@ -189,10 +189,12 @@ namespace DrateVio.Virtual.Util
             pRetorno = oStrmRdr.ReadLine();
             if (!pRetMultiLIne) return;
 
-            // Skips the +OK status line so multi-line results start at the data. An error reply
-            // still goes through the loop below.
+            // Skips the +OK status line so multi-line results start at the data. Any other reply
+            // raises an exception.
             if (pRetorno.Length > 0 && pRetorno[0] == '+')
                 pRetorno = oStrmRdr.ReadLine();
+            else
+                throw new Exception(pRetorno);
 
             StringBuilder aux = new StringBuilder();
             // Collects lines up to and including the lone "." terminator, each ending in CRLF.
