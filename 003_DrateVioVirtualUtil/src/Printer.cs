@@ -58,9 +58,8 @@ namespace DrateVio.Virtual.Util
         /// <returns>Mensagem com o status da Impressora</returns>
         private static PrinterRetono SpotTroubleUsingQueueAttributes(PrintQueue printQueue)
         {
-            // Each check below uses equality on QueueStatus, which is a flags value; a queue
-            // reporting two conditions at once matches none of them and falls through to the empty
-            // default result.
+            // QueueStatus is a flags value, so each check below tests its own flag; a queue
+            // reporting two conditions at once is reported by the first check that matches.
             PrinterRetono retorno = new PrinterRetono();
 
             // None is the only state that sets an explicit success message.
@@ -71,77 +70,77 @@ namespace DrateVio.Virtual.Util
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.PaperProblem)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.PaperProblem))
             {
                 retorno.mensagem = "O papel na impressora está causando uma condição de erro não especificado.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.NoToner)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.NoToner))
             {
                 retorno.mensagem = "A impressora está sem toner.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.DoorOpen)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.DoorOpen))
             {
                 retorno.mensagem = "Uma porta da impressora está aberta.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.Error)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.Error))
             {
                 retorno.mensagem = "A impressora não é possível imprimir devido a uma condição de erro.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.NotAvailable)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.NotAvailable))
             {
                 retorno.mensagem = "As informações de status não estão disponíveis.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.Offline)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.Offline))
             {
                 retorno.mensagem = "A impressora está off-line.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.OutOfMemory)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.OutOfMemory))
             {
                 retorno.mensagem = "A impressora não tem nenhuma memória disponível.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.PaperOut)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.PaperOut))
             {
                 retorno.mensagem = "A impressora não possui ou está fora do, o tipo de papel necessário para o trabalho de impressão atual.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.OutputBinFull)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.OutputBinFull))
             {
                 retorno.mensagem = "A saída da impressora bin está cheio.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.PaperJam)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.PaperJam))
             {
                 retorno.mensagem = "O papel na impressora está obstruído.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.Paused)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.Paused))
             {
                 retorno.mensagem = "A fila de impressão está em pausa.";
                 retorno.erro = true;
@@ -150,21 +149,21 @@ namespace DrateVio.Virtual.Util
 
             // Low toner is reported with erro false, because the printer can still print; it is
             // the only warning that does not count as an error.
-            if (printQueue.QueueStatus == PrintQueueStatus.TonerLow)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.TonerLow))
             {
                 retorno.mensagem = "Apenas uma pequena quantidade de toner permanece na impressora.";
                 retorno.erro = false;
                 return retorno;
             }
 
-            if (printQueue.QueueStatus == PrintQueueStatus.UserIntervention)
+            if (printQueue.QueueStatus.HasFlag(PrintQueueStatus.UserIntervention))
             {
                 retorno.mensagem = "A impressora requer ação do usuário para corrigir uma condição de erro.";
                 retorno.erro = true;
                 return retorno;
             }
 
-            // Reached for combined flags or any status not listed above; the result then carries
+            // Reached for any status not listed above; the result then carries
             // no message.
             return retorno;
         }
