@@ -93,8 +93,9 @@ namespace DrateVio.Virtual.Util
         {
             string valor = GetStringValue() ?? "";
 
-            // Anchors are added so the whole value must match. A pattern with alternation like
-            // "a|b" still anchors each side separately.
+            // Anchors are added so the whole value must match. The pattern is grouped first, so
+            // alternation like "a|b" is anchored as a whole.
+            regularExpression = "(?:" + regularExpression + ")";
             if (!regularExpression.StartsWith("^"))
                 regularExpression = "^" + regularExpression;
             if (!regularExpression.EndsWith("$"))
