@@ -71,7 +71,7 @@ namespace DrateVio.Virtual.Util.RarHelper
         {
             // -o+ overwrites existing files and -o- skips them.
             string lCommand = string.Format("x -o{0} {1} -- {2} {3}", 
-                pOverwrite ? "+" : "-", QuoteArgument("-p" + pPassword), QuoteArgument(fileName), QuoteArgument(pExtractDirectory));
+                pOverwrite ? "+" : "-", string.IsNullOrEmpty(pPassword) ? "" : QuoteArgument("-p" + pPassword), QuoteArgument(fileName), QuoteArgument(pExtractDirectory));
 
             string lReturnCmd = ReturnOfPrompt(lCommand);
             List<string> lFilesExtracted = new List<string>();
@@ -122,7 +122,11 @@ namespace DrateVio.Virtual.Util.RarHelper
 
             Regex regexFilesExtract = new Regex(@"^[A-Za-z]{1,} (?<path>.*?)[\b]{1,}.*? OK .{0,3}$", RegexOptions.Multiline);
 
-            lastActionSucess = true;
+            lastActionSucess = lReturnCmd.TrimEnd().ToUpper().EndsWith("ALL OK");
+            if (lastActionSucess == false)
+            {
+                return "";
+            }
             return regexFilesExtract.Match(lReturnCmd).Groups["path"].Value.Trim();
         }
 
@@ -230,6 +234,9 @@ namespace DrateVio.Virtual.Util.RarHelper
                         break;
                     case ".D.....":
                         entryFileType = EntryFileType.Directory;
+                        break;
+                    default:
+                        entryFileType = EntryFileType.File;
                         break;
                 }
 
