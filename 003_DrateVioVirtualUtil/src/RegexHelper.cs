@@ -1,3 +1,4 @@
+using System;
 using System.Text.RegularExpressions;
 
 namespace DrateVio.Virtual.Util
@@ -19,19 +20,27 @@ namespace DrateVio.Virtual.Util
             {
                 string retorno = string.Empty;
 
-                // Each pass rebuilds from the whole match, so only the last listed group ends up
-                // replaced. For the match "ab-12" with group 2 = "12", the result is "ab-" plus
+                // Groups are replaced from right to left inside the match, so every listed group
+                // ends up replaced. For the match "ab-12" with group 2 = "12", the result is "ab-" plus
                 // the replacement. With no groups listed, each match becomes an empty string.
-                for (int i = 0; i < groups.Length; i++)
+                string atual = m.Value;
+                int[] ordem = (int[])groups.Clone();
+                Array.Sort(ordem, (a, b) => m.Groups[b].Index.CompareTo(m.Groups[a].Index));
+                for (int i = 0; i < ordem.Length; i++)
                 {
-                    string currentMatch = m.Groups[groups[i]].Value;
-                    int matchStart = m.Groups[groups[i]].Index;
+                    // A group that did not take part is left out.
+                    if (!m.Groups[ordem[i]].Success)
+                    {
+                        retorno = atual;
+                        continue;
+                    }
+                    string currentMatch = m.Groups[ordem[i]].Value;
+                    int matchStart = m.Groups[ordem[i]].Index - m.Groups[0].Index;
                     int matchLength = currentMatch.Length;
-                    string prefix = pInput.Substring(m.Groups[0].Index, matchStart - m.Groups[0].Index);
-                    // A group that did not take part gives index 0 and length 0, which makes the
-                    // substrings invalid.
-                    string suffix = pInput.Substring(matchStart + matchLength, m.Groups[0].Length - prefix.Length - matchLength);
+                    string prefix = atual.Substring(0, matchStart);
+                    string suffix = atual.Substring(matchStart + matchLength);
                     retorno = prefix + pReplacement + suffix;
+                    atual = retorno;
                 }
 
                 return retorno;
