@@ -415,6 +415,11 @@ namespace DrateVio.Virtual.Util
                 request.Headers.Add(header.Key, header.Value);
             }
 
+            if (!string.IsNullOrEmpty(authorization))
+            {
+                request.Headers.Add("Authorization", authorization);
+            }
+
             if (method == HttpVerb.POST)
             {
                 request.Method = HttpMethod.Post;
@@ -460,23 +465,21 @@ namespace DrateVio.Virtual.Util
 
                 string result = response.Content.ReadAsStringAsync().Result;
 
-                // cookies.Add throws on a name already present, and that exception is swallowed by
-                // the catch below.
+                // A cookie name already present has its value replaced.
                 foreach (Cookie cookie in CookieContainer.GetCookies(new Uri(url)))
                 {
-                    this.cookies.Add(cookie.Name, cookie.Value);
+                    this.cookies[cookie.Name] = cookie.Value;
                 }
 
                 return result;
             }
             catch (Exception ex)
             {
-
+                throw;
 
             }
 
-            // Any failure, including a non-success status, yields an empty string rather than an
-            // exception.
+            // Any failure, including a non-success status, propagates as an exception.
             return "";
         }
 
@@ -525,12 +528,18 @@ namespace DrateVio.Virtual.Util
 
             MontaParametro(TipoParametro.URLENCODED);
 
-            if (!string.IsNullOrEmpty(postDados) && method == HttpVerb.POST)
+            string corpo = postDados;
+
+            if (string.IsNullOrEmpty(corpo) && keyValues.Count > 0)
+            {
+                corpo = new FormUrlEncodedContent(keyValues).ReadAsStringAsync().Result;
+            }
+
+            if (!string.IsNullOrEmpty(corpo) && method == HttpVerb.POST)
             {
                 var utf8 = new UTF8Encoding();
-                // Encoding.Default is the system ANSI code page, so the byte count can differ from
-                // the UTF-8 length of postDados.
-                var encodedBytes = Encoding.Default.GetBytes(postDados);
+                // The body is encoded as UTF-8.
+                var encodedBytes = utf8.GetBytes(corpo);
 
                 request.ContentLength = encodedBytes.Length;
 
@@ -545,9 +554,9 @@ namespace DrateVio.Virtual.Util
             {
                 string result = string.Empty;
 
-                // GetResponse already throws for most error codes; this check also rejects other
-                // success codes such as 201.
-                if (response.StatusCode != HttpStatusCode.OK)
+                // GetResponse already throws for most error codes; this check rejects any code
+                // outside the success range.
+                if ((int)response.StatusCode < 200 || (int)response.StatusCode > 299)
                 {
                     throw new ApplicationException(
                       string.Format(
@@ -627,7 +636,7 @@ namespace DrateVio.Virtual.Util
 
             var response = cliente.Execute(request);
 
-            if (response.StatusCode != HttpStatusCode.OK)
+            if ((int)response.StatusCode < 200 || (int)response.StatusCode > 299)
             {
                 throw new ApplicationException(
                   string.Format(
@@ -697,7 +706,7 @@ namespace DrateVio.Virtual.Util
 
             var response = cliente.Execute(request);
 
-            if (response.StatusCode != HttpStatusCode.OK)
+            if ((int)response.StatusCode < 200 || (int)response.StatusCode > 299)
             {
                 throw new ApplicationException(
                   string.Format(
