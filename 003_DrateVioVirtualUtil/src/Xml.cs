@@ -11,8 +11,8 @@ namespace DrateVio.Virtual.Util
     public class Xml
     {
         /// <summary>
-        /// Validation messages build up here. Nothing in this class resets the field between calls
-        /// on the same instance.
+        /// Validation messages build up here. ValidarSchema resets the field at the start of each
+        /// call.
         /// </summary>
         private string mensagemErro;
 
@@ -85,6 +85,7 @@ namespace DrateVio.Virtual.Util
 
         public string ValidarSchema(XmlNode xmlNode, string caminhoXsd)
         {
+            mensagemErro = null;
             try
             {
                 var schemas = new XmlSchemaSet();
@@ -102,8 +103,8 @@ namespace DrateVio.Virtual.Util
                 var reader = XmlReader.Create(new StringReader(xmlNode.InnerXml), settings);
                 while (reader.Read());
 
-                // The header is added only when errors were collected. On a fresh instance with no
-                // errors the method returns null.
+                // The header is added only when errors were collected. With no errors the method
+                // returns null.
                 if (!string.IsNullOrEmpty(mensagemErro))
                 {
                     mensagemErro = string.Format("Erro no layout XML\r\n{0}", mensagemErro);
