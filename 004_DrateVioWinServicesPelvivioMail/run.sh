@@ -12,8 +12,8 @@ export MONO_EVENTLOG_TYPE="${MONO_EVENTLOG_TYPE:-local:$dir/EventLog}"
 mkdir -p "${MONO_EVENTLOG_TYPE#local:}"
 mono-service -d:"$dir" -l:"$dir/PelvivioMail.lock" --no-daemon PelvivioMail.exe &
 pid=$!
-# mono-service runs OnStop on SIGTERM, but the workers loop for the life of the process (on Windows
-# the service manager ends it), so the process is ended once OnStop has had its time.
+# mono-service runs OnStop on SIGTERM; the workers are background threads, so the process then ends.
+# One that has not ended after 3 seconds is killed.
 stop() { kill -TERM "$pid" 2>/dev/null; sleep 3; kill -KILL "$pid" 2>/dev/null; }
 trap stop INT TERM
 wait "$pid"

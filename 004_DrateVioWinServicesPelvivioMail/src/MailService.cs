@@ -64,10 +64,11 @@ namespace DrateVio.WinServices.PelvivioMail
                     try
                     {
                         #region Cria thread para execução
-                        // The new thread is a foreground thread by default. Errors inside Verifica
+                        // The new thread runs in the background so it ends with the process. Errors inside Verifica
                         // are handled in its own loop, so only thread creation or start failures
                         // reach the catches below.
                         System.Threading.Thread verificador = new System.Threading.Thread(Verifica);
+                        verificador.IsBackground = true;
                         verificador.Start(configuracao);
                         #endregion
                     }

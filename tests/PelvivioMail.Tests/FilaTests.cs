@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
 using DrateVio.WinServices.PelvivioMail;
 using MimeKit;
 using Xunit;
@@ -79,6 +82,38 @@ namespace PelvivioMail.Tests
 
             Assert.Equal(new[] { "2", "2" }, Infra.Consultar("SELECT situacao FROM logemailenviado ORDER BY sequencia"));
             Assert.Empty(Infra.Consultar("SELECT sequencia FROM logemailenviado WHERE dtenvio IS NULL"));
+        }
+
+        [Fact]
+        public void OServicoEnviaEEncerraOProcessoQuandoParado()
+        {
+            Enfileirar(20, "cliente@exemplo.com.br", "Aviso", "Texto.", 1);
+            string dir = Path.Combine(Path.GetTempPath(), "pelviviomail-tests-parada");
+            Directory.CreateDirectory(dir);
+            foreach (string arquivo in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+                File.Copy(arquivo, Path.Combine(dir, Path.GetFileName(arquivo)), true);
+            string config = Path.Combine(dir, "PelvivioMail.exe.config");
+            File.WriteAllText(config, Regex.Replace(File.ReadAllText(config), "connectionString=\"[^\"]*\"", "connectionString=\"" + Infra.ConnectionString(Infra.Database) + "\""));
+            File.Delete(Path.Combine(dir, "PelvivioMail.lock"));
+
+            using (Process servico = Process.Start(new ProcessStartInfo("mono-service", "-d:" + dir + " -l:" + Path.Combine(dir, "PelvivioMail.lock") + " --no-daemon PelvivioMail.exe") { UseShellExecute = false }))
+            {
+                try
+                {
+                    for (int i = 0; i < 60 && Infra.Consultar("SELECT sequencia FROM logemailenviado WHERE dtenvio IS NULL").Any(); i++)
+                        Thread.Sleep(500);
+                    Assert.Equal("Aviso", Infra.Smtp.Retirar().Single().Mensagem.Subject);
+
+                    Process.Start("kill", "-TERM " + servico.Id).WaitForExit();
+
+                    Assert.True(servico.WaitForExit(15000), "O processo do serviço não terminou depois de OnStop.");
+                }
+                finally
+                {
+                    if (!servico.HasExited)
+                        servico.Kill();
+                }
+            }
         }
 
         [Fact]
