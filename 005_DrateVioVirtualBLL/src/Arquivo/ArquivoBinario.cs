@@ -202,9 +202,8 @@ namespace DrateVio.Virtual.BLL.Arquivo
                 arqBin.Tamanho = arquivo.Length;
                 arqBin.ConteudoArquivo = arquivo;
                 arqBin.DtInc = DateTime.Now;
-                // The stored file type is always 1, whatever pTipoArquivo was used for the lookup
-                // and delete above.
-                arqBin.TipoArquivo = 1;
+                // The stored file type is the pTipoArquivo used for the lookup and delete above.
+                arqBin.TipoArquivo = pTipoArquivo;
                 this.Insert(arqBin);
 
                 // The invoice update runs only after the insert succeeded; if the insert throws,
@@ -306,7 +305,7 @@ namespace DrateVio.Virtual.BLL.Arquivo
                 arquivo.Tamanho = pArquivo.Length;
                 arquivo.ConteudoArquivo = pArquivo;
                 arquivo.DtInc = DateTime.Now;
-                arquivo.TipoArquivo = 1;
+                arquivo.TipoArquivo = pTipoArquivo;
 
                 // arquivo.id is read after this call, so the insert is expected to fill in the new
                 // id.
