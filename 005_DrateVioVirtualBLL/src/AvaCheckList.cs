@@ -151,9 +151,14 @@ namespace DrateVio.Virtual.BLL
             {
                 bool statusresposta = false;
                 DrateVio.Virtual.Types.LanreMex.AvaCheckList.ItemAvaliacaoResponder itemresposta = new DrateVio.Virtual.Types.LanreMex.AvaCheckList.ItemAvaliacaoResponder();
-                // Only the code is copied into the answer object; the other parameters are used
-                // for the images alone.
+                // The parameters are copied into the answer object before it is sent.
                 itemresposta.codigo = codigo;
+                itemresposta.grupo = grupo;
+                itemresposta.empresa = empresa;
+                itemresposta.sequencia = sequencia;
+                itemresposta.usuario = usuario;
+                itemresposta.resposta = resposta;
+                itemresposta.observacao = observacao;
                 dal.enviaRespostaAvaliacao(itemresposta);
                 statusresposta = true;
 
