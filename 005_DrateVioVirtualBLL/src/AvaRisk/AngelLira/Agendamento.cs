@@ -127,14 +127,14 @@ namespace DrateVio.Virtual.BLL.AvaRisk.AngelLira
 
                 bool novaEntrega = true;
 
-                // When a client repeats, only the document is added. Dates, weight and note come
-                // from that client's first row. E_Peso therefore holds the first document's
-                // weight, not a sum.
+                // When a client repeats, the document is added and its weight is summed into
+                // E_Peso. Dates and note come from that client's first row.
                 foreach (var entregaAtual in entregas)
                 {
                     if (entregaAtual.E_Cliente == item.CodigoCliente)
                     {
                         novaEntrega = false;
+                        entregaAtual.E_Peso += item.PesoTotalMercadoria;
                         entregaAtual.Docto.Add(doc);
                     }
                 }
