@@ -531,7 +531,7 @@ namespace DrateVio.Virtual.BLL.AvaRisk
                                              int pSerie,
                                              int pNumero)
         {
-            return CarregarDadosCancalamento(pTipoDocumento, pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero);
+            return new DAL.AvaRisk.AvaRisk(Conexao).CarregarDadosCancalamento(pTipoDocumento, pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero);
         }
 
         /// <summary>
