@@ -540,10 +540,11 @@ namespace DrateVio.Virtual.BLL.AvaRisk.IntegracaoPlataforma
 						pontoColeta.documento_identificador = pCadastro.Codigo;           //GERENC027.GC28_CD_CGC_CPF_CD
 						pontoColeta.nome = pCadastro.RazaoSocial;                        //GERENC027.GC28_TX_RAZAO_SOCIAL_CD
 						pontoColeta.endereco_uf = pCadastro.Uf;                    //GERENC027.GC28_SG_ESTADO_CD
-						// CodigoIbgeOrigem is read through .Value, so an origin with a matching
-						// record but no IBGE code throws InvalidOperationException here. GetOrigem
+						// CodigoIbgeOrigem is read through .Value only when it has a value, so an
+						// origin with no IBGE code leaves the field unset. GetOrigem
 						// assigns the same field without .Value.
-						pontoColeta.endereco_codigo_cidade_ibge = pGerenciamentoRisco.CodigoIbgeOrigem.Value;
+						if (pGerenciamentoRisco.CodigoIbgeOrigem.HasValue)
+							pontoColeta.endereco_codigo_cidade_ibge = pGerenciamentoRisco.CodigoIbgeOrigem.Value;
 						if (pCadastro.Cep.HasValue)
 							pontoColeta.endereco_cep = Convert.ToInt32(pCadastro.Cep).ToString().PadLeft(8, '0');                  //GERENC027.GC28_CD_CEP_CD
 						pontoColeta.nome_rua = pCadastro.Endereco;                      //GERENC027.GC28_TX_ENDERE_CD
