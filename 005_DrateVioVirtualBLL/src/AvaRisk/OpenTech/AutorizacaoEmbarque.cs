@@ -263,10 +263,10 @@ namespace DrateVio.Virtual.BLL.AvaRisk.OpenTech
         {
             List<DrateVio.Virtual.Types.AvaRisk.OpenTech.AutorizacaoEmbarque_Temperatura> Retorno = null;
 
-            // Limits are sent only when both are nonzero, so a range that has zero as either
-            // bound, such as 0 to 8, is treated as having no temperature control and the list
+            // Limits are sent when either bound is nonzero, so a range such as 0 to 8 is sent;
+            // only when both bounds are zero is there no temperature control and the list
             // stays null.
-            if (pGerenciamentoRisco.TemperaturaMinima != 0 && pGerenciamentoRisco.TemperaturaMaxima != 0)
+            if (pGerenciamentoRisco.TemperaturaMinima != 0 || pGerenciamentoRisco.TemperaturaMaxima != 0)
             {
                 if (Retorno == null)
                     Retorno = new List<DrateVio.Virtual.Types.AvaRisk.OpenTech.AutorizacaoEmbarque_Temperatura>();
