@@ -70,9 +70,8 @@ namespace DrateVio.Virtual.BLL.AvaRisk.Raster
 
             oVeiculo.AnoFabricacao = pDadosVeiculo.AnoFabricacao;
             oVeiculo.AnoModelo = pDadosVeiculo.AnoModelo;
-            // This overwrites the CNPJEmpresa set above from CnpjCpfCodigoEmpresaEscolta, so
-            // NumeroCPFprop is the value actually sent.
-            oVeiculo.CNPJEmpresa = pDadosVeiculo.NumeroCPFprop;
+            // NumeroCPFprop is sent only when CnpjCpfCodigoEmpresaEscolta is empty.
+            oVeiculo.CNPJEmpresa = string.IsNullOrEmpty(pDadosVeiculo.CnpjCpfCodigoEmpresaEscolta) ? pDadosVeiculo.NumeroCPFprop : pDadosVeiculo.CnpjCpfCodigoEmpresaEscolta;
 
             // The tracker flag depends only on NumeroAntena being non-empty. The technology and
             // model codes below are parsed independently of it.
