@@ -35,14 +35,14 @@ namespace DrateVio.Virtual.BLL
                 object conversao;
                 object valor = vinculo.Value;
 
-                if ((vinculo.Value is string) && (Convert.ToString(vinculo) != null) && (Convert.ToString(vinculo).StartsWith("PARAM.")))
+                if ((vinculo.Value is string) && (Convert.ToString(vinculo.Value) != null) && (Convert.ToString(vinculo.Value).StartsWith("PARAM.")))
                 {
-                    string chaveDicionario = Convert.ToString(vinculo.Value).Split('.')[0];
+                    string chaveDicionario = Convert.ToString(vinculo.Value).Split('.')[1];
                     conversao = base.Parametro[chaveDicionario];
                     valor = Convert.ToString(conversao);
                 }
 
-                queryFormatada = queryFormatada.Replace(paramQuery, ValorLiteral(vinculo.Value));//Required por causa da query do vinculo
+                queryFormatada = queryFormatada.Replace(paramQuery, ValorLiteral(valor));//Required por causa da query do vinculo
             }
 
             foreach (Types.FormSelecaoFiltro filtro in base.Filtros)
