@@ -98,9 +98,10 @@ namespace DrateVio.Virtual.BLL.BancoDados
             }
             catch (Exception e)
             {
-                // Other failures are only logged; the registry keeps the earlier name, so the
-                // scripts after it run again next time.
-                Connection.WriteLineLog("--Último Script Executado: " + nomeScript, e.Message, avc.OpenAccess.TipoMensagemLog.Depuracao);
+                // Other failures are logged as errors and passed on to the caller; the registry keeps
+                // the earlier name, so the scripts after it run again next time.
+                Connection.WriteLineLog("--Último Script Executado: " + nomeScript, e.Message, avc.OpenAccess.TipoMensagemLog.Erro);
+                throw;
             }
         }
 
