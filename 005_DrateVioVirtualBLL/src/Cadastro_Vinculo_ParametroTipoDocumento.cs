@@ -22,15 +22,14 @@ namespace DrateVio.Virtual.BLL
         }
 
         /// <summary>
-        /// Unlike the factory above, this always opens its own connection from the connection
-        /// string, so it does not join an open transaction.
+        /// Uses the factory above, so it joins an open transaction when there is one.
         /// </summary>
         [System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Select, true)]
         public Cadastro_Vinculo_ParametroTipoDocumento Select(int pTipoDocumento, string pChaveAcesso)
         {
             try
             {
-                DrateVio.Virtual.DAL.Cadastro_Vinculo_Parametrotipodocumento dal = new DrateVio.Virtual.DAL.Cadastro_Vinculo_Parametrotipodocumento(DALConnections.ConnectionString);
+                DrateVio.Virtual.DAL.Cadastro_Vinculo_Parametrotipodocumento dal = dal_cadastro_vinculo_factory();
                 return dal.Select(pTipoDocumento, pChaveAcesso);
             }
             catch (Exception err)
