@@ -272,6 +272,7 @@ namespace DrateVio.Virtual.BLL
             }
 
             var cdEmpresa = Empresa.SelectAll(Conexao);
+            var falhas = new List<Exception>();
             XsdExtractor xsdExtractor = new XsdExtractor();
             xsdExtractor.LoadSchema(pCaminhoSchema);
 
@@ -296,11 +297,17 @@ namespace DrateVio.Virtual.BLL
                             // marked unchangeable from the list file.
                             ImportarSchemaElement(empresa.Grupo, empresa.Codigo, pTipoDocumento, xmlInfo, false, pCaminhoSchemaCamposInalteraveis);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            falhas.Add(ex);
                         }
                     }
                 }
+            }
+
+            if (falhas.Count > 0)
+            {
+                throw new AggregateException("Falha ao importar correções de uma ou mais empresas.", falhas);
             }
         }
 
