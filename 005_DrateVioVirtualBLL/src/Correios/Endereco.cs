@@ -105,7 +105,7 @@ namespace DrateVio.Virtual.BLL.Correios
                         int x = 0;
                         int.TryParse(mat.Groups[1].Value, out x);
 
-                        if (x > 0)
+                        if (x == pNumeroEndereco)
                         {
                             aRetornoAux.Add(item);
                             break;
