@@ -28,8 +28,7 @@ namespace DrateVio.Virtual.BLL.DMSe
 
         /// <summary>
         /// Returns null when the query yields more than one declaration. On any exception it logs
-        /// and returns the XmlDocument as it stood, which may be empty or the unpatched
-        /// serialization.
+        /// and returns null.
         /// </summary>
         public XmlDocument GerarXmlEnvioLote(int pGrupo, int pEmpresa, string pUF, int pTipoDocumento, long pNumeroLote)
         {
@@ -49,8 +48,7 @@ namespace DrateVio.Virtual.BLL.DMSe
                     return null;
                 }
 
-                // First() throws on an empty result; the catch below turns that into an empty
-                // document rather than null.
+                // First() throws on an empty result; the catch below turns that into null.
                 retorno = Serializacao.Serialize(geraDeclaracao(listadms.First()));
                 xml = retorno.OuterXml;
 
@@ -84,6 +82,7 @@ namespace DrateVio.Virtual.BLL.DMSe
                 catch (Exception)
                 {
                 }
+                return null;
             }
 
             return retorno;
@@ -119,9 +118,8 @@ namespace DrateVio.Virtual.BLL.DMSe
             CpfCnpjTomador.Cnpj = Convert.ToUInt64(pDMSe.Cnpjfilial);
             retorno.CpfCnpjTomador = CpfCnpjTomador;
             // Keeps only the digits of the branch's municipal registration, so "12.345-6" becomes
-            // 123456. All non-digits gives 0, and a null registration falls back to the fixed
-            // 21853.
-            retorno.InscricaoMunicipalTomador = Convert.ToUInt64(pDMSe.Inscricaomunicipalfilial != null ? string.IsNullOrEmpty(String.Join("", pDMSe.Inscricaomunicipalfilial.ToCharArray().Where(Char.IsDigit))) ? "0" : String.Join("", pDMSe.Inscricaomunicipalfilial.ToCharArray().Where(Char.IsDigit)) : "21853");
+            // 123456. All non-digits or a null registration gives 0.
+            retorno.InscricaoMunicipalTomador = Convert.ToUInt64(pDMSe.Inscricaomunicipalfilial != null ? string.IsNullOrEmpty(String.Join("", pDMSe.Inscricaomunicipalfilial.ToCharArray().Where(Char.IsDigit))) ? "0" : String.Join("", pDMSe.Inscricaomunicipalfilial.ToCharArray().Where(Char.IsDigit)) : "0");
             CpfCnpjRemetente.Cnpj = Convert.ToUInt64(pDMSe.Cnpjfilial);
             retorno.CpfCnpjRemetente = CpfCnpjRemetente;
             tipo_coleta[0] = geraDeclaracaoLoteListaServicoTomado(pDMSe);
@@ -247,8 +245,7 @@ namespace DrateVio.Virtual.BLL.DMSe
             retorno.CpfCnpj = CpfCnpj;
 
             retorno.RazaoSocial = pdmsEntradas.Razaosocialfornecedor;
-            // Same digit-stripping as the taker registration, but a null value falls back to 0
-            // here.
+            // Same digit-stripping as the taker registration; a null value also gives 0.
             retorno.InscricaoMunicipal = Convert.ToUInt64(pdmsEntradas.Inscricaomunicipalfornecedor != null ? string.IsNullOrEmpty(String.Join("", pdmsEntradas.Inscricaomunicipalfornecedor.ToCharArray().Where(Char.IsDigit))) ? "0" : String.Join("", pdmsEntradas.Inscricaomunicipalfornecedor.ToCharArray().Where(Char.IsDigit)) : "0");
             retorno.InscricaoEstadual = Convert.ToUInt64(pdmsEntradas.Inscricaoestadualfornecedor != null ? string.IsNullOrEmpty(String.Join("", pdmsEntradas.Inscricaoestadualfornecedor.ToCharArray().Where(Char.IsDigit))) ? "0" : String.Join("", pdmsEntradas.Inscricaoestadualfornecedor.ToCharArray().Where(Char.IsDigit)) : "0");
             retorno.Endereco = geraDeclaracaoLoteListaServicoTomadoServicoTomadoServicoTomadoPrestadorEndereco(pdmsEntradas);
