@@ -170,13 +170,12 @@ namespace DrateVio.Virtual.BLL
         }
 
         /// <summary>
-        /// Despite the name, this static overload calls the plain Select with pOperacao in the
-        /// payload sequence position, so it looks up by sequence rather than by operation. The
-        /// instance overload below calls SelectOperacao instead.
+        /// This static overload goes through the instance overload below, which calls the DAL's
+        /// operation query, so it looks up by operation.
         /// </summary>
         public static DrateVio.Virtual.Types.IxlaNor.DmsDeclaracao_Xml SelectOperacao(AvaConnection pConexao, int pGrupo, int pEmpresa, int pFilial, long pSequenciaDeclaracao, int pOperacao)
         {
-            return DALFactory(pConexao).Select(pGrupo, pEmpresa, pFilial, pSequenciaDeclaracao, pOperacao);
+            return new DmsDeclaracao_Xml(pConexao).SelectOperacao(pGrupo, pEmpresa, pFilial, pSequenciaDeclaracao, pOperacao);
         }
 
         public DrateVio.Virtual.Types.IxlaNor.DmsDeclaracao_Xml SelectOperacao(int pGrupo, int pEmpresa, int pFilial, long pSequenciaDeclaracao, int pOperacao)
