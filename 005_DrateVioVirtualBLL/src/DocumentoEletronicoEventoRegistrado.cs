@@ -537,7 +537,7 @@ namespace DrateVio.Virtual.BLL
                         .AddColumn(Types.Enums.Columns.DocumentoEletronicoEventoRegistrado.DOCUMENTOELETRONICOEVENTO)
                         .SelectByTipoEvento(pChaveAcesso: docEleGenerico.ChaveAcesso, pTipoEvento: pTipoEvento);
 
-                    if (vRetorno.HasRow)
+                    if (vRetorno != null && vRetorno.HasRow)
                     {
                         // The description is overwritten only when asked, when the new text is not
                         // blank and when it differs ignoring case; e.g. "Entrega" against
