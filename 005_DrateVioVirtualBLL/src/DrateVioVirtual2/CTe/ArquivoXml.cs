@@ -368,7 +368,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CTe
 				{
 					AvaTypes.Conhecimento configCTe = new AvaTypes.Conhecimento();
 					var exportarXml = configCTe.ExportarXmlEmissao(pChaveAcesso);
-					if (exportarXml.Count > 0)
+					if (exportarXml != null && exportarXml.Count > 0)
 					{
 						enviNfe = exportarXml[0].ConteudoXml;
 					}
@@ -578,7 +578,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CTe
 				// when none exists.
 				AvaTypes.Conhecimento configCTe = new AvaTypes.Conhecimento();
 				var exportarXml = configCTe.ExportarXmlEmissao(pChaveAcesso);
-				if (exportarXml.Count > 0)
+				if (exportarXml != null && exportarXml.Count > 0)
 				{
 					enviNfe = exportarXml[0].ConteudoXml;
 				}
