@@ -98,17 +98,17 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CTe
         {
             try
             {
-                // The batch is read with the v1.04 types even though this class targets 2.00.
-                CTe104.TEnviCTe loteEnviCTe = CTe104.TEnviCTe.Deserialize(pXmlLoteEnvio);
+                // The batch is read with the 2.00 types that this class builds.
+                TEnviCTe loteEnviCTe = TEnviCTe.Deserialize(pXmlLoteEnvio);
                 // The Id is matched as "CTe" plus the access key, ignoring case. If no document
                 // matches, cte is null and the next line throws, which surfaces as the wrapped
                 // exception below.
-                CTe104.TCTe cte = loteEnviCTe.CTe.FirstOrDefault(x => string.Equals(x.infCte.Id, "CTe" + pChaveAcessoCTe, StringComparison.InvariantCultureIgnoreCase));
+                var cte = loteEnviCTe.CTe.FirstOrDefault(x => string.Equals(x.infCte.Id, "CTe" + pChaveAcessoCTe, StringComparison.InvariantCultureIgnoreCase));
                 return cte.Serialize();
             }
             catch (Exception ex)
             {
-                throw new Exception(string.Format("Ocorreu um erro ao tentar exportar o XML de CTe v1.04:\r\n{0}\t{1}", ex.Message, ex.InnerException));
+                throw new Exception(string.Format("Ocorreu um erro ao tentar exportar o XML de CTe v2.00:\r\n{0}\t{1}", ex.Message, ex.InnerException));
             }
         }
 
