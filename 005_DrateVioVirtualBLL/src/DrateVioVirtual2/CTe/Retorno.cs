@@ -324,10 +324,15 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CTe
 
             DocumentoEletronicoRetorno.CadastrarSeNaoExistir(Conexao, this.tipoDocumento, processRetConsSit.CodigoStatusResposta, processRetConsSit.MotivoResposta);
 
-            // A connection failure does not stop this method. The updates below still run, and
-            // Sucesso is overwritten at the end from Rejeitado.
+            // A connection failure stops this method before any update and is reported as not
+            // successful.
             if (processRetConsSit.TipoRetorno == Types.Enums.TipoRetornoDocumentoEletronico.FalhaAoConectar)
+            {
                 result.Sucesso = false;
+                result.DescricaoRetorno = processRetConsSit.MotivoResposta;
+
+                return result;
+            }
 
             DocumentoEletronicoLote docLote = new DocumentoEletronicoLote(this.Conexao);
             DocumentoEletronicoLote_Documento docLoteDoc = new DocumentoEletronicoLote_Documento(this.Conexao);
