@@ -679,7 +679,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CTe.v300
             }
             else
             {
-                retorno.ItemElementName = CTeXML.ItemChoiceType7.refCte;
+                retorno.ItemElementName = CTeXML.ItemChoiceType7.refNFe;
                 retorno.Item = cteEnvio.ChaveAcessoNFeEntrada;
             }
             return retorno;
@@ -1032,9 +1032,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CTe.v300
             {
                 retorno.vDocFisc = conhecimentoNF.ValorProduto.Value.ToXmlValue();
             }
-            if ((conhecimentoNF.Modelo != null) && (conhecimentoNF.Modelo != "99"))
+            if (conhecimentoNF.Modelo == "99")
             {
-                conhecimentoNF.DescricaoOutros = conhecimentoNF.DescricaoOutros;
+                retorno.descOutros = conhecimentoNF.DescricaoOutros;
             }
             retorno.Items = null;
             return retorno;
