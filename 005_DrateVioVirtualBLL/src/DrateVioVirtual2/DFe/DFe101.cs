@@ -88,8 +88,8 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.DFe
 
             DrateVio.Virtual.Types.DrateVioVirtual2.DFe.XML.v101.retDistDFeInt objDownload = DrateVio.Virtual.Types.DrateVioVirtual2.DFe.XML.v101.retDistDFeInt.Deserialize(pXmlRetornoDownloadNFe.OuterXml);
 
-            // TAmb.Item1 means test environment; every other value counts as production.
-            objRetornoDownloadNFe.ambiente = objDownload.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.DFe.XML.v101.TAmb.Item1 ? Types.Enums.Ambiente.Homologacao : Types.Enums.Ambiente.Producao;
+            // TAmb.Item1 means production environment; every other value counts as test.
+            objRetornoDownloadNFe.ambiente = objDownload.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.DFe.XML.v101.TAmb.Item1 ? Types.Enums.Ambiente.Producao : Types.Enums.Ambiente.Homologacao;
             string versao = "";
 
             // Reads the enum member's XmlEnum name, e.g. "1.01", instead of the C# member name;
