@@ -61,7 +61,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.DFe
                 foreach (DownloadNFeArquivo arquivoZIP in objRetornoDownloadNFe.lstArquivo)
                 {
                     // An empty message means the document produced no message at all, such as a
-                    // failed import or a skipped event type; such documents are not listed.
+                    // skipped event type; such documents are not listed.
                     string mensagem = ImportarArquivo(pGrupo, pEmpresa, pFilial, arquivoZIP);
                     if (!string.IsNullOrEmpty(mensagem))
                     {
@@ -81,8 +81,8 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.DFe
         }
 
         /// <summary>
-        /// Imports one document and returns a single message for it; returns "" when an exception
-        /// occurs or the event is not a cancellation.
+        /// Imports one document and returns a single message for it; returns the error text when an
+        /// exception occurs and "" when the event is not a cancellation.
         /// </summary>
         private string ImportarArquivo(int pGrupo, int pEmpresa, int pFilial, DownloadNFeArquivo arquivoZIP)
         {
@@ -146,7 +146,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.DFe
                         if (txtTpEvento != "110111") continue;
 
                         // Throws when chNFe is absent; the exception is caught below and the
-                        // method returns "".
+                        // method returns the error text.
                         string chnfe = infEvento.SelectSingleNode("//*[local-name()='chNFe']").InnerXml.ToString();
                         if (string.IsNullOrEmpty(chnfe))
                         {
@@ -212,7 +212,8 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.DFe
                     string chaveAcesso = infNFe.Attributes["Id"].Value;
 
                     chaveAcesso = chaveAcesso.Replace("NFe", "");
-                    string cnpj = infNFe.SelectSingleNode("//*[local-name()='emit']/*[local-name()='CNPJ']").InnerXml.ToString();
+                    XmlNode emitDoc = infNFe.SelectSingleNode("//*[local-name()='emit']/*[local-name()='CNPJ' or local-name()='CPF']");
+                    string cnpj = emitDoc == null ? "" : emitDoc.InnerXml.ToString();
 
                     if (string.IsNullOrEmpty(chaveAcesso))
                     {
@@ -262,6 +263,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.DFe
                 var InnerException = ex.InnerException == null ? "" : ex.InnerException.ToString();
                 var StackTrace = ex.StackTrace == null ? "" : ex.StackTrace.ToString();
                 string Erros = string.Format("Message: {0}," + Environment.NewLine + " InnerException: {1}," + Environment.NewLine + " StackTrace: {2}", Message, InnerException, StackTrace);
+                return Erros;
             }
             finally
             {
