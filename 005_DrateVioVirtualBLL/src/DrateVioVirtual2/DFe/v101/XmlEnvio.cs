@@ -35,9 +35,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.DFe.v101
 
             distDFeInt distDFe = new distDFeInt();
 
-            // Environment code "1" is test and "2" is production, matching TAmb as read in
+            // Environment code "1" is production and "2" is test, matching TAmb as read in
             // RetornoDownloadNFe.
-            distDFe.tpAmb = EnumHelper.EnumValueOf<TAmb>(pConfiguracao.AmbienteEmissao == Types.Enums.Ambiente.Homologacao ? "1" : "2");
+            distDFe.tpAmb = EnumHelper.EnumValueOf<TAmb>(pConfiguracao.AmbienteEmissao == Types.Enums.Ambiente.Homologacao ? "2" : "1");
             // The request version must stay "1.01" to match the DFe101 class chosen by the facade.
             distDFe.versao = EnumHelper.EnumValueOf<TVerDistDFe>("1.01");//não alterar valor
             distDFe.cUFAutorSpecified = true;
