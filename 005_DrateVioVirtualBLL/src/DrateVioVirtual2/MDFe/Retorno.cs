@@ -96,7 +96,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe
 				TipoDocumento = TipoDocumento.MDFe,
 				NumeroLote = pNumeroLote,
 				Mensagem = obj.xMotivo,
-				AmbienteEmissao = (obj.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v100.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Homologacao : DrateVio.Virtual.Types.Enums.Ambiente.Producao)
+				AmbienteEmissao = (obj.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v100.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Producao : DrateVio.Virtual.Types.Enums.Ambiente.Homologacao)
 			};
 
 			Console.WriteLine("Retorno Lote - " + obj.xMotivo);
@@ -152,7 +152,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe
 				TipoDocumento = TipoDocumento.MDFe,
 				NumeroLote = pNumeroLote,
 				Mensagem = obj.xMotivo,
-				AmbienteEmissao = (obj.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v300.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Homologacao : DrateVio.Virtual.Types.Enums.Ambiente.Producao)
+				AmbienteEmissao = (obj.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v300.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Producao : DrateVio.Virtual.Types.Enums.Ambiente.Homologacao)
 			};
 
 			Console.WriteLine("Retorno Lote - " + obj.xMotivo);
@@ -235,7 +235,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe
 				TipoDocumento = this.tipoDocumentoEvento,
 				NumeroLote = pNumeroLote,
 				Mensagem = obj.infEvento.xMotivo,
-				AmbienteEmissao = (obj.infEvento.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v100.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Homologacao : DrateVio.Virtual.Types.Enums.Ambiente.Producao)
+				AmbienteEmissao = (obj.infEvento.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v100.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Producao : DrateVio.Virtual.Types.Enums.Ambiente.Homologacao)
 			};
 
 			Console.WriteLine("Retorno do registro de evento - " + obj.infEvento.xMotivo);
@@ -296,7 +296,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe
 				TipoDocumento = this.tipoDocumentoEvento,
 				NumeroLote = pNumeroLote,
 				Mensagem = obj.infEvento.xMotivo,
-				AmbienteEmissao = (obj.infEvento.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v300.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Homologacao : DrateVio.Virtual.Types.Enums.Ambiente.Producao)
+				AmbienteEmissao = (obj.infEvento.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v300.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Producao : DrateVio.Virtual.Types.Enums.Ambiente.Homologacao)
 			};
 
 			Console.WriteLine("Retorno do registro de evento - " + obj.infEvento.xMotivo);
@@ -305,9 +305,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe
 			DrateVio.Virtual.Types.DocumentoEletronicoLote docLote = null;
 			using (DocumentoEletronicoLote bllDocLote = new DocumentoEletronicoLote(Conexao))
 			{
-				// The lot is read with the document type MDFe, while the event statuses below are
-				// written with the event document type.
-				docLote = bllDocLote.Select(pGrupo, pEmpresa, pUF, (int)this.tipoDocumento, pNumeroLote);
+				// The lot is read with the event document type, the same type used for the event
+				// statuses below.
+				docLote = bllDocLote.Select(pGrupo, pEmpresa, pUF, (int)this.tipoDocumentoEvento, pNumeroLote);
 			}
 
 			// Atualiza os XMLs dos documentos de referencia do evento
@@ -390,7 +390,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe
 				TipoDocumento = this.tipoDocumento,
 				NumeroLote = pNumeroLote,
 				Mensagem = obj.xMotivo,
-				AmbienteEmissao = (obj.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v100.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Homologacao : DrateVio.Virtual.Types.Enums.Ambiente.Producao)
+				AmbienteEmissao = (obj.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v100.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Producao : DrateVio.Virtual.Types.Enums.Ambiente.Homologacao)
 			};
 
 			Console.WriteLine("Retorno da Consulta do Lote - " + obj.xMotivo);
@@ -456,7 +456,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe
 				TipoDocumento = this.tipoDocumento,
 				NumeroLote = pNumeroLote,
 				Mensagem = obj.xMotivo,
-				AmbienteEmissao = (obj.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v300.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Homologacao : DrateVio.Virtual.Types.Enums.Ambiente.Producao)
+				AmbienteEmissao = (obj.tpAmb == DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v300.TAmb.Item1 ? DrateVio.Virtual.Types.Enums.Ambiente.Producao : DrateVio.Virtual.Types.Enums.Ambiente.Homologacao)
 			};
 
 			Console.WriteLine("Retorno da Consulta do Lote - " + obj.xMotivo);
@@ -628,9 +628,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe
 			retorno.DescricaoRetorno = obj.xMotivo;
 
 			// In layout 3.00 protMDFe holds raw XML in Any, so infProt is only read when that
-			// element is named "infProt". The ?. operator guards only Any. A reply with no
-			// protMDFe at all throws here, before the null check inside.
-			if (obj.protMDFe.Any?.Name == "infProt")
+			// element is named "infProt". The ?. operators guard both protMDFe and Any, so a
+			// reply with no protMDFe skips this block.
+			if (obj.protMDFe?.Any?.Name == "infProt")
 			{
 				var infProt = DrateVio.Virtual.Types.DrateVioVirtual2.MDFe.XML.v300.TProtMDFeInfProt.Deserialize(obj.protMDFe.Any.OuterXml);
 
