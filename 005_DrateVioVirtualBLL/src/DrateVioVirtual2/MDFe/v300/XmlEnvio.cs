@@ -349,7 +349,8 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe.v300
             catch (Exception exception)
             {
                 // As with the other tags, the rethrow is swallowed here. A failed document lookup
-                // leaves infDoc null, and the only trace of it is the log entry.
+                // leaves infDoc null, and it is reported in Mensagens and in the log.
+                this.Mensagens.Add(MessageWithComplement.NewMessage(String.Format("Ocorreu um erro ao gerar o elemento \"infDoc\": {0}\t{1}", exception.Message, exception.InnerException)));
                 try { LogProvider.LogAtual.AddMensagem(String.Format("Ocorreu um erro ao gerar o elemento \"infDoc\": {0}\t{1}", exception.Message, exception.InnerException), TipoMensagemLog.Information); throw; }
                 catch (Exception) { }
                 return null;
@@ -543,6 +544,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe.v300
             }
             catch (Exception exception)
             {
+                this.Mensagens.Add(MessageWithComplement.NewMessage(String.Format("Ocorreu um erro ao gerar o elemento \"RetornaInfMDFeSeg\": {0}\t{1}", exception.Message, exception.InnerException)));
                 try { LogProvider.LogAtual.AddMensagem(String.Format("Ocorreu um erro ao gerar o elemento \"RetornaInfMDFeSeg\": {0}\t{1}", exception.Message, exception.InnerException), TipoMensagemLog.Information); throw; }
                 catch (Exception) { }
                 return null;
