@@ -189,7 +189,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDe
                             regManifestacaoDestinatario.RazaoSocialEmissor = xnfe.xNome;
                             regManifestacaoDestinatario.InscricaoEstadualEmissor = xnfe.IE;
                             regManifestacaoDestinatario.DtEmissao = Convert.ToDateTime(xnfe.dEmi);
-                            regManifestacaoDestinatario.Valor = Convert.ToDecimal(xnfe.vNF);
+                            regManifestacaoDestinatario.Valor = Convert.ToDecimal(xnfe.vNF.Replace(".", ","));
                             regManifestacaoDestinatario.DtAutorizacao = Convert.ToDateTime(xnfe.dhRecbto);
                             regManifestacaoDestinatario.Situacao = Convert.ToInt32(xnfe.cSitNFe);
                             regManifestacaoDestinatario.SituacaoConfirmacaoDestinatario = Convert.ToInt32(xnfe.cSitConf);
@@ -314,9 +314,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDe
                     xmlNota.Filial = pFilial;
                     xmlNota.Sequencia = XmlDocumentoEletronico.GeraSequencia(Conexao, pGrupo, pEmpresa, pFilial);
                     xmlNota.DtInc = DrateVio.Virtual.DAL.Generico.DataHoraServidor(Conexao);
-                    // In this branch the stored content is the whole download reply, while key,
-                    // issuer and version are read from the embedded invoice.
-                    xmlNota.ConteudoXml = pXmlRetTRetDownloadNFe.OuterXml;
+                    // In this branch the stored content is the embedded invoice, from which key,
+                    // issuer and version are also read.
+                    xmlNota.ConteudoXml = x.OuterXml;
                     xmlNota.TipoDocumento = (int)Types.Enums.TipoDocumento.NFe_Entrada;
                     // Inclusion type 3 and operation 1 mark the XML as stored from a download of
                     // incoming invoices. The zip branch uses the same values.
