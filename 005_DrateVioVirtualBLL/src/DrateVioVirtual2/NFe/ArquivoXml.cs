@@ -428,7 +428,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
                     // current configuration, so older invoices export in the layout they were sent
                     // with.
                     string xml = Facade.GetNFeClass(dbLote.VersaoLayout, this.Conexao)
-                        .ExportarXmlEnvioDocumento(dbLote, xmlEnviLote.XmlEnvio, vNota.ChaveAcessoNFe);
+                        .ExportarXmlEnvioDocumento(dbLote, xmlEnviLote.XmlEnvio, pChaveAcesso);
                     // Returns null when the serializer produces no XML.
                     if (!string.IsNullOrEmpty(xml))
                     {
