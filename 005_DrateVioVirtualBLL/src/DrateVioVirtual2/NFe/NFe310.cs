@@ -473,6 +473,10 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
 
             var eventoNFe = TRetEnvEvento.Deserialize(pXmlRetEvento.OuterXml);
 
+            recepcao.CodigoStatusResposta = Convert.ToInt32(eventoNFe.cStat);
+            recepcao.MotivoResposta = eventoNFe.xMotivo;
+
+            if (eventoNFe.retEvento != null)
             foreach (var infEvento in eventoNFe.retEvento)
             {
                 // Header fields are overwritten per entry, so with several events the recepcao
