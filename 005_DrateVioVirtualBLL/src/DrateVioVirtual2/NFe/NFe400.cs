@@ -318,6 +318,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe {
         public RecepcaoEvento RetornoRecepcaoEvento(XmlDocument pXmlRetEvento, TipoEventoDocumentoEletronico pTipoEvento) {
             RecepcaoEvento tRetEnvCancNFe = new RecepcaoEvento(Conexao, TipoDocumento.NFE);
             TRetEnvEvento retEnvEvento = TRetEnvEvento.Deserialize(pXmlRetEvento.OuterXml);
+            tRetEnvCancNFe.CodigoStatusResposta = Convert.ToInt32(retEnvEvento.cStat);
+            tRetEnvCancNFe.MotivoResposta = retEnvEvento.xMotivo;
+            if (retEnvEvento.retEvento != null)
                 foreach (TRetEvento retEvento in retEnvEvento.retEvento) {
                     tRetEnvCancNFe.VersaoLayout = retEvento.versao;
                     if (retEvento.infEvento != null) {
