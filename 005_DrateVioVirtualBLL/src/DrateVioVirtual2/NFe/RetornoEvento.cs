@@ -99,11 +99,11 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe
 
             retLoteCanc = TRetEnvEvento.Deserialize(pXmlRetEvento.OuterXml);
             Console.WriteLine("Retorno Lote - " + retLoteCanc.xMotivo);
-            // A lot-level rejection returns straight away with Sucesso set to true and no status
+            // A lot-level rejection returns straight away with Sucesso set to false and no status
             // or protocol saved, so nothing is written for this answer.
             if (MensagemRejeicao(retLoteCanc.cStat))
             {
-                retorno.Sucesso = true;
+                retorno.Sucesso = false;
                 retorno.DescricaoRetorno = retLoteCanc.xMotivo;
                 return retorno;
             }
