@@ -719,7 +719,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe.v400
                         {
                             icms90.motDesICMSSpecified = true;
                             icms90.motDesICMS = Convert.ToInt32(pNfeEnvioItem.MotivoDesoneracaoIcms).EnumValueOf<TNFeInfNFeDetImpostoICMSICMS90MotDesICMS>();
-                            icms90.vICMSDeson = Convert.ToDecimal(pNfeEnvioItem.ValorDesoneracaoIcms).ToXmlValue(4);
+                            icms90.vICMSDeson = Convert.ToDecimal(pNfeEnvioItem.ValorDesoneracaoIcms).ToXmlValue(2);
                         }
                         else
                         {
