@@ -234,7 +234,7 @@ namespace DrateVio.Virtual.BLL
             }
             else if (pEdiImportacaoAutomatico.RetornoFuncaoImportar.Equals("VARCHAR", StringComparison.InvariantCultureIgnoreCase) || pEdiImportacaoAutomatico.RetornoFuncaoImportar.Equals("TEXT", StringComparison.InvariantCultureIgnoreCase) )
             {
-                sql = String.Format("SELECT FROM {0} ({1})", pEdiImportacaoAutomatico.NomeFuncaoImportacao, ab.ToString(true));
+                sql = String.Format("SELECT * FROM {0} ({1})", pEdiImportacaoAutomatico.NomeFuncaoImportacao, ab.ToString(true));
 
                 try
                 {
@@ -256,11 +256,14 @@ namespace DrateVio.Virtual.BLL
                         throw ex;
                 }
 
-                oLogLote.SequenciaLog++;
-                oLogLote.Descricao = Convert.ToString(oRetorno);
-                oLogLote.ClassificacaoLog = LoteImportacaoEdi_Log.ClassificacaoLog(oLogLote.Descricao);
+                if (reportarLog)
+                {
+                    oLogLote.SequenciaLog++;
+                    oLogLote.Descricao = Convert.ToString(oRetorno);
+                    oLogLote.ClassificacaoLog = LoteImportacaoEdi_Log.ClassificacaoLog(oLogLote.Descricao);
 
-                LoteImportacaoEdi_Log.Insert(pConexao, oLogLote);
+                    LoteImportacaoEdi_Log.Insert(pConexao, oLogLote);
+                }
             }
             else if (pEdiImportacaoAutomatico.RetornoFuncaoImportar.Equals("VOID", StringComparison.InvariantCultureIgnoreCase))
             {
