@@ -166,6 +166,7 @@ namespace DrateVio.Virtual.BLL
 
             // Walks from the highest message number down to 1, so the numbers in
             // mensagensParaApagar come out in descending order.
+            int lUltimoRetentado = 0;
             for (int i = popClient.GetMessageCount(); i >= 1; i--)
             {
                 Message lMensagemAtual = null;
@@ -174,7 +175,7 @@ namespace DrateVio.Virtual.BLL
                     lMensagemAtual = popClient.GetMessage(i);
                     // When the message has no Message-ID, a key is built from the subject without
                     // spaces or quotes plus the send date.
-                    string lGuidMensagem = lMensagemAtual.Headers.MessageId.Trim();
+                    string lGuidMensagem = (lMensagemAtual.Headers.MessageId ?? string.Empty).Trim();
                     if (string.IsNullOrEmpty(lGuidMensagem))
                     {
                         lGuidMensagem = lMensagemAtual.Headers.Subject.Replace(" ", "").Replace("'", "").Replace("\"", "") +
@@ -193,9 +194,13 @@ namespace DrateVio.Virtual.BLL
                 catch (PopClientException)
                 {
                     // After a protocol error the session is reopened. The i++ cancels the loop's
-                    // i-- so the same message number is tried again.
+                    // i-- so the same message number is tried again, once.
                     popClient = this.GetConnectedPop3Client();
-                    i++;
+                    if (lUltimoRetentado != i)
+                    {
+                        lUltimoRetentado = i;
+                        i++;
+                    }
                 }
                 catch (Exception ex)
                 {
