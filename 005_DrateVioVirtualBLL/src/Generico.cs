@@ -34,9 +34,9 @@ namespace DrateVio.Virtual.BLL
 		public static void SetDefaultConnection(string pConnectionStringName)
 		{
 			System.Configuration.Configuration _AppConfig = ConfigurationHelper.GetAppConfigFile();
-			// Always reads the entry named "default", whatever name is passed. If that entry is
+			// Reads the entry with the name that is passed. If that entry is
 			// absent, the next line throws NullReferenceException.
-			System.Configuration.ConnectionStringSettings _ConnectionStringSettings = _AppConfig.ConnectionStrings.ConnectionStrings["default"];
+			System.Configuration.ConnectionStringSettings _ConnectionStringSettings = _AppConfig.ConnectionStrings.ConnectionStrings[pConnectionStringName];
 			
 			SetDefaultConnection(_ConnectionStringSettings.ProviderName, _ConnectionStringSettings.ConnectionString);
 		}
