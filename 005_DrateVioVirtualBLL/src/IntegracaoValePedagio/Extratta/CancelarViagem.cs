@@ -30,7 +30,7 @@ namespace DrateVio.Virtual.BLL.IntegracaoValePedagio.Extratta
                 CNPJAplicacao = pValePedagio.CnpjFilialMatriz,
                 Token = pConfiguracao.Login.Senha,
                 DataEvento = Convert.ToDateTime(Filial_Configuracao.Fnc_Define_HorarioLocal(Conexao, (int)pValePedagio.Grupo, (int)pValePedagio.Empresa, (int)pValePedagio.Filial, 1, null, 1, 1, 1)),
-                CodigoViagem = (long)Convert.ToInt32(pValePedagio.IdViagemAdministradora)
+                CodigoViagem = Convert.ToInt64(pValePedagio.IdViagemAdministradora)
             };
         }
     }
