@@ -163,6 +163,7 @@ namespace DrateVio.Virtual.BLL.NFe.Impostos
         private static ItemsChoiceType3[] ValorBaseCalculoPercentualEstrutura() {
             var valoresCOFINS = new ItemsChoiceType3[2];
             valoresCOFINS[0] = ItemsChoiceType3.vBC;
+            valoresCOFINS[1] = ItemsChoiceType3.pCOFINS;
             return valoresCOFINS;
         }
 

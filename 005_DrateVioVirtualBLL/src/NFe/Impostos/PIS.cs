@@ -181,7 +181,7 @@ namespace DrateVio.Virtual.BLL.NFe.Impostos
 
         private static ItemsChoiceType1[] ValorBaseCalculoPercentualEstrutura()
         {
-            var estrutura = new[] { ItemsChoiceType1.vBC, default(ItemsChoiceType1) };
+            var estrutura = new[] { ItemsChoiceType1.vBC, ItemsChoiceType1.pPIS };
             return estrutura;
         }
 
