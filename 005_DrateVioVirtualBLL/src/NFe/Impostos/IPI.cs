@@ -379,6 +379,7 @@ namespace DrateVio.Virtual.BLL.NFe.Impostos
             ItemsChoiceType[] ValorBaseCalculoPercentual = new ItemsChoiceType[2];
 
             ValorBaseCalculoPercentual[0] = ItemsChoiceType.vBC;
+            ValorBaseCalculoPercentual[1] = ItemsChoiceType.pIPI;
 
             return ValorBaseCalculoPercentual;
         }
