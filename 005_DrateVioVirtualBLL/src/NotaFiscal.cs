@@ -25,7 +25,7 @@ namespace DrateVio.Virtual.BLL
                     if (itemNFe.Sequencia.ToString() != string.Empty)
                     {
                         // Passes item.ValorTotal from the selecting object as the invoice total,
-                        // which Produto compares with each line's total.
+                        // which Produto does not use for indTot.
                         TNFeInfNFeDet tNFeInfNFeDet = new TNFeInfNFeDet { prod = Produto(itemNFe, item.ValorTotal), imposto = Imposto(itemNFe), nItem = Convert.ToString(itemNFe.Sequencia), infAdProd = itemNFe.ComplementoDescricaoProduto != string.Empty ? itemNFe.ComplementoDescricaoProduto : null };
                         listaItens.Add(tNFeInfNFeDet);
                     }
@@ -71,9 +71,8 @@ namespace DrateVio.Virtual.BLL
                 tNFeInfNFeDetProd.vUnTrib = item.ValorUnitario.ToString("0.000000", CultureInfo.InvariantCulture);
                 // A discount of zero or less omits vDesc from the XML.
                 tNFeInfNFeDetProd.vDesc = item.ValorDesconto > 0 ? item.ValorDesconto.ToString("0.00", CultureInfo.InvariantCulture) : null;
-                // indTot is Item0 only when the line total equals the total passed in; otherwise
-                // it is Item1.
-                tNFeInfNFeDetProd.indTot = pValorTotalNota != item.ValorTotal ? TNFeInfNFeDetProdIndTot.Item1 : TNFeInfNFeDetProdIndTot.Item0;
+                // Every line composes the invoice total, so indTot is always Item1.
+                tNFeInfNFeDetProd.indTot = TNFeInfNFeDetProdIndTot.Item1;
                 tNFeInfNFeDetProd.xPed = item.PedidoCompra != string.Empty ? item.PedidoCompra : null;
                 return tNFeInfNFeDetProd;
             }
@@ -179,10 +178,10 @@ namespace DrateVio.Virtual.BLL
             {
                 TNFeInfNFeTranspRetTransp tNFeInfNFeTranspRetTransp = new TNFeInfNFeTranspRetTransp
                     {
-                        vServ = nfeEnvio.ValorServicoICMS.ToString(),
-                        vBCRet = nfeEnvio.ValorBaseRetencaoICMS.ToString(),
-                        pICMSRet = nfeEnvio.PercAliquotaRetencaoICMS.ToString(),
-                        vICMSRet = nfeEnvio.ValorICMSRetido.ToString(),
+                        vServ = nfeEnvio.ValorServicoICMS.ToString("0.00", CultureInfo.InvariantCulture),
+                        vBCRet = nfeEnvio.ValorBaseRetencaoICMS.ToString("0.00", CultureInfo.InvariantCulture),
+                        pICMSRet = nfeEnvio.PercAliquotaRetencaoICMS.ToString("0.00", CultureInfo.InvariantCulture),
+                        vICMSRet = nfeEnvio.ValorICMSRetido.ToString("0.00", CultureInfo.InvariantCulture),
                         CFOP = (TCfop)Enum.Parse(typeof(TCfop), nfeEnvio.NaturezaOperacaoRetencao),
                         cMunFG = nfeEnvio.CodigoIBGERetencao.ToString()
                     };
