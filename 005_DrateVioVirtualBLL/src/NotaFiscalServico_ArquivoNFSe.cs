@@ -294,11 +294,12 @@ namespace DrateVio.Virtual.BLL
             // one row. A repeated call for the same operation updates that row instead of
             // inserting another.
             if (Exists(pConexao, pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, pOperacao)) {
-                // On an existing row only DtAlt is set before the update, taken from the server
-                // clock; pConteudoArquivo is written only when the row is first inserted.
+                // On an existing row DtAlt is set from the server clock and ArquivoEnvio is
+                // replaced by pConteudoArquivo before the update.
                 Virtual.Types.NotaFiscalServico_ArquivoNFSe NotaFiscalServico_ArquivoNFSe = new DAL.NotaFiscalServico_ArquivoNFSe(pConexao).SelectForUpdate(pGrupo, pEmpresa, pFilial, pUnidade, pDiferenciadorNumero, pSerie, pNumero, pOperacao);
 
                 NotaFiscalServico_ArquivoNFSe.DtAlt = Generico.DataHoraServidor(pConexao);
+                NotaFiscalServico_ArquivoNFSe.ArquivoEnvio = pConteudoArquivo;
 
                 Update(pConexao, NotaFiscalServico_ArquivoNFSe);
             }
