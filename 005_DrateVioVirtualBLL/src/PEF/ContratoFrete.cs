@@ -455,7 +455,7 @@ namespace DrateVio.Virtual.BLL.PEF
             }
 
             // Loaded here both to decide the IxlaNor cancellation path and to copy fleet fields
-            // into the update; the dereferences below assume a row came back.
+            // into the update; when no row comes back those fields are left unset.
             Types.PagamentoEletronicoFrete vTipoFrota = new DAL.PEF.PagamentoEletronicoFrete(pConexao).Select(args.Grupo, args.Empresa, args.SequenciaPEF);
 
             if (vTipoFrota != null)
@@ -494,15 +494,18 @@ namespace DrateVio.Virtual.BLL.PEF
                 }
             }
             // Only the fields set below are meant to change; IxlaNor and the fleet type are
-            // copied from the stored row.
+            // copied from the stored row when it exists.
             Types.PagamentoEletronicoFrete vPefUpdate = new DrateVio.Virtual.Types.PagamentoEletronicoFrete()
                                                                 {
                                                                     Grupo = args.Grupo,
                                                                     Empresa = args.Empresa,
-                                                                    Sequencia = args.SequenciaPEF,
-                                                                    IxlaNor = vTipoFrota.IxlaNor,
-                                                                    TipoFrotaVeiculo = vTipoFrota.TipoFrotaVeiculo
+                                                                    Sequencia = args.SequenciaPEF
                                                                 };
+            if (vTipoFrota != null)
+            {
+                vPefUpdate.IxlaNor = vTipoFrota.IxlaNor;
+                vPefUpdate.TipoFrotaVeiculo = vTipoFrota.TipoFrotaVeiculo;
+            }
 
             // A CIOT in the reply sets SituacaoPEF to 3 for registration, VP transmission by
             // ValePedagio or FacilPedagio, and Repom close. For Lotacao fleets both send flags
@@ -518,7 +521,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 {
                     vPefUpdate.SituacaoPEF = 3;
 
-                    if (vTipoFrota.TipoFrotaVeiculo == (int)Enums.TipoFrotaVeiculo.Lotacao)
+                    if (vTipoFrota != null && vTipoFrota.TipoFrotaVeiculo == (int)Enums.TipoFrotaVeiculo.Lotacao)
                     {
                         vPefUpdate.SituacaoEnvioDadosParcelas = (int)Enums.SituacaoEnvioDados.Transmissao;
                         vPefUpdate.SituacaoEnvioDadosViagem = (int)Enums.SituacaoEnvioDados.Transmissao;
@@ -531,7 +534,7 @@ namespace DrateVio.Virtual.BLL.PEF
                 {
                     vPefUpdate.SituacaoPEF = 1;
 
-                    if (vTipoFrota.TipoFrotaVeiculo == (int)Enums.TipoFrotaVeiculo.Lotacao)
+                    if (vTipoFrota != null && vTipoFrota.TipoFrotaVeiculo == (int)Enums.TipoFrotaVeiculo.Lotacao)
                     {
                         vPefUpdate.SituacaoEnvioDadosParcelas = (int)Enums.SituacaoEnvioDados.Transmissao;
                         vPefUpdate.SituacaoEnvioDadosViagem = (int)Enums.SituacaoEnvioDados.Transmissao;
