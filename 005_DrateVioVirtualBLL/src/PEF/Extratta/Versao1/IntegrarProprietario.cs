@@ -178,7 +178,7 @@ namespace DrateVio.Virtual.BLL.PEF.Extratta.Versao1
             }
             end.Endereco = pCad.Endereco;
             end.Complemento = pCad.Complemento;
-            end.Numero = end.Numero;
+            end.Numero = pCad.Numero;
             end.Bairro = pCad.Bairro;
             end.NomeMae = pCad.NomeMae;
             end.NomePai = pCad.NomePai;
