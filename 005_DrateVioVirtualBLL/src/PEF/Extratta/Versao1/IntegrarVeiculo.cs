@@ -64,7 +64,7 @@ namespace DrateVio.Virtual.BLL.PEF.Extratta.Versao1
                 RegexOptions options = RegexOptions.None;
                 Regex regex = new Regex("[^\\d]", options);
                 // RENAVAM is reduced to digits and sent only if some remain.
-                string renavam = regex.Replace(oInfVeiculo.CodigoRENAVAM, "");
+                string renavam = regex.Replace(oInfVeiculo.CodigoRENAVAM ?? "", "");
                 if (!string.IsNullOrEmpty(renavam))
                 {
                     oVeiculo.Renavam = Convert.ToInt64(renavam);
