@@ -766,7 +766,7 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
 
                     if (informacaoParcela.Banco.GetValueOrDefault() == 0) { throw new Exception("O meio de pagamento é \"Deposito em Conta\" mas o código do banco não foi informado para pagamento do Saldo de Frete"); }
                     if (string.IsNullOrEmpty(informacaoParcela.Agencia)) { throw new Exception("O meio de pagamento é \"Deposito em Conta\" mas o número da agência não foi informado para pagamento do Saldo de Frete"); }
-                    if (string.IsNullOrEmpty(informacaoParcela.Agencia)) { throw new Exception("O meio de pagamento é \"Deposito em Conta\" mas o número da conta não foi informado para pagamento do Saldo de Frete"); }
+                    if (string.IsNullOrEmpty(informacaoParcela.ContaComDigito)) { throw new Exception("O meio de pagamento é \"Deposito em Conta\" mas o número da conta não foi informado para pagamento do Saldo de Frete"); }
 
                     favorecido.Conta.Banco = informacaoParcela.Banco.Value;
                     favorecido.Conta.Agencia = informacaoParcela.Agencia;
