@@ -235,10 +235,9 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
                             // without that reference therefore throws InvalidOperationException.
                             Types.Filial vFilial = new DAL.Filial(conexao).Select(pGrupo, pEmpresa, vTrajetoPercurso.Filialpassa.Value, new string[]{"pais", "uf", "cidade"});
                             cidadeParametro = new DAL.Cidade_Parametro(conexao).Select(vFilial.Pais, vFilial.Uf, vFilial.Cidade);
-                            // The Brazil test uses the stop's own Paispassa, while the names come
-                            // from the branch record. When the two countries differ, the country
-                            // name is looked up by Paispassa.
-                            if (vTrajetoPercurso.Paispassa == "BRA")
+                            // The Brazil test and the names all come from the branch record. The
+                            // country name is looked up by the branch's country.
+                            if (vFilial.Pais == "BRA")
                             {
                                 pPonto.Pais.Nome = removercaracteresespeciais_acentuacao(vFilial.Pais);
                                 pPonto.Estado.Nome = removercaracteresespeciais_acentuacao(vFilial.Uf);
@@ -246,7 +245,7 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
                             }
                             else
                             {
-                                Types.Pais Pais = new DAL.Pais(conexao).Select(vTrajetoPercurso.Paispassa);
+                                Types.Pais Pais = new DAL.Pais(conexao).Select(vFilial.Pais);
                                 pPonto.Pais.Nome = removercaracteresespeciais_acentuacao(Pais.Nome);
                                 pPonto.Estado.Nome = removercaracteresespeciais_acentuacao(vFilial.Uf);
                                 pPonto.Cidade.Nome = removercaracteresespeciais_acentuacao(vFilial.Cidade);
@@ -271,9 +270,9 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
                         case (int)Types.Enums.TrajetoPercursoPassaEnum.ParaDa:
                             Types.ParaDa parada = new DAL.ParaDa(conexao).Select(pGrupo, pEmpresa, vTrajetoPercurso.ParaDa.Value, "pais", "uf", "cidade");
                             cidadeParametro = new DAL.Cidade_Parametro(conexao).Select(parada.Pais, parada.Uf, parada.Cidade);
-                            // As in the Filial case, the country test uses Paispassa and not
-                            // parada.Pais.
-                            if (vTrajetoPercurso.Paispassa == "BRA")
+                            // As in the Filial case, the country test uses parada.Pais and not
+                            // Paispassa.
+                            if (parada.Pais == "BRA")
                             {
                                 pPonto.Pais.Nome = removercaracteresespeciais_acentuacao(parada.Pais);
                                 pPonto.Estado.Nome = removercaracteresespeciais_acentuacao(parada.Uf);
@@ -281,7 +280,7 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
                             }
                             else
                             {
-                                Types.Pais Pais = new DAL.Pais(conexao).Select(vTrajetoPercurso.Paispassa);
+                                Types.Pais Pais = new DAL.Pais(conexao).Select(parada.Pais);
                                 pPonto.Pais.Nome = removercaracteresespeciais_acentuacao(Pais.Nome);
                                 pPonto.Estado.Nome = removercaracteresespeciais_acentuacao(parada.Uf);
                                 pPonto.Cidade.Nome = removercaracteresespeciais_acentuacao(parada.Cidade);
