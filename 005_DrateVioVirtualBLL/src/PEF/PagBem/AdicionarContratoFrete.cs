@@ -639,9 +639,9 @@ namespace DrateVio.Virtual.BLL.PEF.PagBem
         {
             List<Adiantamento> retorno = null;
 
-            // Only parcels with TipoCalculo Saldo become entries here, each as a fixed value with
+            // Only parcels with TipoCalculo Adiantamento become entries here, each as a fixed value with
             // no date.
-            foreach(var parcela in pPef.Parcelas.Where(x => x.TipoCalculo == Types.Enums.TipoCalculo.Saldo))
+            foreach(var parcela in pPef.Parcelas.Where(x => x.TipoCalculo == Types.Enums.TipoCalculo.Adiantamento))
             {
                 if (retorno == null)
                     retorno = new List<Adiantamento>();
