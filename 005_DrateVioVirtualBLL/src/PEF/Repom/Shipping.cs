@@ -173,14 +173,14 @@ namespace DrateVio.Virtual.BLL.PEF.Repom
     }
 
     /// <summary>
-    /// Uses the due date of the first ValorLiquido installment. FirstOrDefault returns null when no
-    /// such installment exists, and reading DtVencimento then throws.
+    /// Uses the due date of the first ValorLiquido installment. When no such installment exists the
+    /// date is sent as null.
     /// </summary>
     private Types.PEF.Repom.ShippingPayment GerarShippingShippingPayment(Types.PEF.PEF pPef)
     {
       return (new Types.PEF.Repom.ShippingPayment()
       {
-        ExpectedDeliveryDate = pPef.Parcelas.Where(x => x.TipoCalculo == Types.Enums.TipoCalculo.ValorLiquido).FirstOrDefault().DtVencimento.ToString("u", new System.Globalization.CultureInfo("pt-BR")).Replace(" ", "T"),  /// Obrigatório - Máximo de 128 caracteres - Data previsão de entrega "YYYY-MM-DD HH:mm:ss"
+        ExpectedDeliveryDate = pPef.Parcelas.Where(x => x.TipoCalculo == Types.Enums.TipoCalculo.ValorLiquido).Select(x => x.DtVencimento.ToString("u", new System.Globalization.CultureInfo("pt-BR")).Replace(" ", "T")).FirstOrDefault(),  /// Obrigatório - Máximo de 128 caracteres - Data previsão de entrega "YYYY-MM-DD HH:mm:ss"
         ExpectedDeliveryLocationType = "Branch"                                                               /// Obrigatório - Máximo de 128 caracteres - Tipo do local de entrega. Valores Possíveis: MachineTransfer, StockSupervisor, ManualTransfer, Branch, CrossDocking
       });
     }
