@@ -368,9 +368,9 @@ namespace DrateVio.Virtual.BLL.PelvivioEdi
             nomeArquivo = nomeArquivo.Replace("<YY>", DateTime.Now.ToString("yy"));
             nomeArquivo = nomeArquivo.Replace("<MM>", DateTime.Now.ToString("MM"));
             nomeArquivo = nomeArquivo.Replace("<DD>", DateTime.Now.ToString("dd"));
-            // "hh" is the 12-hour clock: 14:05 gives "02", so morning and afternoon runs can share
-            // a name.
-            nomeArquivo = nomeArquivo.Replace("<HH>", DateTime.Now.ToString("hh"));
+            // "HH" is the 24-hour clock: 14:05 gives "14", so morning and afternoon runs get
+            // different hours.
+            nomeArquivo = nomeArquivo.Replace("<HH>", DateTime.Now.ToString("HH"));
             nomeArquivo = nomeArquivo.Replace("<MI>", DateTime.Now.ToString("mm"));
             nomeArquivo = nomeArquivo.Replace("<SS>", DateTime.Now.ToString("ss"));
             nomeArquivo = nomeArquivo.Replace("<XUSER>", loginUsuario);
