@@ -179,13 +179,13 @@ namespace DrateVio.Virtual.BLL.PelvivioRisk.Trafegus
         }
 
         /// <summary>
-        /// A range is sent only when both limits are above zero; zero or negative limits (for
-        /// example a frozen range of -18 to -12) produce no temperature block at all.
+        /// A range is sent unless both limits are zero; negative limits (for example a frozen
+        /// range of -18 to -12) are sent as well.
         /// </summary>
         public temperatura GerarEnviarViagemTemperatura(GerenciamentoRiscoSelectRetorno pGerenciamentoRisco)
         {
             temperatura t = null;
-            if (pGerenciamentoRisco.TemperaturaMinima > 0 && pGerenciamentoRisco.TemperaturaMaxima > 0)
+            if (pGerenciamentoRisco.TemperaturaMinima != 0 || pGerenciamentoRisco.TemperaturaMaxima != 0)
             {
                 t = new temperatura();
                 // Convert.ToInt32 rounds to the nearest integer, ties going to even, so 2.5
