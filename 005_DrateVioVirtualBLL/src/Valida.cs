@@ -21,7 +21,7 @@ namespace DrateVio.Virtual.BLL
             vConfiguracao = configuracaoBLL.Select(pGrupo, pEmpresa);
 
             // The comparison is an exact, case-sensitive string equality.
-            if (vConfiguracao.ChaveAcessoWebServiceDocumentoEletronico == pChaveAcesso)
+            if (!string.IsNullOrEmpty(vConfiguracao.ChaveAcessoWebServiceDocumentoEletronico) && vConfiguracao.ChaveAcessoWebServiceDocumentoEletronico == pChaveAcesso)
                 return true;
             
             throw new Exception("Chave de acesso webService inválida");
