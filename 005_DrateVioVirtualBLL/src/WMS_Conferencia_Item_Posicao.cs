@@ -58,9 +58,9 @@ namespace DrateVio.Virtual.BLL
             // Null becomes an empty string and single quotes are doubled, keeping the invoice code
             // inside its quoted literal.
             sb.AppendLine(String.Format("AND cnpjcpfcodigonf = '{0}'", (pCnpjCpfCodigoNF ?? String.Empty).Replace("'", "''")));
-            // Uses the culture's default DateTime text, including the time, inside quotes. The
-            // stored value must match that exact moment for the row to be found.
-            sb.AppendLine(String.Format("AND dtemissaonf = '{0}'", pDtEmissaoNF));
+            // dtemissaonf is a date column, so only the day goes in, as culture-independent ISO
+            // text (yyyy-MM-dd) inside quotes.
+            sb.AppendLine(String.Format("AND dtemissaonf = '{0}'", pDtEmissaoNF.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)));
             sb.AppendLine(String.Format("AND serienf = {0}", pSerieNF));
             sb.AppendLine(String.Format("AND numeronf = {0}", pNumeroNF));
             sb.AppendLine(String.Format("AND sequenciaitemnf = {0}", pSequenciaItemNF));
