@@ -248,8 +248,7 @@ namespace DrateVio.Virtual.Util
 
             if (!string.IsNullOrEmpty(Schema))
             {
-                // Written as "SearchPath", but the Npgsql parser reads "search_patch", so Schema
-                // does not survive a build-then-parse round trip.
+                // Written as "SearchPath", which the Npgsql parser reads back into Schema.
                 sb.Add("SearchPath", Schema);
             }
 
@@ -338,7 +337,7 @@ namespace DrateVio.Virtual.Util
                 Porta = Convert.ToInt32(tmPorta);
             }
 
-            Schema = ExtractAndRemove(ref pConnString, "search_patch");
+            Schema = ExtractAndRemove(ref pConnString, "search_path", "searchpath", "search path");
 
             ParametrosAdicionais = pConnString;
         }
@@ -381,9 +380,11 @@ namespace DrateVio.Virtual.Util
 
         private string ExtractAndRemove(ref string pConnString, params string[] pNomeParam)
         {
-            // A value runs up to the next ";", so "password=a-b@c" gives "a-b@c".
-            var regex = new Regex(string.Format("({0})=(?<valor>[^;]*);?", string.Join("|", pNomeParam)), RegexOptions.IgnoreCase);
-            string ret = regex.Match(pConnString).Groups["valor"].Value;
+            // A value runs up to the next ";", so "password=a-b@c" gives "a-b@c"; a quoted value
+            // may hold ";" and is returned without its quotes.
+            var regex = new Regex(string.Format("({0})=(?:\"(?<dq>(?:[^\"]|\"\")*)\"|'(?<sq>(?:[^']|'')*)'|(?<valor>[^;]*));?", string.Join("|", pNomeParam)), RegexOptions.IgnoreCase);
+            Match m = regex.Match(pConnString);
+            string ret = m.Groups["dq"].Success ? m.Groups["dq"].Value.Replace("\"\"", "\"") : m.Groups["sq"].Success ? m.Groups["sq"].Value.Replace("''", "'") : m.Groups["valor"].Value;
             // Every occurrence of the key is removed, but only the first value is returned.
             pConnString = regex.Replace(pConnString, string.Empty).Trim();
 

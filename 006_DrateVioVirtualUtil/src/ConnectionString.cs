@@ -282,7 +282,7 @@ namespace DrateVio.Virtual.Util
             if (!string.IsNullOrEmpty(porta))
                 Porta = Convert.ToInt32(porta);
 
-            Schema = ExtractAndRemove(ref pConnString, "search_patch");
+            Schema = ExtractAndRemove(ref pConnString, "search_path", "searchpath", "search path");
 
             ParametrosAdicionais = pConnString;
         }
@@ -325,11 +325,18 @@ namespace DrateVio.Virtual.Util
 
         private string ExtractAndRemove(ref string pConnString, params string[] pNomeParam)
         {
-            const string matchText = "({0})=(?<valor>[^;]*);?";
+            const string matchText = "({0})=(?:\"(?<dq>(?:[^\"]|\"\")*)\"|'(?<sq>(?:[^']|'')*)'|(?<valor>[^;]*));?";
 
             Regex reg = new Regex(string.Format(matchText, string.Join("|", pNomeParam)), RegexOptions.IgnoreCase);
 
-            string valor = reg.Match(pConnString).Groups["valor"].Value;
+            Match m = reg.Match(pConnString);
+            string valor;
+            if (m.Groups["dq"].Success)
+                valor = m.Groups["dq"].Value.Replace("\"\"", "\"");
+            else if (m.Groups["sq"].Success)
+                valor = m.Groups["sq"].Value.Replace("''", "'");
+            else
+                valor = m.Groups["valor"].Value;
             pConnString = reg.Replace(pConnString, "").Trim();
 
             if (pConnString.EndsWith(";"))
