@@ -1165,9 +1165,9 @@ namespace DrateVio.Virtual.Types
             }
         }
         /// <summary>
-        /// Nullable with no field initializer, so a new instance holds null.
+        /// Nullable, starting at 1 to match ValorPadrao, so a new instance holds 1.
         /// </summary>
-        System.Nullable<int> _IDClienteTelnetoIntegra;
+        System.Nullable<int> _IDClienteTelnetoIntegra = 1;
         /// <summary>
         /// Retorna ou define o(a) campo/propriedade IDClienteTelnetoIntegra
         /// </summary>
