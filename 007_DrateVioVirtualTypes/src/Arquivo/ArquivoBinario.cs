@@ -343,10 +343,10 @@ namespace DrateVio.Virtual.Types.arquivo {
 		/// <summary>
 		/// There are no comments for DtInc in the schema.
 		/// </summary>
-		private System.DateTime _DtInc = DateTime.Parse("2016-10-05 15:58:41.237284");
+		private System.DateTime _DtInc = DateTime.Now;
 		/// <summary>
-		/// Required and not nullable. The field starts from a fixed parsed timestamp, not the
-		/// current time, so a new instance keeps that value until DtInc is set.
+		/// Required and not nullable. The field starts from the current time, so a new instance
+		/// keeps that value until DtInc is set.
 		/// </summary>
 		[AtributoCampo(NomeCampo = "dtinc", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = "", DbType = System.Data.DbType.DateTime)]
 		public System.DateTime DtInc {

@@ -73,12 +73,11 @@ namespace DrateVio.Virtual.Types.Arquivo
 		
 		
 		/// <summary>
-		/// The field initializer fixes DtInc to one parsed constant for every new instance, not the
-		/// current time. DateTime.Parse uses the current culture, so the string is read when each
-		/// instance is constructed. Because the column is required and has no ValorPadrao, this
+		/// The field initializer sets DtInc to the current time when each instance is constructed.
+		/// Because the column is required and has no ValorPadrao, this
 		/// value is what gets written unless a caller sets DtInc.
 		/// </summary>
-		private DateTime _DtInc = DateTime.Parse("2019-07-25 15:55:09.510034");
+		private DateTime _DtInc = DateTime.Now;
 		[AtributoCampo(NomeCampo="dtinc", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, DbType=DbType.DateTime)]
 		public DateTime	DtInc
 		{

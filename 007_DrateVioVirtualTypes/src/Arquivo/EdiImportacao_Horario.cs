@@ -56,14 +56,13 @@ namespace DrateVio.Virtual.Types.Arquivo
 		}
 		
 		/// <summary>
-		/// The initial value is a fixed timestamp parsed from text, not the creation time of the
-		/// object. Code that wants the real insert time has to set DtInc itself. DateTime.Parse
-		/// uses the current culture, and this text is in year-month-day form.
+		/// The initial value is the creation time of the object. Code that wants the real insert
+		/// time has to set DtInc itself.
 		/// </summary>
-		private DateTime _DtInc = DateTime.Parse("2019-07-25 15:56:38.050886");
+		private DateTime _DtInc = DateTime.Now;
 		/// <summary>
 		/// Unlike the other columns, this attribute sets no ValorPadrao, so the only default is the
-		/// parsed initializer.
+		/// initializer.
 		/// </summary>
 		[AtributoCampo(NomeCampo="dtinc", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, DbType=System.Data.DbType.DateTime)]
 		public DateTime DtInc

@@ -145,10 +145,9 @@ namespace DrateVio.Virtual.Types.Arquivo
 		}
 		
 		/// <summary>
-		/// Fixed parsed timestamp as the initial value, the same as in the schedule type. It is not
-		/// the moment the object was created.
+		/// Starts at the moment the object was created, the same as in the schedule type.
 		/// </summary>
-		private DateTime _DtInc = DateTime.Parse("2019-07-25 15:58:06.909923");
+		private DateTime _DtInc = DateTime.Now;
 		[AtributoCampo(NomeCampo="dtinc", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=true, DbType=System.Data.DbType.DateTime)]
 		public DateTime DtInc
 		{
