@@ -26,10 +26,9 @@ namespace DrateVio.Virtual.Types.Arquivo
 	private string _NomeArquivo;
 	private byte[] _ConteudoArquivo;
 	/// <summary>
-	/// Every new instance starts with the same fixed value parsed from this literal, not with the
-	/// time it is created. DateTime.Parse reads the text using the current culture.
+	/// Every new instance starts with the time it is created.
 	/// </summary>
-	private DateTime _DtInc = DateTime.Parse("2017-01-26 08:11:11.625219");
+	private DateTime _DtInc = DateTime.Now;
 
 	/// <summary>
 	/// Sequencia is flagged AutoIncrement. The field starts at 1, which matches ValorPadrao, so
