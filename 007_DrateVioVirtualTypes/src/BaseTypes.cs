@@ -209,7 +209,8 @@ namespace DrateVio.Virtual.Types
             // DBNull becomes null. Any other value is converted to the property type. The name
             // must match a public instance property, ignoring case, or prop is null and the call
             // throws.
-            var novoValor = Convert.IsDBNull(valorColuna) == true ? null : Convert.ChangeType(valorColuna, prop.PropertyType);
+            var tipo = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
+            var novoValor = Convert.IsDBNull(valorColuna) == true ? null : !tipo.IsEnum ? Convert.ChangeType(valorColuna, tipo) : valorColuna is string ? Enum.Parse(tipo, (string)valorColuna) : Enum.ToObject(tipo, valorColuna);
             prop.SetValue(this, novoValor, BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.Public, null, null, null);
         }
 
