@@ -42,9 +42,9 @@
 			{
 				get { return valorICMSOutraUF; }
 				set {
-				    OnPropertyChanging("valoricmsoutrauf", valorICMSOutraUF , value);
+				    OnPropertyChanging("ValorICMSOutraUF", valorICMSOutraUF , value);
 				    valorICMSOutraUF = value;
-				    OnPropertyChanged("valoricmsoutrauf");
+				    OnPropertyChanged("ValorICMSOutraUF");
 				    }
 			}
 		
