@@ -371,11 +371,11 @@ namespace DrateVio.Virtual.Types
             }
             set
             {
-                // The change events for this property carry the name "qrCodeCTe", not "QrCodeCTe",
-                // so a listener that matches on the property name must use that spelling.
-                this.OnPropertyChanging("qrCodeCTe", this.qrCodeCTe, value);
+                // The change events for this property carry the name "QrCodeCTe", the same as the
+                // public property, so a listener that matches on the property name receives them.
+                this.OnPropertyChanging("QrCodeCTe", this.qrCodeCTe, value);
                 this.qrCodeCTe = value;
-                this.OnPropertyChanged("qrCodeCTe");
+                this.OnPropertyChanged("QrCodeCTe");
             }
         }
 
@@ -389,11 +389,11 @@ namespace DrateVio.Virtual.Types
             set
             {
                 // The change events for this property carry the name
-                // "valorIcmsFundoCombatePobrezaUfTerminoPrestacao", starting in lower case, so a
-                // listener that matches on the property name must use that spelling.
-                this.OnPropertyChanging("valorIcmsFundoCombatePobrezaUfTerminoPrestacao", this.valorIcmsFundoCombatePobrezaUfTerminoPrestacao, value);
+                // "ValorIcmsFundoCombatePobrezaUfTerminoPrestacao", the same as the public
+                // property, so a listener that matches on the property name receives them.
+                this.OnPropertyChanging("ValorIcmsFundoCombatePobrezaUfTerminoPrestacao", this.valorIcmsFundoCombatePobrezaUfTerminoPrestacao, value);
                 this.valorIcmsFundoCombatePobrezaUfTerminoPrestacao = value;
-                this.OnPropertyChanged("valorIcmsFundoCombatePobrezaUfTerminoPrestacao");
+                this.OnPropertyChanged("ValorIcmsFundoCombatePobrezaUfTerminoPrestacao");
             }
         }
 
