@@ -1025,7 +1025,7 @@ namespace DrateVio.Virtual.Types
         	}
 		}
 		
-		[AtributoCampo(NomeCampo="dtcomprovantedigital", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao = null, DbType = DbType.Date)]
+		[AtributoCampo(NomeCampo="dtcomprovantedigital", TipoSql="timestamp", TamanhoSql=0, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao = null, DbType = DbType.DateTime)]
 		public DateTime? DtComprovanteDigital
 		{
         	get { return dtComprovanteDigital; }
