@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
@@ -42,16 +43,16 @@ namespace DrateVio.Virtual.Types.DMSe.XML.v400.retornoXml
             get
             {
                 // With the format string, 5 March 2024 14:07:09 is written as 05/03/2024 14:07:09;
-                // note that the slash and colon are culture-sensitive separators in .NET format
-                // strings.
-                return this.dhRecbto.ToString("dd/MM/yyyy HH:mm:ss");
+                // the invariant culture keeps the slash and colon separators literal.
+                return this.dhRecbto.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             }
             set
             {
-                // DateTime.Parse uses the current culture, so the day/month order read here
-                // depends on the machine settings and may not match the written format; invalid
-                // text throws.
-                this.dhRecbto = System.DateTime.Parse(value);
+                // Text in the written dd/MM/yyyy HH:mm:ss format is read day-first, regardless of
+                // the machine settings; other text is parsed with the current culture, and text
+                // that cannot be parsed throws.
+                System.DateTime data;
+                this.dhRecbto = System.DateTime.TryParseExact(value, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out data) ? data : System.DateTime.Parse(value);
             }
         }
 
