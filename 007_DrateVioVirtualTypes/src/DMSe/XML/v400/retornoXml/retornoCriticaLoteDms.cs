@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
@@ -55,13 +56,14 @@ namespace DrateVio.Virtual.Types.DMSe.XML.v400.retornoXml
         {
             get
             {
-                return this.dhRecbto.ToString("dd/MM/yyyy HH:mm:ss");
+                return this.dhRecbto.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             }
             set
             {
-                // Parsed with the current culture, as in confirmaLoteDms; text that cannot be
-                // parsed throws and the Deserialize overloads report the failure.
-                this.dhRecbto = System.DateTime.Parse(value);
+                // Text in the written dd/MM/yyyy HH:mm:ss format is read day-first; other text is
+                // parsed with the current culture; text that cannot be parsed throws and the
+                // Deserialize overloads report the failure.
+                this.dhRecbto = ParseDataHora(value);
             }
         }
 
@@ -71,12 +73,22 @@ namespace DrateVio.Virtual.Types.DMSe.XML.v400.retornoXml
             get
             {
                 // Written in the same dd/MM/yyyy HH:mm:ss format as dhRecbto.
-                return this.dhProces.ToString("dd/MM/yyyy HH:mm:ss");
+                return this.dhProces.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             }
             set
             {
-                this.dhProces = System.DateTime.Parse(value);
+                this.dhProces = ParseDataHora(value);
             }
+        }
+
+        private static System.DateTime ParseDataHora(string value)
+        {
+            System.DateTime data;
+            if (System.DateTime.TryParseExact(value, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out data))
+            {
+                return data;
+            }
+            return System.DateTime.Parse(value);
         }
 
         ///<summary>
