@@ -141,7 +141,7 @@ namespace DrateVio.Virtual.Types.DbTypes
         public DateTime? DtInicioOperacao { get; set; }
 
         [AtributoCampo(NomeCampo = "dDtFimOperacao", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false
-        , Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
+        , Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.DateTime)]
         public DateTime? DtFimOperacao { get; set; }
 
         [AtributoCampo(NomeCampo = "dDtSaida", TipoSql = "timestamp", TamanhoSql = 0, PrimaryKey = false
