@@ -3581,9 +3581,9 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.CTe
 				{
 					// The names passed to OnPropertyChanging and OnPropertyChanged here are the
 					// strings listeners receive. Handlers must match them character for character.
-					base.OnPropertyChanging("ObservacoesGeRAIS", this.observacoesGerais, value);
+					base.OnPropertyChanging("ObservacoesGerais", this.observacoesGerais, value);
 					this.observacoesGerais = value;
-					base.OnPropertyChanged("ObservacoesGeRAIS");
+					base.OnPropertyChanged("ObservacoesGerais");
 				}
 			}
             
@@ -3769,9 +3769,9 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.CTe
 				}
 				set 
 				{
-					base.OnPropertyChanging("ValorTaxasECCat", this.valorTaxasECCat, value);
+					base.OnPropertyChanging("ValorTaxaSecCat", this.valorTaxasECCat, value);
 					this.valorTaxasECCat = value;
-					base.OnPropertyChanged("ValorTaxasECCat");
+					base.OnPropertyChanged("ValorTaxaSecCat");
 				}
 			}
             
@@ -3792,9 +3792,9 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.CTe
 				}
 				set 
 				{
-					base.OnPropertyChanging("ValorTaxaADEmE", this.valorTaxaADEmE, value);
+					base.OnPropertyChanging("ValorTaxaAdeme", this.valorTaxaADEmE, value);
 					this.valorTaxaADEmE = value;
-					base.OnPropertyChanged("ValorTaxaADEmE");
+					base.OnPropertyChanged("ValorTaxaAdeme");
 				}
 			}
             
@@ -4509,9 +4509,9 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.CTe
 				}
 				set 
 				{
-					base.OnPropertyChanging("TipoMedidaPesoAfERIDo", this.tipoMedidaPesoAfERIDo, value);
+					base.OnPropertyChanging("TipoMedidaPesoAferido", this.tipoMedidaPesoAfERIDo, value);
 					this.tipoMedidaPesoAfERIDo = value;
-					base.OnPropertyChanged("TipoMedidaPesoAfERIDo");
+					base.OnPropertyChanged("TipoMedidaPesoAferido");
 				}
 			}
             
@@ -4533,9 +4533,9 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.CTe
 				}
 				set 
 				{
-					base.OnPropertyChanging("PesoAfERIDo", this.pesoAfERIDo, value);
+					base.OnPropertyChanging("PesoAferido", this.pesoAfERIDo, value);
 					this.pesoAfERIDo = value;
-					base.OnPropertyChanged("PesoAfERIDo");
+					base.OnPropertyChanged("PesoAferido");
 				}
 			}
             
@@ -5042,8 +5042,8 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.CTe
 			/// </summary>
 			private string chaveAcessoCTeComplEmEntADo;
 			/// <summary>
-			/// The field is spelled chaveAcessoCTeComplEmEntADo, and that spelling is also what the
-			/// setter passes in its notifications.
+			/// The field is spelled chaveAcessoCTeComplEmEntADo, but the setter passes the property
+			/// name in its notifications.
 			/// </summary>
 			[AtributoCampo(NomeCampo="chaveacessoctecomplementado", TipoSql="varchar", TamanhoSql=44, PrimaryKey=false, Decimais=0, Obrigatorio=false, ValorPadrao=null, DbType=DbType.String)]
 			public string ChaveAcessoCTeComplementado
@@ -5054,9 +5054,9 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.CTe
 				}
 				set 
 				{
-					base.OnPropertyChanging("ChaveAcessoCTeComplEmEntADo", this.chaveAcessoCTeComplEmEntADo, value);
+					base.OnPropertyChanging("ChaveAcessoCTeComplementado", this.chaveAcessoCTeComplEmEntADo, value);
 					this.chaveAcessoCTeComplEmEntADo = value;
-					base.OnPropertyChanged("ChaveAcessoCTeComplEmEntADo");
+					base.OnPropertyChanged("ChaveAcessoCTeComplementado");
 				}
 			}
             
