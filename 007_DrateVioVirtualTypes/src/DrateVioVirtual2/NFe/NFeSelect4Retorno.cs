@@ -923,7 +923,7 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2.NFe
 			Decimais = 0,
 			Obrigatorio = false,
 			ValorPadrao = null,
-			DbType = DbType.Int32)]
+			DbType = DbType.String)]
 		public string AtividadeEconomica
 		{
 			get{return atividadeeconomica;}
