@@ -73,15 +73,15 @@ namespace DrateVio.Virtual.Types.DrateVioVirtual2
         }
 
         /// <summary>
-        /// The message is inserted without XML escaping, so text containing &lt; or &amp; produces
-        /// markup that is not well formed.
+        /// The message is XML-escaped before it is inserted, so text containing &lt; or &amp; stays
+        /// well formed.
         /// </summary>
         public string Serialize()
         {
             return string.Format(
                  "<retorno><situacao>{0}</situacao><mensagem>{1}</mensagem></retorno>",
                  Sucesso ? "OK" : "ERRO",
-                 DescricaoRetorno);
+                 System.Security.SecurityElement.Escape(DescricaoRetorno));
         }
     }
 
