@@ -89,7 +89,7 @@ namespace DrateVio.Virtual.Types
         /// </summary>
         private string _EmailRetornoPesquisa;
         private int _EnviarCadastroMotoristaVeiculo = 1;
-        private int _EnviarCadastroTrajeto = 2;
+        private int _EnviarCadastroTrajeto = 1;
         private int _AmbienteEmissao;
         private int _EnviarDataLimiteChegadaEntrega = 2;
         /// <summary>
@@ -104,7 +104,7 @@ namespace DrateVio.Virtual.Types
         private int _DadosProdutosUtilizarItensNotaFiscal = 2;
         private int _ImportarEventosGerenciamentoRisco = 2;
         private int _AutorizacaoSMPAtravesEventoAprovacao = 2;
-        private int _TipoConta = 1;
+        private int _TipoConta = 2;
         private int _EnviarAnexosCadastroMotoristaVeiculo = 2;
         private int _EnviarComandoTrocaTemperaturaAposAutorizacao = 2;
         /// <summary>
