@@ -56,14 +56,14 @@ namespace DrateVio.Virtual.Types
 		private string _MotivoCancelamento;
 		private System.Nullable<System.DateTime> _Dtanalise;
 		/// <summary>
-		/// This field is not initialized to 1, so it starts at 0 even though its column declares
-		/// ValorPadrao = 1.
+		/// This field is initialized to 1 to match its column's ValorPadrao of
+		/// 1.
 		/// </summary>
-		private int _situacaopregerenciamentorisco;
+		private int _situacaopregerenciamentorisco=1;
 		/// <summary>
-		/// This field is also left at 0, despite ValorPadrao = 1 on the idgerenciadorarisco column.
+		/// This field also starts at 1, matching ValorPadrao = 1 on the idgerenciadorarisco column.
 		/// </summary>
-		private int _idgerenciadorarisco;
+		private int _idgerenciadorarisco=1;
 		private System.Nullable<int> _CodigoClienteApisul;
 		private System.Nullable<System.DateTime> _DtEncerramento;
 		private System.Nullable<int> _UtilizarPlataforma;
