@@ -37,6 +37,11 @@ namespace DrateVio.Virtual.Types.InforExchange
         if (!(obj is SkuKey) || obj == null) return false;
         return obj.ToString().Equals(this.ToString());
       }
+
+      public override int GetHashCode()
+      {
+        return this.ToString().GetHashCode();
+      }
     }
 
     /// <summary>
@@ -85,6 +90,13 @@ namespace DrateVio.Virtual.Types.InforExchange
       if (this.ID != null)
         return this.ID.Equals((obj as AvaSku).ID);
       return base.Equals(obj);
+    }
+
+    public override int GetHashCode()
+    {
+      if (this.ID != null)
+        return this.ID.GetHashCode();
+      return base.GetHashCode();
     }
 
   }
