@@ -37,6 +37,11 @@ namespace DrateVio.Virtual.Types.InforExchange
 
                 return obj.ToString() == this.ToString();
             }
+
+            public override int GetHashCode()
+            {
+                return this.ToString().GetHashCode();
+            }
         }
 
         /// <summary>
@@ -52,6 +57,14 @@ namespace DrateVio.Virtual.Types.InforExchange
                 return this.ID.Equals((obj as AvaStorer).ID);
             else
                 return base.Equals(obj);
+        }
+
+        public override int GetHashCode()
+        {
+            if (this.ID != null)
+                return this.ID.GetHashCode();
+            else
+                return base.GetHashCode();
         }
 
         /// <summary>
