@@ -20,11 +20,10 @@ namespace DrateVio.Virtual.Types.Integracao { using System;
        /// </summary>
        private long _id=14;
        /// <summary>
-       /// Fixed parse of a literal string at construction, not the current time. Set DtInc
-       /// explicitly when inserting if the real creation moment matters. The parse uses the current
-       /// culture.
+       /// The current time at construction. Set DtInc explicitly when inserting if the real
+       /// creation moment matters.
        /// </summary>
-       private DateTime _DtInc=DateTime.Parse("2019-07-31 10:40:00.855204");
+       private DateTime _DtInc=DateTime.Now;
        /// <summary>
        /// Null until the row is first altered. DtInc is non-nullable and DtAlt is nullable, so
        /// "never changed" is told apart by null, not by a sentinel date.
@@ -69,10 +68,10 @@ namespace DrateVio.Virtual.Types.Integracao { using System;
        /// </summary>
        private string _Porta;
        /// <summary>
-       /// Attribute declares ValorPadrao=1, but the field initialiser leaves it at 0. A new
-       /// instance holds 0 until set, unlike AtivoInativo and Ambiente.
+       /// 1 by default, mirroring ValorPadrao=1 on the attribute, as AtivoInativo and Ambiente
+       /// do.
        /// </summary>
-       private int _AbastecimentoTipoProduto;
+       private int _AbastecimentoTipoProduto=1;
        private DateTime? _DtTokenExpira;
         #endregion
 
