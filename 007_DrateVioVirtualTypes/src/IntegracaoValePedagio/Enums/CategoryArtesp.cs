@@ -60,7 +60,7 @@ namespace DrateVio.Virtual.Types.IntegracaoValePedagio.Enums
         [AtributoEnum(Descricao = "14 eixos, rodagem dupla", Valor = "68")]
         _14EixosDuplo = 68,
 
-        [AtributoEnum(Descricao = "15 eixos, rodagem dupla", Valor = "68")]
-        _15EixosDuplo = 68
+        [AtributoEnum(Descricao = "15 eixos, rodagem dupla", Valor = "69")]
+        _15EixosDuplo = 69
     }
 }
