@@ -230,7 +230,7 @@ namespace DrateVio.Virtual.Types.IxlaNor
 		/// The column accepts NULL and the property is nullable, so a log entry may have no
 		/// proposal.
 		/// </summary>
-		[AtributoCampo(NomeCampo = "idproposta", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = DbType.Int64)]
+		[AtributoCampo(NomeCampo = "idproposta", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = DbType.Int64)]
 		public long? IdProposta
 		{
 			get
@@ -245,7 +245,7 @@ namespace DrateVio.Virtual.Types.IxlaNor
 			}
 		}
 
-		[AtributoCampo(NomeCampo = "idusuariocompradorportal", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = DbType.Int64)]
+		[AtributoCampo(NomeCampo = "idusuariocompradorportal", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = DbType.Int64)]
 		public long? IdUsuarioCompradorPortal
 		{
 			get
