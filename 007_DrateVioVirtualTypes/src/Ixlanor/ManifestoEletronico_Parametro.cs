@@ -70,7 +70,7 @@ namespace DrateVio.Virtual.Types.IxlaNor
         /// <summary> the attribute mapping to database table attribute</summary>
         private System.Nullable<int> _NumeroFinal;
         /// <summary> the attribute mapping to database table attribute</summary>
-        private int _ModalidadeContingencia;
+        private int _ModalidadeContingencia = 2;
 		#endregion
 
 		#region Id
@@ -870,8 +870,8 @@ namespace DrateVio.Virtual.Types.IxlaNor
 		[AtributoCampo(NomeCampo = "ModalidadeContingencia", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = 2, DbType = System.Data.DbType.Int32)]
 		public int ModalidadeContingencia
 		{
-			// Unlike the other Obrigatorio fields that declare a ValorPadrao,
-			// _ModalidadeContingencia has no field initialiser. A new instance therefore returns 0
+			// Like the other Obrigatorio fields that declare a ValorPadrao,
+			// _ModalidadeContingencia is initialised to it. A new instance therefore returns 2
 			// here until a value is assigned.
 			get
 			{
