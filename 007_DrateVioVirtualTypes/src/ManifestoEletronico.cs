@@ -309,7 +309,7 @@ namespace DrateVio.Virtual.Types
         /// TamanhoSql is 0 here as on Veiculo.
         /// </summary>
         [AtributoCampo(NomeCampo = "qrcodemdfe", TipoSql = "varchar", TamanhoSql = 0, PrimaryKey = false, Obrigatorio = false, DbType = DbType.String)]
-        public string QrCodeMDFe { get { return qrCodeMDFe; } set { OnPropertyChanging("qrCodeMDFe", qrCodeMDFe, value); qrCodeMDFe = value; OnPropertyChanged("qrCodeMDFe"); } }
+        public string QrCodeMDFe { get { return qrCodeMDFe; } set { OnPropertyChanging("QrCodeMDFe", qrCodeMDFe, value); qrCodeMDFe = value; OnPropertyChanged("QrCodeMDFe"); } }
             private string qrCodeMDFe;
 
         /// <summary>
