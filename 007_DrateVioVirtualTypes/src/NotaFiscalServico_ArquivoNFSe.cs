@@ -13,11 +13,10 @@ namespace DrateVio.Virtual.Types
 	public class NotaFiscalServico_ArquivoNFSe : BaseTypes
 	{
 		/// <summary>
-		/// The field starts at a fixed parsed instant rather than the current time, so a new record
-		/// keeps that value as its inclusion stamp until DtInc is assigned. DateTime.Parse uses the
-		/// current culture, so this text must stay parseable under it.
+		/// The field starts at the current time when the instance is created, so a new record
+		/// keeps that value as its inclusion stamp until DtInc is assigned.
 		/// </summary>
-		private System.DateTime dtInc = DateTime.Parse("2012-08-03 17:09:53.936536");
+		private System.DateTime dtInc = DateTime.Now;
 		private int grupo;
 		private int empresa;
 		private int filial;
