@@ -222,7 +222,7 @@ namespace DrateVio.Virtual.Types
         [AtributoCampo(NomeCampo = "numeroprotocoloabertura",TipoSql="varchar",TamanhoSql=0,PrimaryKey=false,Decimais=0,Obrigatorio=false,ValorPadrao=null,DbType = System.Data.DbType.String )]
         public string NumeroProtocoloAbertura
         {
-            set { OnPropertyChanging("NumeroProtocoloABERtuRA", this.numeroProtocoloABERtuRA, value);this.numeroProtocoloABERtuRA = value; OnPropertyChanged("NumeroProtocoloABERtuRA");}
+            set { OnPropertyChanging("NumeroProtocoloAbertura", this.numeroProtocoloABERtuRA, value);this.numeroProtocoloABERtuRA = value; OnPropertyChanged("NumeroProtocoloAbertura");}
             get { return this.numeroProtocoloABERtuRA; }
         }
         /// <summary>
