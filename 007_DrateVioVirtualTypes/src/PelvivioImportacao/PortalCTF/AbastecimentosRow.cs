@@ -1,6 +1,7 @@
 using System;
 using DrateVio.Virtual.Util;
 using System.Xml.Serialization;
+using System.Globalization;
 
 namespace DrateVio.Virtual.Types.PelvivioImportacao.PortalCTF
 {
@@ -108,14 +109,14 @@ namespace DrateVio.Virtual.Types.PelvivioImportacao.PortalCTF
         {
             get
             {
-                return data_abastecimento.ToString("dd/MM/yyyy HH:mm:ss");
+                return data_abastecimento.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             }
             set
             {
-                // DateTime.Parse uses the current culture, so text written in the format above may
-                // be read differently, or throw, under a month-first culture. Null or invalid text
+                // Text in the format above is read culture-independently; other text falls back to
+                // the current culture. Null or invalid text
                 // throws and aborts the whole deserialization.
-                data_abastecimento = DateTime.Parse(value);
+                data_abastecimento = ParseData(value);
             }
         }
         [XmlElement("DATA_DEB")]
@@ -123,11 +124,11 @@ namespace DrateVio.Virtual.Types.PelvivioImportacao.PortalCTF
         {
             get
             {
-                return data_deb.ToString("dd/MM/yyyy HH:mm:ss");
+                return data_deb.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             }
             set
             {
-                data_deb = DateTime.Parse(value);
+                data_deb = ParseData(value);
             }
         }
         [XmlElement("DATA_CRED")]
@@ -135,12 +136,20 @@ namespace DrateVio.Virtual.Types.PelvivioImportacao.PortalCTF
         {
             get
             {
-                return data_cred.ToString("dd/MM/yyyy HH:mm:ss");
+                return data_cred.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             }
             set
             {
-                data_cred = DateTime.Parse(value);
+                data_cred = ParseData(value);
             }
+        }
+
+        private static DateTime ParseData(string value)
+        {
+            DateTime result;
+            if (DateTime.TryParseExact(value, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out result))
+                return result;
+            return DateTime.Parse(value);
         }
 
         #region Serialization / Deserialization / Load / Save
