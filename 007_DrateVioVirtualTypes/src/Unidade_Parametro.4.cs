@@ -370,18 +370,17 @@ namespace DrateVio.Virtual.Types
 		}
 		
 		/// <summary>
-		/// The notification strings in this setter and the backing field use a spelling that
-		/// differs from the property name. Observers keyed on the string receive that spelling, not
-		/// the property name.
+		/// The backing field uses a spelling that differs from the property name. Observers keyed
+		/// on the string receive the property name.
 		/// </summary>
 		[AtributoCampo(NomeCampo = "alturaimpressorafaturaduplicata", TipoSql = "int4", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = false, ValorPadrao = null, DbType = System.Data.DbType.Int32)]
 		public int? AlturaImpressoraFaturaDuplicata
 		{
 			set
 			{
-                this.OnPropertyChanging("AlturaImpressoraFaturaDupliCatA", this.alturaImpressoraFaturaDupliCatA, value);
+                this.OnPropertyChanging("AlturaImpressoraFaturaDuplicata", this.alturaImpressoraFaturaDupliCatA, value);
                 this.alturaImpressoraFaturaDupliCatA = value;
-				this.OnPropertyChanged("AlturaImpressoraFaturaDupliCatA");
+				this.OnPropertyChanged("AlturaImpressoraFaturaDuplicata");
 			}
 			get 
 			{
