@@ -397,7 +397,7 @@ namespace DrateVio.Virtual.Types
         ///	PrimaryKey: False
 		/// </summary>
 		        
-		[AtributoCampo(NomeCampo="codigousuario",TipoSql="int4",TamanhoSql=0,PrimaryKey=false,Decimais =0,Obrigatorio=false,ValorPadrao=null,DbType=DbType.String)]
+		[AtributoCampo(NomeCampo="codigousuario",TipoSql="int4",TamanhoSql=0,PrimaryKey=false,Decimais =0,Obrigatorio=false,ValorPadrao=null,DbType=DbType.Int32)]
 		public int Codigousuario {
 			
 			// The public name is Codigousuario while the backing field is codigousuario. The
@@ -428,7 +428,7 @@ namespace DrateVio.Virtual.Types
         ///	PrimaryKey: False
 		/// </summary>
 		        
-		[AtributoCampo(NomeCampo="codigoretornooperacao",TipoSql="int4",TamanhoSql=0,PrimaryKey=false,Decimais =0,Obrigatorio=false,ValorPadrao=null,DbType=DbType.String)]
+		[AtributoCampo(NomeCampo="codigoretornooperacao",TipoSql="int4",TamanhoSql=0,PrimaryKey=false,Decimais =0,Obrigatorio=false,ValorPadrao=null,DbType=DbType.Int32)]
 		public System.Nullable<int> Codigoretornooperacao {
 			
 			// This is nullable, unlike Operacao, so a missing result code is null rather than 0.
