@@ -54,7 +54,7 @@ namespace DrateVio.Virtual.DAL
 
 			string sqlCommand = "SELECT * FROM ixlanor.fnc_administradorapef_retornar_pais(" + parametros.ToString() + ")";
 
-			return DrateVio.Virtual.DAL.Generico.SelectByQueryString<DrateVio.Virtual.Types.PEF.retFncAdministradoraPefRetornarPais>(PelvivioConection, sqlCommand);
+			return DrateVio.Virtual.DAL.Generico.SelectByQueryString<DrateVio.Virtual.Types.PEF.retFncAdministradoraPefRetornarPais>(PelvivioConnection, sqlCommand);
 		}
 
 	}

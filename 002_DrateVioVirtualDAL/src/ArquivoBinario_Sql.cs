@@ -76,7 +76,7 @@ namespace DrateVio.Virtual.DAL
             // Schema and table are written here by hand instead of taken from Schema and Tabela,
             // so a rename must be made in both places.
             string sql = @"SELECT * FROM arquivo.arquivobinario WHERE " + where.ToString();
-            return Generico.SelectByQueryString<List<Types.arquivo.ArquivoBinario>>(this.PelvivioConection, sql);
+            return Generico.SelectByQueryString<List<Types.arquivo.ArquivoBinario>>(this.PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace DrateVio.Virtual.DAL
             where.Add("id", "bigint", OperadorRelacional.Igual, pnId);
 
             string sql = @"SELECT * FROM arquivo.arquivobinario WHERE " + where.ToString();
-            return Generico.SelectByQueryString<Types.arquivo.ArquivoBinario>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.arquivo.ArquivoBinario>(PelvivioConnection, sql);
         }
     }
 }

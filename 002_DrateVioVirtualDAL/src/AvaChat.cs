@@ -49,7 +49,7 @@ namespace DrateVio.Virtual.DAL
             // into 2, which passes the filter.
             sb.AppendFormat("COALESCE(recebido,2) <> 1");
 
-            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConection, sb.ToString());
+            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString());
 
             while (dataReader.Read())
             {
@@ -75,7 +75,7 @@ namespace DrateVio.Virtual.DAL
             sb.AppendFormat("COALESCE(recebido, 2) <> 1 ");
 
             //Atualiza após terminar a leitura do banco (Evitando erro Timed out durante query).
-            Generico.ExecuteByQueryString(PelvivioConection, sb.ToString());
+            Generico.ExecuteByQueryString(PelvivioConnection, sb.ToString());
 
             return retorno;
         }//Fim - buscarMensagem
@@ -99,7 +99,7 @@ namespace DrateVio.Virtual.DAL
             // Groups with codes up to 20 are always left out of the list.
             sb.AppendFormat("AND lanremex_grupomensagem.codigo > 20 ");
 
-            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConection, sb.ToString());
+            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString());
 
             while (dataReader.Read())
             {

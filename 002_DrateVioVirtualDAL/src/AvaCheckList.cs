@@ -84,7 +84,7 @@ namespace DrateVio.Virtual.DAL
             // arguments.
             query.AppendFormat(CultureInfo.InvariantCulture, " {0},  ", latitude);
             query.AppendFormat(CultureInfo.InvariantCulture, " {0}))a ORDER BY a.grupoquestionariodescricao, a.questaodescricao  ", longitude);
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, query.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString());
             while (reader.Read())
             {
                 //verifica se ocorreu algum erro.
@@ -166,7 +166,7 @@ namespace DrateVio.Virtual.DAL
             query.AppendFormat(CultureInfo.InvariantCulture, " {0},  ", latitude);
             query.AppendFormat(CultureInfo.InvariantCulture, " {0})  ", longitude);
             query.Append(" ORDER BY grupo, empresa, codigoavaliacao, sequenciaquestao, codigoresposta ");
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, query.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString());
             while (reader.Read())
             {
                 //verifica se ocorreu algum erro.
@@ -243,7 +243,7 @@ namespace DrateVio.Virtual.DAL
             query.AppendFormat("AND veiculo_questionario.empresa = {0} ", empresa);
             query.AppendFormat("AND veiculo_questionario.veiculo = '{0}' ", Escape(veiculo));
             int temp;
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, query.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString());
             while (reader.Read())
             {
                 ListaCheckList item = new ListaCheckList();
@@ -295,7 +295,7 @@ namespace DrateVio.Virtual.DAL
             // function receives therefore depends on that culture.
             query.AppendFormat(" '{0}')  ", Escape(Convert.ToString(resposta.dataResposta)));
 
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, query.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString());
 
             // Success only means the function returned at least one row. The row contents are not
             // read.
@@ -326,7 +326,7 @@ namespace DrateVio.Virtual.DAL
             query.AppendFormat(" '{0}',  ", Escape(observacao));
             query.AppendFormat(" {0})  ", odometro);
 
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, query.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString());
 
             // The rows are read to the end and discarded. The method reports nothing, so the
             // caller cannot tell whether the evaluation was closed.
@@ -349,7 +349,7 @@ namespace DrateVio.Virtual.DAL
             query.AppendFormat(" where id = {0}", id);
 
 
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, query.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString());
             while (reader.Read())
             {
                 // A failed conversion, such as a null content column, is ignored. The fields keep

@@ -55,7 +55,7 @@ namespace DrateVio.Virtual.DAL
             pSql.AppendFormat("AND (conferenciacrossdocking = 1 OR ocorrenciapadraoentregamobile = 1 ) ");
             pSql.AppendFormat("AND ativoinativo = 1 ");
 
-            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, pSql.ToString());
+            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, pSql.ToString());
             while (sqlDataReader.Read())
             {
                 retorno.sucesso = true;
@@ -68,7 +68,7 @@ namespace DrateVio.Virtual.DAL
                 pSql.AppendFormat("AND empresa = {0} ",pEmpresa);
 
                 int ocorrenciapadraoentrega = 0;
-                PgSqlDataReader sqlDataReaderOcorrencia = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, pSql.ToString());
+                PgSqlDataReader sqlDataReaderOcorrencia = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, pSql.ToString());
                 while (sqlDataReaderOcorrencia.Read())
                 {
                     try
@@ -144,7 +144,7 @@ namespace DrateVio.Virtual.DAL
             pSql.AppendFormat("{0}, ", ValorNumerico(inserirOcorrencia.pComprimento.ToString().Replace(",", ".")));
             pSql.AppendFormat("{0}) ", ValorNumerico(inserirOcorrencia.pQuantidade));
 
-            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, pSql.ToString());
+            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, pSql.ToString());
             while (sqlDataReader.Read())
             {
                 retorno.sucesso = true;
@@ -169,7 +169,7 @@ namespace DrateVio.Virtual.DAL
             pSql.AppendFormat("  1) ");
 
 
-            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, pSql.ToString());
+            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, pSql.ToString());
             while (sqlDataReader.Read())
             {
                 retorno.sucesso = true;
@@ -225,7 +225,7 @@ namespace DrateVio.Virtual.DAL
             sql.AppendFormat(" WHERE id = {0}", id);
 
             byte[] foto = null;
-            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, sql.ToString());
+            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, sql.ToString());
             while (sqlDataReader.Read())
             {             
                 foto = (byte[])sqlDataReader["conteudoarquivo"];
@@ -264,7 +264,7 @@ namespace DrateVio.Virtual.DAL
             pSql.AppendFormat(" '{0}') ", EscaparTexto(pParametro));
             pSql.AppendFormat(" as retorno");
 
-            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, pSql.ToString());
+            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, pSql.ToString());
             while (sqlDataReader.Read())
             {
                 ListaCampo retorno = new ListaCampo();
@@ -293,7 +293,7 @@ namespace DrateVio.Virtual.DAL
             pSql.AppendFormat(" {0})  ", pSaidaChegada);
             pSql.AppendFormat(" as retorno");
 
-            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, pSql.ToString());
+            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, pSql.ToString());
             while (sqlDataReader.Read())
             {
                 retorno = Convert.ToString(sqlDataReader["retorno"]);
@@ -321,7 +321,7 @@ namespace DrateVio.Virtual.DAL
             pSql.AppendFormat(" AND Conhecimento_notafiscal_ocorrencia.numeronotafiscal = {0} ", numeroNota);
             pSql.AppendFormat(" AND geradoviaaplicativo = 1 ");
             pSql.AppendFormat(" ORDER BY DTINC DESC LIMIT 1 ");
-            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, pSql.ToString());
+            PgSqlDataReader sqlDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, pSql.ToString());
             while (sqlDataReader.Read())
             {
                 retorno.sequencia = Convert.ToInt16(sqlDataReader["sequencia"]);

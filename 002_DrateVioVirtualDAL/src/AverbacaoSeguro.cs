@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.DAL
             pArguments.Append("int", pEmpresa);
             pArguments.Append("bigint", pSequenciaAverbacao);
             var vQuery = $"SELECT * FROM fnc_averbacaoseguro_xmlenvio({pArguments})";
-            return Generico.SelectByQueryString<List<FncAverbacaoseguroXmlEnvio>>(PelvivioConection, vQuery).FirstOrDefault();
+            return Generico.SelectByQueryString<List<FncAverbacaoseguroXmlEnvio>>(PelvivioConnection, vQuery).FirstOrDefault();
           }
 
         public FncAverbacaoseguroXmlEnvio FncAverbacaoSeguroXmlEnvioCancelamento(int pGrupo, int pEmpresa, long pSequenciaAverbacao)
@@ -63,7 +63,7 @@ namespace DrateVio.Virtual.DAL
             pArguments.Append("int", pEmpresa);
             pArguments.Append("bigint", pSequenciaAverbacao);
             var vQuery = $"SELECT * FROM fnc_averbacaoseguro_xmlenvio_cancelamento({pArguments})";
-            return Generico.SelectByQueryString<List<FncAverbacaoseguroXmlEnvio>>(PelvivioConection, vQuery).FirstOrDefault();
+            return Generico.SelectByQueryString<List<FncAverbacaoseguroXmlEnvio>>(PelvivioConnection, vQuery).FirstOrDefault();
         }
     }
 

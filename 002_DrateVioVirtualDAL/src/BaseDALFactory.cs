@@ -38,12 +38,12 @@ namespace DrateVio.Virtual.DAL
         [ThreadStatic]
         private Type typeOfTypeObject;
         [ThreadStatic]
-        private AvaConnection pelvivioConection = new AvaConnection();
+        private AvaConnection pelvivioConnection = new AvaConnection();
 
-        internal AvaConnection PelvivioConection
+        internal AvaConnection PelvivioConnection
         {
-            get { return pelvivioConection; }
-            set { pelvivioConection = value; }
+            get { return pelvivioConnection; }
+            set { pelvivioConnection = value; }
         }
 
         #region Getters and Setters
@@ -115,7 +115,7 @@ namespace DrateVio.Virtual.DAL
         {
             factory = DbProviderFactories.GetFactory(pConnection.ProviderName);                        
 
-            pelvivioConection = pConnection;
+            pelvivioConnection = pConnection;
 
             if (pConnection.InTransaction)
             { 
@@ -154,7 +154,7 @@ namespace DrateVio.Virtual.DAL
             {
                 if (inTransaction && connection.State == System.Data.ConnectionState.Closed)
                 {
-                    connection.ConnectionString = pelvivioConection.ConnectionString;
+                    connection.ConnectionString = pelvivioConnection.ConnectionString;
                     object objConnection;
 
                     objConnection = connection as PgSqlConnection;
@@ -164,13 +164,13 @@ namespace DrateVio.Virtual.DAL
 
                 if (!inTransaction && connection.State != System.Data.ConnectionState.Open)
                 {
-                    connection.ConnectionString = pelvivioConection.ConnectionString;
+                    connection.ConnectionString = pelvivioConnection.ConnectionString;
                     connection.Open(); 
                 }
             }
             catch (Exception ex)
             {
-                throw new PelvivioConnectionException(ex.Message,ex.InnerException,pelvivioConection.ProviderName,pelvivioConection.ConnectionString);
+                throw new PelvivioConnectionException(ex.Message,ex.InnerException,pelvivioConnection.ProviderName,pelvivioConnection.ConnectionString);
             }
         }
 
@@ -193,7 +193,7 @@ namespace DrateVio.Virtual.DAL
         {
             string sql = "";
 
-            if (pelvivioConection.ProviderName.Equals("Devart.Data.PostgreSql") || pelvivioConection.ProviderName.Equals("Npgsql"))
+            if (pelvivioConnection.ProviderName.Equals("Devart.Data.PostgreSql") || pelvivioConnection.ProviderName.Equals("Npgsql"))
             { 
                 if (string.IsNullOrEmpty(schema))
                 {
@@ -272,9 +272,9 @@ namespace DrateVio.Virtual.DAL
             com.Connection = this.connection;
             com.CommandTimeout = 0;
 
-            if (pelvivioConection.InTransaction)
+            if (pelvivioConnection.InTransaction)
             {
-                com.Transaction = pelvivioConection.CurrentDBTransaction;
+                com.Transaction = pelvivioConnection.CurrentDBTransaction;
             }
 
             GravaLog(com.CommandText);
@@ -303,9 +303,9 @@ namespace DrateVio.Virtual.DAL
             com.Connection = this.connection;
             com.CommandTimeout = 0;
 
-            if (pelvivioConection.InTransaction)
+            if (pelvivioConnection.InTransaction)
             {
-                com.Transaction = pelvivioConection.CurrentDBTransaction;
+                com.Transaction = pelvivioConnection.CurrentDBTransaction;
             }
 
             GravaLog(com.CommandText);
@@ -337,9 +337,9 @@ namespace DrateVio.Virtual.DAL
             com.Connection = this.connection;
             com.CommandTimeout = 0;
 
-            if (pelvivioConection.InTransaction)
+            if (pelvivioConnection.InTransaction)
             {
-                com.Transaction = pelvivioConection.CurrentDBTransaction;
+                com.Transaction = pelvivioConnection.CurrentDBTransaction;
             }
 
             GravaLog(com.CommandText);
@@ -441,11 +441,11 @@ namespace DrateVio.Virtual.DAL
 
             if (pLimit >= 0)
             {
-                if (this.pelvivioConection.ProviderName.ToLower().Equals("corelab.postgresql"))
+                if (this.pelvivioConnection.ProviderName.ToLower().Equals("corelab.postgresql"))
                 {
                     pQueryString = string.Format("SELECT * FROM ({0}) TAB LIMIT {1}", pQueryString, pLimit);
                 }
-                else if (pelvivioConection.ProviderName.ToLower().Equals("system.data.sqlclient"))
+                else if (pelvivioConnection.ProviderName.ToLower().Equals("system.data.sqlclient"))
                 {
                     pQueryString = string.Format("SELECT TOP {0} * FROM ({1}) TAB", pLimit, pQueryString);
                 }
@@ -461,9 +461,9 @@ namespace DrateVio.Virtual.DAL
             com.Connection = this.connection;
             com.CommandTimeout = 0;
 
-            if (pelvivioConection.InTransaction)
+            if (pelvivioConnection.InTransaction)
             {
-                com.Transaction = pelvivioConection.CurrentDBTransaction;
+                com.Transaction = pelvivioConnection.CurrentDBTransaction;
             }
 
             GravaLog(com.CommandText);
@@ -558,9 +558,9 @@ namespace DrateVio.Virtual.DAL
             com.Connection = this.connection;
             com.CommandTimeout = 0;
 
-            if (pelvivioConection.InTransaction)
+            if (pelvivioConnection.InTransaction)
             {
-                com.Transaction = pelvivioConection.CurrentDBTransaction;
+                com.Transaction = pelvivioConnection.CurrentDBTransaction;
             }
 
             GravaLog(com.CommandText);
@@ -740,10 +740,10 @@ namespace DrateVio.Virtual.DAL
         /// <param name="pComandoSql"></param>
         public void GravaLog(string pComandoSql)
         {
-            string msgExtraHeader = pelvivioConection.LogFile.Modelo == ModeloLog.Texto ? null : string.Format("-- Em Transação: {0}\t Data/Hora: {1}",
+            string msgExtraHeader = pelvivioConnection.LogFile.Modelo == ModeloLog.Texto ? null : string.Format("-- Em Transação: {0}\t Data/Hora: {1}",
                 inTransaction ? "SIM" : "NÃO",
                 DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
-            pelvivioConection.LogFile.AddMensagem(msgExtraHeader, pComandoSql, TipoMensagemLog.Info);
+            pelvivioConnection.LogFile.AddMensagem(msgExtraHeader, pComandoSql, TipoMensagemLog.Info);
         }
 
         /// <summary>
@@ -755,7 +755,7 @@ namespace DrateVio.Virtual.DAL
             string msgExtraHeader;
             string msgSql;
 
-            if (pelvivioConection.LogFile.Modelo == ModeloLog.SQL)
+            if (pelvivioConnection.LogFile.Modelo == ModeloLog.SQL)
             {
                 msgExtraHeader = string.Format("-- Em Transação: {0}\t Data/Hora: {1}",
                                               inTransaction ? "SIM" : "NÃO",
@@ -768,7 +768,7 @@ namespace DrateVio.Virtual.DAL
                 msgSql = string.Format("{0}\t{1}", ex.Message, ex.InnerException);
             }
 
-            pelvivioConection.LogFile.AddMensagem(msgExtraHeader, msgSql, TipoMensagemLog.Error);
+            pelvivioConnection.LogFile.AddMensagem(msgExtraHeader, msgSql, TipoMensagemLog.Error);
         }
         #endregion
 

@@ -148,9 +148,9 @@ namespace DrateVio.Virtual.DAL
             com.Connection = this.connection;
             com.CommandTimeout = 0;
 
-            if (pelvivioConection.InTransaction)
+            if (pelvivioConnection.InTransaction)
             {
-                com.Transaction = pelvivioConection.CurrentDBTransaction;
+                com.Transaction = pelvivioConnection.CurrentDBTransaction;
             }
 
             GravaLog(com.CommandText);

@@ -14,12 +14,12 @@ namespace DrateVio.Virtual.DAL
         private bool inTransaction;
         private DbProviderFactory factory;
         private string providerName;
-        private AvaConnection pelvivioConection = new AvaConnection();
+        private AvaConnection pelvivioConnection = new AvaConnection();
 
-        internal AvaConnection PelvivioConection
+        internal AvaConnection PelvivioConnection
         {
-            get { return pelvivioConection; }
-            set { pelvivioConection = value; }
+            get { return pelvivioConnection; }
+            set { pelvivioConnection = value; }
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace DrateVio.Virtual.DAL
         {
             factory = DbProviderFactories.GetFactory(pConnection.ProviderName);
 
-            pelvivioConection = pConnection;
+            pelvivioConnection = pConnection;
 
             if (pConnection.InTransaction)
             {
@@ -88,19 +88,19 @@ namespace DrateVio.Virtual.DAL
             {
                 if (inTransaction && connection.State == System.Data.ConnectionState.Closed)
                 {
-                    connection.ConnectionString = pelvivioConection.ConnectionString;
+                    connection.ConnectionString = pelvivioConnection.ConnectionString;
                     connection.Open();
                 }
 
                 if (!inTransaction && connection.State != System.Data.ConnectionState.Open)
                 {
-                    connection.ConnectionString = pelvivioConection.ConnectionString;
+                    connection.ConnectionString = pelvivioConnection.ConnectionString;
                     connection.Open();
                 }
             }
             catch (Exception ex)
             {
-                throw new PelvivioConnectionException(ex.Message, ex.InnerException, pelvivioConection.ProviderName, pelvivioConection.ConnectionString);
+                throw new PelvivioConnectionException(ex.Message, ex.InnerException, pelvivioConnection.ProviderName, pelvivioConnection.ConnectionString);
             }
         }
 
@@ -123,7 +123,7 @@ namespace DrateVio.Virtual.DAL
         /// <param name="pQueryString">Consulta SQL a ser utilizada</param>
         public virtual T SelectByQueryString<T>(string pQueryString) where T : class
         {
-            return DrateVio.Virtual.DAL.Generico.SelectByQueryString<T>(pelvivioConection,pQueryString);
+            return DrateVio.Virtual.DAL.Generico.SelectByQueryString<T>(pelvivioConnection,pQueryString);
         }
 
         public virtual object ExecuteScalar(string pQuery)
@@ -187,10 +187,10 @@ namespace DrateVio.Virtual.DAL
         /// <param name="pComandoSql"></param>
         public void GravaLog(string pComandoSql)
         {
-            string msgExtraHeader = pelvivioConection.LogFile.Modelo == ModeloLog.Texto ? null : string.Format("-- Em Transação: {0}\t Data/Hora: {1}",
+            string msgExtraHeader = pelvivioConnection.LogFile.Modelo == ModeloLog.Texto ? null : string.Format("-- Em Transação: {0}\t Data/Hora: {1}",
                 inTransaction ? "SIM" : "NÃO",
                 DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
-            pelvivioConection.LogFile.AddMensagem(msgExtraHeader, pComandoSql, TipoMensagemLog.Info);
+            pelvivioConnection.LogFile.AddMensagem(msgExtraHeader, pComandoSql, TipoMensagemLog.Info);
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace DrateVio.Virtual.DAL
             string msgExtraHeader;
             string msgSql;
 
-            if (pelvivioConection.LogFile.Modelo == ModeloLog.SQL)
+            if (pelvivioConnection.LogFile.Modelo == ModeloLog.SQL)
             {
                 msgExtraHeader = string.Format("-- Em Transação: {0}\t Data/Hora: {1}",
                                                 inTransaction ? "SIM" : "NÃO",
@@ -215,7 +215,7 @@ namespace DrateVio.Virtual.DAL
                 msgSql = string.Format("{0}\t{1}", ex.Message, ex.InnerException);
             }
 
-            pelvivioConection.LogFile.AddMensagem(msgExtraHeader, msgSql, TipoMensagemLog.Error);
+            pelvivioConnection.LogFile.AddMensagem(msgExtraHeader, msgSql, TipoMensagemLog.Error);
 
         }
 

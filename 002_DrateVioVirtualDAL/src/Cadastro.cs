@@ -154,7 +154,7 @@ namespace DrateVio.Virtual.DAL
                 (pCnpjCpfCodigo ?? string.Empty).Replace("'", "''")
             );
 
-            return Cast.ToString(Generico.ExecuteScalar(this.PelvivioConection, query));
+            return Cast.ToString(Generico.ExecuteScalar(this.PelvivioConnection, query));
         }
         public Virtual.Types.Cadastro SelectFavorecidoPEF(string pCnpjCpfCodigo)
         {
@@ -167,7 +167,7 @@ namespace DrateVio.Virtual.DAL
                 return new Virtual.Types.Cadastro();
             }
 
-            cadastro = new Cadastro(this.PelvivioConection);
+            cadastro = new Cadastro(this.PelvivioConnection);
             strWhere = Where.Format("codigo", "varchar", OperadorRelacional.Igual, pCnpjCpfCodigo);
             // Only these columns are filled on the returned object. Others keep their defaults.
             string[] camposCarregar = new string[] 
@@ -213,7 +213,7 @@ namespace DrateVio.Virtual.DAL
             Sql.AppendLine("'" + pCadastro.ContaDeposito.ToString().Replace("'", "''") + "'");
             Sql.AppendLine("); ");
 
-            dataReader = Generico.SelectByQueryString<DbDataReader>(this.PelvivioConection, Sql.ToString());
+            dataReader = Generico.SelectByQueryString<DbDataReader>(this.PelvivioConnection, Sql.ToString());
 
             while (dataReader.Read())
             {

@@ -63,7 +63,7 @@ namespace DrateVio.Virtual.DAL
 
             // Convert.ToInt32 turns a null code into 0, so a city without a registered code yields
             // 0 here instead of an error.
-            return Convert.ToInt32(new Virtual.DAL.Cidade_Parametro(base.PelvivioConection).Select<Virtual.Types.Cidade_Parametro>(WhereCollection.ToString(), "codigoibge").CodigoIBGE);
+            return Convert.ToInt32(new Virtual.DAL.Cidade_Parametro(base.PelvivioConnection).Select<Virtual.Types.Cidade_Parametro>(WhereCollection.ToString(), "codigoibge").CodigoIBGE);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace DrateVio.Virtual.DAL
             WhereCollection.Add("uf", "varchar", Virtual.DAL.ComandoSql.OperadorRelacional.Igual, pUF, Virtual.DAL.ComandoSql.OperadorLogico.AND);
             WhereCollection.Add("nome", "varchar", Virtual.DAL.ComandoSql.OperadorRelacional.Igual, pCidade, Virtual.DAL.ComandoSql.OperadorLogico.AND);
 
-            var cidadeParametro = new Virtual.DAL.Cidade_Parametro(base.PelvivioConection).Select<Virtual.Types.Cidade_Parametro>(WhereCollection.ToString(), "codigoibge");
+            var cidadeParametro = new Virtual.DAL.Cidade_Parametro(base.PelvivioConnection).Select<Virtual.Types.Cidade_Parametro>(WhereCollection.ToString(), "codigoibge");
             // The check is on the string form of the code; a null Nullable gives an empty string
             // and triggers the exception.
             if(string.IsNullOrEmpty(cidadeParametro.CodigoIBGE.ToString()))
@@ -113,7 +113,7 @@ namespace DrateVio.Virtual.DAL
             var sql = string.Format("SELECT * FROM fnc_cidade_importaredi({0})", argumentos.ToString());
 
             // The reader is consumed lazily: nothing runs until the caller enumerates the result.
-            DbDataReader dr = Generico.SelectByQueryString<DbDataReader>(base.PelvivioConection, sql);
+            DbDataReader dr = Generico.SelectByQueryString<DbDataReader>(base.PelvivioConnection, sql);
 
             while (dr.Read())
             {

@@ -134,7 +134,7 @@ namespace DrateVio.Virtual.DAL
 
             try
             {
-                PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, query.ToString());
+                PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString());
 
                 while (dr.Read())
                 {
@@ -284,7 +284,7 @@ namespace DrateVio.Virtual.DAL
 
             query.AppendLine("WHERE ").Append(where.ToString());
 
-            PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, query.ToString());
+            PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, query.ToString());
 
             while (dr.Read())
             {
@@ -341,7 +341,7 @@ namespace DrateVio.Virtual.DAL
             funcParams.Append("boolean",pValidaDados);
             string query = "SELECT * FROM fnc_cte_select2(" + funcParams.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.DrateVioVirtual2.CTe.CTeSelect2Retorno>>(this.PelvivioConection, query);
+            return Generico.SelectByQueryString<List<Types.DrateVioVirtual2.CTe.CTeSelect2Retorno>>(this.PelvivioConnection, query);
         }
 
         public List<Types.DrateVioVirtual2.CTe.CTeSelect3Retorno> SelectEnvioCTe300(int pGrupo,
@@ -364,7 +364,7 @@ namespace DrateVio.Virtual.DAL
             funcParams.Append("boolean", pValidaDados);
             string query = "SELECT * FROM fnc_cte_300_select(" + funcParams.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.DrateVioVirtual2.CTe.CTeSelect3Retorno>>(this.PelvivioConection, query);
+            return Generico.SelectByQueryString<List<Types.DrateVioVirtual2.CTe.CTeSelect3Retorno>>(this.PelvivioConnection, query);
         }
 
         public Types.DrateVioVirtual2.CTe.QueryModalRodoRetorno SelectModalRodo(int pGrupo,
@@ -433,7 +433,7 @@ namespace DrateVio.Virtual.DAL
             where.Add("cte.numero", "int", OperadorRelacional.Igual, pNumero, OperadorLogico.AND);
             query.AppendLine(" WHERE " + where.ToString());
 
-            using (Generico db = new Generico(this.PelvivioConection))
+            using (Generico db = new Generico(this.PelvivioConnection))
             {
                 DbDataReader dr = db.SelectByQueryString<DbDataReader>(query.ToString());
                 string lastPlaca = string.Empty;

@@ -143,7 +143,7 @@ namespace DrateVio.Virtual.DAL
             {
                 // The column names read below must match the SELECT list above; renaming one side
                 // alone makes the indexer throw.
-                dr = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, vSQL.ToString());
+                dr = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, vSQL.ToString());
                 while (dr.Read())
                 {
                     // BancoDados.Cast converts each column, so database NULLs are left to its

@@ -194,7 +194,7 @@ namespace DrateVio.Virtual.DAL
             // into the text by hand.
             vParametros.Append("varchar", pLinhaDigitalvel);
             var vDalPlSql = "SELECT * FROM fnc_linhadigitavel_para_codigobarra(" + vParametros.ToString() + ")";
-            return Generico.SelectByQueryString<Virtual.Types.LinhaDigitavelParaCodigoBarra>(this.PelvivioConection, vDalPlSql);
+            return Generico.SelectByQueryString<Virtual.Types.LinhaDigitavelParaCodigoBarra>(this.PelvivioConnection, vDalPlSql);
         }
 
         /// <summary>

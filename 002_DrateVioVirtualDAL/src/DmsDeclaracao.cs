@@ -76,7 +76,7 @@ namespace DrateVio.Virtual.DAL
             // The typed argument list is pasted into a set-returning function call, and each
             // result row maps to a DMSeSelect1Retorno.
             var sql = "SELECT * FROM ixlanor.fnc_dmse_100_select(" + sb.ToString() + ")";
-            return Generico.SelectByQueryString<List<Types.DMSe.DMSeSelect1Retorno>>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<List<Types.DMSe.DMSeSelect1Retorno>>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace DrateVio.Virtual.DAL
             sb.Append("bigint", pSequenciaDeclaracao);
 
             var sql = "SELECT * FROM ixlanor.fnc_dmse_100_select_entradas(" + sb.ToString() + ")";
-            return Generico.SelectByQueryString<List<Types.DMSe.DMSeSelectEntradas1Retorno>>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<List<Types.DMSe.DMSeSelectEntradas1Retorno>>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace DrateVio.Virtual.DAL
             sb.Append("bigint", pSequenciaDeclaracao);
 
             var sql = "SELECT * FROM ixlanor.fnc_dmse_100_select_saidas(" + sb.ToString() + ")";
-            return Generico.SelectByQueryString<List<Types.DMSe.DMSeSelectSaidas1Retorno>>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<List<Types.DMSe.DMSeSelectSaidas1Retorno>>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace DrateVio.Virtual.DAL
             sb.Append("int", pTipoDocumento);
 
             var sql = "SELECT * FROM ixlanor.fnc_dmse_100_select_saidas_item(" + sb.ToString() + ")";
-            return Generico.SelectByQueryString<List<Types.DMSe.DMSeSelectSaidasItem1Retorno>>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<List<Types.DMSe.DMSeSelectSaidasItem1Retorno>>(PelvivioConnection, sql);
         }
 
         #endregion

@@ -94,7 +94,7 @@ namespace DrateVio.Virtual.DAL
         public void InsertNFe(string pChaveAcessoNFe, int pCodigoUsuario, string pMotivoCancelamento, string pXmlEnvio, string pXmlResposta)
         {
             // Algumas informações precisam ser retiradas da NF-e
-            DrateVio.Virtual.Types.NotaFiscalSaida pNotaFiscal = new NotaFiscalSaida(base.PelvivioConection).SelectByChaveAcesso(pChaveAcessoNFe,
+            DrateVio.Virtual.Types.NotaFiscalSaida pNotaFiscal = new NotaFiscalSaida(base.PelvivioConnection).SelectByChaveAcesso(pChaveAcessoNFe,
                                                                                                                                                     "grupo", "empresa", "filial", "unidade",
                                                                                                                                                     "cnpjcpfcodigoemissor",
                                                                                                                                                     "diferenciadornumero", "serie",
@@ -116,7 +116,7 @@ namespace DrateVio.Virtual.DAL
             pObjTypes.Sequencia = this.GeraSequencia(pNotaFiscal.Grupo, pNotaFiscal.Empresa);
             // The server clock is used, not the local one, so that DtInc and DtEnvio share one
             // timestamp.
-            pObjTypes.DtInc = Generico.DataHoraServidor(base.PelvivioConection);
+            pObjTypes.DtInc = Generico.DataHoraServidor(base.PelvivioConnection);
             pObjTypes.DtEnvio = pObjTypes.DtInc;
             // .Value throws InvalidOperationException if the invoice has no emission environment
             // stored.
@@ -146,7 +146,7 @@ namespace DrateVio.Virtual.DAL
         public void InsertNFe(int pGrupo, int pEmpresa, int pFilial, int pUnidade, string pCnpjCpfCodigoEmissor, int pDiferenciadorNumero, int pSerie, int pNumero, int pCodigoUsuario, string pMotivoCancelamento, string pXmlEnvio, string pXmlResposta)
         {
             // Algumas informações precisam ser retiradas da NF-e
-            DrateVio.Virtual.Types.NotaFiscalSaida pNotaFiscal = new NotaFiscalSaida(base.PelvivioConection).Select(pGrupo, pEmpresa, pFilial, pUnidade, pCnpjCpfCodigoEmissor,
+            DrateVio.Virtual.Types.NotaFiscalSaida pNotaFiscal = new NotaFiscalSaida(base.PelvivioConnection).Select(pGrupo, pEmpresa, pFilial, pUnidade, pCnpjCpfCodigoEmissor,
                                                                                                 pDiferenciadorNumero, pSerie, pNumero, "ambienteemissaonfe", "ufemissornfe");
 
             DrateVio.Virtual.Types.DocumentoEletronicoCancelamento pObjTypes = new DrateVio.Virtual.Types.DocumentoEletronicoCancelamento();
@@ -158,7 +158,7 @@ namespace DrateVio.Virtual.DAL
             // This is a different overload from the two-argument GeraSequencia above. It also
             // receives the state and the type 12.
             pObjTypes.Sequencia = this.GeraSequencia(pGrupo, pEmpresa, pNotaFiscal.UfEmissorNFe, 12);
-            pObjTypes.DtInc = Generico.DataHoraServidor(base.PelvivioConection);
+            pObjTypes.DtInc = Generico.DataHoraServidor(base.PelvivioConnection);
             pObjTypes.DtEnvio = pObjTypes.DtInc;
             pObjTypes.AmbienteEmissao = pNotaFiscal.AmbienteEmissaoNFe.Value;
             pObjTypes.Usuario = pCodigoUsuario;

@@ -103,7 +103,7 @@ namespace DrateVio.Virtual.DAL
 
             // The query is built from integers only, so no quoting is needed. An empty result
             // gives an empty list, and FirstOrDefault then returns null.
-            List<Types.DocumentoEletronicoContingencia> lstContingencia = Generico.SelectByQueryString<List<Types.DocumentoEletronicoContingencia>>(PelvivioConection, stbQuery.ToString());
+            List<Types.DocumentoEletronicoContingencia> lstContingencia = Generico.SelectByQueryString<List<Types.DocumentoEletronicoContingencia>>(PelvivioConnection, stbQuery.ToString());
 
             return lstContingencia.FirstOrDefault();
         }
@@ -165,7 +165,7 @@ namespace DrateVio.Virtual.DAL
             // bool.ToString gives "True" or "False", which PostgreSQL accepts as boolean literals.
             stbQuery.AppendFormat(" ,{0});", pBuscarServicoUFHabilitada.ToString());
 
-            List<Types.DrateVioVirtual2.Contingencia.FncDocumentoEletronicoContingenciaFilialEntrar> lstRetorno = Generico.SelectByQueryString<List<Types.DrateVioVirtual2.Contingencia.FncDocumentoEletronicoContingenciaFilialEntrar>>(PelvivioConection, stbQuery.ToString());
+            List<Types.DrateVioVirtual2.Contingencia.FncDocumentoEletronicoContingenciaFilialEntrar> lstRetorno = Generico.SelectByQueryString<List<Types.DrateVioVirtual2.Contingencia.FncDocumentoEletronicoContingenciaFilialEntrar>>(PelvivioConnection, stbQuery.ToString());
 
             return lstRetorno.FirstOrDefault();
         }
@@ -189,7 +189,7 @@ namespace DrateVio.Virtual.DAL
             // argument.
             stbQuery.AppendFormat(" ,{0});", pNumeroInicial == null ? "NULL" : pNumeroInicial.Value.ToString());
 
-            List<Types.DrateVioVirtual2.Contingencia.FncDocumentoEletronicoContingenciaFilialSair> lstRetorno = Generico.SelectByQueryString<List<Types.DrateVioVirtual2.Contingencia.FncDocumentoEletronicoContingenciaFilialSair>>(PelvivioConection, stbQuery.ToString());
+            List<Types.DrateVioVirtual2.Contingencia.FncDocumentoEletronicoContingenciaFilialSair> lstRetorno = Generico.SelectByQueryString<List<Types.DrateVioVirtual2.Contingencia.FncDocumentoEletronicoContingenciaFilialSair>>(PelvivioConnection, stbQuery.ToString());
 
             return lstRetorno.FirstOrDefault();
         }

@@ -145,7 +145,7 @@ namespace DrateVio.Virtual.DAL
             string strQuery = string.Format("SELECT mensagemusuario AS mensagem, sequencia FROM fnc_documentoeletronicoeventoregistrado_incluir({0});", args.ToString());
             // The using block disposes the connection wrapper and the reader with it. Read all
             // values before leaving the block.
-            using (DrateVio.Virtual.DAL.Generico conexao = new DrateVio.Virtual.DAL.Generico(this.PelvivioConection))
+            using (DrateVio.Virtual.DAL.Generico conexao = new DrateVio.Virtual.DAL.Generico(this.PelvivioConnection))
             {
                 DbDataReader objReader = conexao.SelectByQueryString<DbDataReader>(strQuery);
 
@@ -301,7 +301,7 @@ namespace DrateVio.Virtual.DAL
 
             string strQuery = "SELECT * FROM ixlanor.fnc_documentoeletronicoeventoregistrado_processar(" + args.ToString() + ")";
             // Returns null when the function returns no row.
-            return Generico.SelectByQueryString<System.Collections.Generic.List<DrateVio.Virtual.Types.FncDocumentoeletronicoEventoRegistradoProcessar>>(this.PelvivioConection, strQuery).FirstOrDefault();
+            return Generico.SelectByQueryString<System.Collections.Generic.List<DrateVio.Virtual.Types.FncDocumentoeletronicoEventoRegistradoProcessar>>(this.PelvivioConnection, strQuery).FirstOrDefault();
         }
     }
 }

@@ -350,7 +350,7 @@ namespace DrateVio.Virtual.DAL
             // example, keys A1 and B2 become 'A1,B2'. An empty list sends ''.
             var comandoSql = string.Format("SELECT * FROM fnc_documentoeletronico_exportarxml({0}, '{1}', {2}, NULL, 'PROC')", pTipoDocumento, string.Join(",", pListaChaveAcesso.ToArray()).Replace("'", "''"), pFinalidade);
 
-            var reader = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, comandoSql);
+            var reader = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, comandoSql);
             // Column 0 is the access key and column 1 the XML. A NULL XML leaves ConteudoXml at
             // its default.
             while (reader.Read())
@@ -383,7 +383,7 @@ namespace DrateVio.Virtual.DAL
 
             var sql = string.Format("SELECT * FROM fnc_documentoeletronico_retorna_faixanumeracao({0})", args.ToString());
 
-            using (var dalGen = new Generico(PelvivioConection))
+            using (var dalGen = new Generico(PelvivioConnection))
             {
                 var dr = dalGen.SelectByQueryString<DbDataReader>(sql);
 

@@ -374,7 +374,7 @@ namespace DrateVio.Virtual.DAL
             sComandoSQL.Append("WHERE documentoeletronicolote_documento.chaveacesso = " + Helper.Format("varchar", pChaveAcesso) + " ");
             try
             {
-                using (Generico dalGenerico = new Generico(PelvivioConection))
+                using (Generico dalGenerico = new Generico(PelvivioConnection))
                 {
                     using (System.Data.Common.DbDataReader reader = dalGenerico.SelectByQueryString<System.Data.Common.DbDataReader>(sComandoSQL.ToString()))
                     {

@@ -69,7 +69,7 @@ namespace DrateVio.Virtual.DAL
             // Sorts by the first column, the history number, so the newest entries come first.
             sql.AppendLine("ORDER BY 1 DESC");
 
-            return Generico.SelectByQueryString<DataTable>(PelvivioConection, sql.ToString());
+            return Generico.SelectByQueryString<DataTable>(PelvivioConnection, sql.ToString());
         }
 
         /// <summary>

@@ -96,7 +96,7 @@ namespace DrateVio.Virtual.DAL
             vWhere.Add("sequencia", "int", DrateVio.Virtual.DAL.ComandoSql.OperadorRelacional.Igual, pSequenciaEdi);
             vWhere.Add("sequenciaregistro", "int", DrateVio.Virtual.DAL.ComandoSql.OperadorRelacional.Igual, pSequenciaRegistro, DrateVio.Virtual.DAL.ComandoSql.OperadorLogico.AND);
 
-            return new EdiExportacao_Acao(this.PelvivioConection).Select<List<DrateVio.Virtual.Types.EdiExportacao_Acao>>(vWhere.ToString());
+            return new EdiExportacao_Acao(this.PelvivioConnection).Select<List<DrateVio.Virtual.Types.EdiExportacao_Acao>>(vWhere.ToString());
         }
 
         /// <summary>

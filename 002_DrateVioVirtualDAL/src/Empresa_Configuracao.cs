@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.DAL
             vWhere.Add("empresa", "int", DrateVio.Virtual.DAL.ComandoSql.OperadorRelacional.Igual, pEmpresa, DrateVio.Virtual.DAL.ComandoSql.OperadorLogico.AND);
 
             // A new accessor on the same connection is used instead of this instance.
-            return new Empresa_Configuracao(this.PelvivioConection).Select<DrateVio.Virtual.Types.Empresa_Configuracao>(vWhere.ToString(), new string[] { "quantidadediasvalidarcertificadodigitalpef", "numeroserialcertificadodigitalpef", "dtvalidadecertificadodigitalpef" });
+            return new Empresa_Configuracao(this.PelvivioConnection).Select<DrateVio.Virtual.Types.Empresa_Configuracao>(vWhere.ToString(), new string[] { "quantidadediasvalidarcertificadodigitalpef", "numeroserialcertificadodigitalpef", "dtvalidadecertificadodigitalpef" });
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace DrateVio.Virtual.DAL
             vWhere.Add("grupo", "int", DrateVio.Virtual.DAL.ComandoSql.OperadorRelacional.Igual, pGrupo);
             vWhere.Add("empresa", "int", DrateVio.Virtual.DAL.ComandoSql.OperadorRelacional.Igual, pEmpresa, DrateVio.Virtual.DAL.ComandoSql.OperadorLogico.AND);
 
-            return new Empresa_Configuracao(this.PelvivioConection).Select<DrateVio.Virtual.Types.Empresa_Configuracao>(vWhere.ToString(), new string[] { "numeroserialcertificadodigital" }).NumeroSerialCertificadoDigital;
+            return new Empresa_Configuracao(this.PelvivioConnection).Select<DrateVio.Virtual.Types.Empresa_Configuracao>(vWhere.ToString(), new string[] { "numeroserialcertificadodigital" }).NumeroSerialCertificadoDigital;
         }
 
         /// <summary>

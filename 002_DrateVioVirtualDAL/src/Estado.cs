@@ -98,7 +98,7 @@ namespace DrateVio.Virtual.DAL
             // The last argument of fnc_estado_importaredi is always sent as a null varchar.
             args.Append("varchar", null);
             string _sql = "SELECT * FROM fnc_estado_importaredi(" + args.ToString() + ")";
-            DbDataReader dr = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, _sql);
+            DbDataReader dr = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, _sql);
 
             // Each row from the function yields the text of its first column.
             while (dr.Read())

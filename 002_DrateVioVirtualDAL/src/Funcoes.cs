@@ -23,7 +23,7 @@ namespace DrateVio.Virtual.DAL
                                           DateTime? pDtEmissao, int pCodigoUsuario, string pMotivoCancelamento)
         {
             // Se já estiver cancelado, retornar msg e parar por aqui
-            using (DocumentoEletronicoCancelamento bnDocumentoEletronicoCancelamento = new DocumentoEletronicoCancelamento(this.PelvivioConection))
+            using (DocumentoEletronicoCancelamento bnDocumentoEletronicoCancelamento = new DocumentoEletronicoCancelamento(this.PelvivioConnection))
             {
                 // A null series is checked as 0 here, while the cancel call below sends it as
                 // null.

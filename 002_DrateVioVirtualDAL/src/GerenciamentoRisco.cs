@@ -123,7 +123,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select("+ab.ToString()+")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectRetorno>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectRetorno>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRisco/2
@@ -136,7 +136,7 @@ namespace DrateVio.Virtual.DAL
 
             // Maps the function's rows to a list of deliveries for the given risk-management
             // sequence.
-            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectEntregasRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.AvaRisk.GerenciamentoRiscoSelectEntregasRetorno>>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRisco/3
@@ -166,7 +166,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_produtos(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectProdutosRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectProdutosRetorno>>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoNotasFiscais
@@ -190,7 +190,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_notasfiscais(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectNotasFiscaisRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectNotasFiscaisRetorno>>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoMotorista
@@ -209,7 +209,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_motorista(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectMotoristaRetorno>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectMotoristaRetorno>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoCliente
@@ -224,7 +224,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_cliente(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectClienteRetorno>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.AvaRisk.GerenciamentoRiscoSelectClienteRetorno>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoMotoristaReferencias
@@ -243,7 +243,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_motoristareferencias(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectMotoristaReferenciasRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectMotoristaReferenciasRetorno>>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoVeiculo
@@ -258,7 +258,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_veiculo(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectVeiculoRetorno>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectVeiculoRetorno>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoTrajeto
@@ -279,7 +279,7 @@ namespace DrateVio.Virtual.DAL
 
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_trajeto(" + ab.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectTrajetoRetorno>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoSelectTrajetoRetorno>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region ProcessarDadosAdicionaisGerenciamentoRisco
@@ -299,7 +299,7 @@ namespace DrateVio.Virtual.DAL
             // This function is schema-qualified as ixlanor, while the other calls in this class
             // go through the search path.
             string sqlComando = "SELECT * FROM ixlanor.fnc_gerenciamentorisco_processar_dadosadicionais(" + ab.ToString() + ")";
-            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoProcessarDadosAdicionais>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<Types.SolriRa.GerenciamentoRiscoProcessarDadosAdicionais>(PelvivioConnection, sqlComando);
         }
         #endregion
         #region SelectGerenciamentoRiscoPontosApisul
@@ -311,7 +311,7 @@ namespace DrateVio.Virtual.DAL
             ComandoSql.ArgumentBuilder ab = new ComandoSql.ArgumentBuilder();
             ab.Append("bigint", pSequencia);
             string sqlComando = "SELECT * FROM fnc_gerenciamentorisco_select_pontosapisul(" + ab.ToString() + ")";
-            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectPontosApisulRetorno>>(PelvivioConection, sqlComando);
+            return Generico.SelectByQueryString<List<Types.SolriRa.GerenciamentoRiscoSelectPontosApisulRetorno>>(PelvivioConnection, sqlComando);
         }
         #endregion
         #endregion

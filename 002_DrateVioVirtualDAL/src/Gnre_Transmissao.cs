@@ -207,7 +207,7 @@ namespace DrateVio.Virtual.DAL
 			sqlCampos.Append("integer", unidade);
 
 			string sql = "SELECT * FROM Ixlanor.fnc_gera_contaapagar_gnre(" + sqlCampos.ToString() + ")";
-			return Generico.SelectByQueryString<RetornoFncGeraContaapagarGnre>(this.PelvivioConection, sql);
+			return Generico.SelectByQueryString<RetornoFncGeraContaapagarGnre>(this.PelvivioConnection, sql);
         }
 
         private static string Literal(object valor)

@@ -28,7 +28,7 @@ namespace DrateVio.Virtual.DAL
             teste.Append("SELECT TRUE ");
             teste.Append("FROM veiculo ");
             teste.AppendFormat("WHERE placa = '{0}' ", Escapar(pPlaca));
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             while (reader.Read())
             {
                 x.encontrado = true;
@@ -48,7 +48,7 @@ namespace DrateVio.Virtual.DAL
             teste.AppendFormat(" FROM usuario ");
             teste.AppendFormat("WHERE (upper(loginusuario) = UPPER('{0}') ", Escapar(pUsuario));
             teste.AppendFormat("OR cnpjcpfcodigoausuarioexterno = '{0}' ) ", Escapar(pUsuario));
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             if (reader.HasRows)
             {
                 while (reader.Read())
@@ -61,7 +61,7 @@ namespace DrateVio.Virtual.DAL
                     teste.AppendFormat("AND upper(senha)= upper('{0}') ", Escapar(pSenha));
                     teste.AppendFormat("AND cnpjcpfcodigoausuarioexterno IS NOT NULL ");
 
-                    PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+                    PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
                     if (x1.HasRows)
                     {
                         while (x1.Read())
@@ -81,7 +81,7 @@ namespace DrateVio.Virtual.DAL
                             teste.Append("SELECT lanremexutilizadistribuicao,lanremexutilizajornada,lanremexutilizachecklist,lanremexutilizachat,lanremexutilizaagendamento, lanremexutilizaodometrodistribuicao ");
                             teste.Append(" FROM usuario_configuracao ");
                             teste.AppendFormat("WHERE usuario =  {0}", x.codigo);
-                            x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+                            x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
                             if (x1.HasRows)
                             {
                                 while (x1.Read())
@@ -100,7 +100,7 @@ namespace DrateVio.Virtual.DAL
                             teste.Append(" FROM ixlanor.lanremex_parametro ");
                             teste.AppendFormat("WHERE grupo =  {0}", x.grupo);
                             teste.AppendFormat(" AND empresa =  {0}", x.empresa);
-                            x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+                            x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
                             if (x1.HasRows)
                             {
                                 while (x1.Read())
@@ -156,7 +156,7 @@ namespace DrateVio.Virtual.DAL
             teste.AppendFormat(" AND vinculo IN (12, 3) ");
             teste.AppendFormat(" AND ativoinativo = 1 ");
             teste.AppendFormat(" ORDER BY vinculo DESC LIMIT 1 ");
-            PgSqlDataReader x3 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader x3 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             if (x3.HasRows)
             {
                 while (x3.Read())
@@ -186,7 +186,7 @@ namespace DrateVio.Virtual.DAL
             teste.AppendFormat("{0}, ", pLatitude.ToString(culture).Replace(".", "").Replace(",", "."));
             teste.AppendFormat("{0})", pLongitude.ToString(culture).Replace(".", "").Replace(",", "."));
 
-            PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             while (x1.Read())
             {
                 x.sucesso = true;
@@ -226,7 +226,7 @@ namespace DrateVio.Virtual.DAL
             teste.Append("WHERE ");
             teste.AppendFormat("grupo = {0}  ", pGrupo);
             teste.AppendFormat("AND empresa = {0} ", pEmpresa);
-            PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             if (x1.HasRows)
             {
                 while (x1.Read())
@@ -271,7 +271,7 @@ namespace DrateVio.Virtual.DAL
             teste.AppendFormat("AND empresa = {0} ", empresa);
             teste.AppendFormat("AND  lanremexadicionarocorrenciaeventosjornada = 1 ");
             teste.AppendFormat("AND ativoinativo = 1 ");
-            PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             while (x1.Read())
             {
                 x.sucesso = true;
@@ -316,7 +316,7 @@ namespace DrateVio.Virtual.DAL
             teste.AppendFormat("{0}, ", latitude.ToString(culture).Replace(".", "").Replace(",", "."));
             teste.AppendFormat("{0})", longitude.ToString(culture).Replace(".", "").Replace(",", "."));
 
-            PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader x1 = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             while (x1.Read())
             {
                 x.sucesso = true;

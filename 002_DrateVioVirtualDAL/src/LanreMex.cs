@@ -31,7 +31,7 @@ namespace DrateVio.Virtual.DAL
             teste.AppendFormat("dtcancelamento IS NULL AND ");
             teste.AppendFormat("dtchegada IS NULL ");
             teste.AppendFormat("ORDER BY dtinc DESC LIMIT 1 ");
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             while (reader.Read())
             {
                 retorno.encontrado = true;
@@ -46,7 +46,7 @@ namespace DrateVio.Virtual.DAL
         public Types.AvaChat.RetornoPadrao integraArquivo(int tipodocumento, int grupo, int empresa, int filial, int unidade, int diferenciadornumero, int serie, int numerosequencia, int numerosequenciaitem, string cnpjcpfcodigo, string dtemissao, string nomearquivo, string extensao, string conteudo, Int32? numeroSequenciaItemItem, Int32? filialDigitado, Int32? unidadeDigitado)
         {
             Types.arquivo.ArquivoBinario ab = new Types.arquivo.ArquivoBinario();
-            ArquivoBinario abinario = new ArquivoBinario(PelvivioConection);
+            ArquivoBinario abinario = new ArquivoBinario(PelvivioConnection);
             byte[] nimagem = Convert.FromBase64String(conteudo.ToString());
             ab.Grupo = grupo;
             ab.Empresa = empresa;
@@ -77,12 +77,12 @@ namespace DrateVio.Virtual.DAL
 
         public Types.AvaChat.RetornoPadrao informacaoDispositivo(String versaoApp, String versaoWs, string marca, string modelo, String versaoSo, String idFirebase, int codigoUsuario, String numeroSerial, string contaEmail, string contatoTelefone)
         {
-            Lanremex_dispositivo ad = new Lanremex_dispositivo(PelvivioConection);
+            Lanremex_dispositivo ad = new Lanremex_dispositivo(PelvivioConnection);
             StringBuilder teste = new StringBuilder();
             teste.AppendFormat("SELECT id ");
             teste.AppendFormat("FROM lanremex_dispositivo ");
             teste.AppendFormat("WHERE  numeroserial = '{0}' ", Escapar(numeroSerial));
-            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, teste.ToString());
+            PgSqlDataReader reader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, teste.ToString());
             Boolean naoexiste = false;
             while (reader.Read())
             {

@@ -59,7 +59,7 @@ namespace DrateVio.Virtual.DAL
             var SBScript = new StringBuilder().Append("SELECT * ").Append("FROM lanremex_dispositivo  ");
             var listaretorno = new List<Virtual.Types.Lanremex_dispositivo>();
 
-            var reader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConection, SBScript.ToString());
+            var reader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConnection, SBScript.ToString());
             while (reader.Read())
             {
                 var retorno = new Virtual.Types.Lanremex_dispositivo()

@@ -127,7 +127,7 @@ namespace DrateVio.Virtual.DAL
             // match the parameter order of fnc_mdfe_100_select. Group and company come first, then
             // UF, document type, batch number and the validation flag.
             String newSQL = "SELECT * FROM fnc_mdfe_100_select(" + argBuilder.ToString() + ")";
-            return Generico.SelectByQueryString<List<MDFeSelectRetorno>>(PelvivioConection, newSQL);
+            return Generico.SelectByQueryString<List<MDFeSelectRetorno>>(PelvivioConnection, newSQL);
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace DrateVio.Virtual.DAL
             // manifesto. Swapping two int fields gives no type error, but the wrong rows come
             // back.
             String newSQL = "SELECT * FROM fnc_mdfe_100_select_documento(" + argBuilder.ToString() + ")";
-            return Generico.SelectByQueryString<List<MDFeSelectDocumentoRetorno>>(PelvivioConection, newSQL);
+            return Generico.SelectByQueryString<List<MDFeSelectDocumentoRetorno>>(PelvivioConnection, newSQL);
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace DrateVio.Virtual.DAL
             // This takes the same arguments as SelectEnvioMDFe. Only the function differs, and it
             // returns rows in the layout 3.00 shape.
             String newSQL = "SELECT * FROM fnc_mdfe_300_select(" + argBuilder.ToString() + ")";
-            return Generico.SelectByQueryString<List<MDFeSelect300Retorno>>(PelvivioConection, newSQL);
+            return Generico.SelectByQueryString<List<MDFeSelect300Retorno>>(PelvivioConnection, newSQL);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace DrateVio.Virtual.DAL
             // The positional order must match fnc_mdfe_300_select_documento. It is the same
             // seven-field key used by the other document and insurance selects.
             String newSQL = "SELECT * FROM fnc_mdfe_300_select_documento(" + argBuilder.ToString() + ")";
-            return Generico.SelectByQueryString<List<MDFeSelect300DocumentoRetorno>>(PelvivioConection, newSQL);
+            return Generico.SelectByQueryString<List<MDFeSelect300DocumentoRetorno>>(PelvivioConnection, newSQL);
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace DrateVio.Virtual.DAL
             // The insurance rows are read with the same seven-field key as the documents. That way
             // both lists for one manifesto come from matching arguments.
             String newSQL = "SELECT * FROM fnc_mdfe_300_select_seguro(" + argBuilder.ToString() + ")";
-            return Generico.SelectByQueryString<List<MDFeSelect300SeguroRetorno>>(PelvivioConection, newSQL);
+            return Generico.SelectByQueryString<List<MDFeSelect300SeguroRetorno>>(PelvivioConnection, newSQL);
         }
 
         /// <summary>

@@ -146,7 +146,7 @@ namespace DrateVio.Virtual.DAL
                 lvSql.Append("AND notafiscalsaida.dtcancelamento IS NULL ");
 
 
-                PgSqlDataReader lvObjDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConection, lvSql.ToString());
+                PgSqlDataReader lvObjDataReader = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, lvSql.ToString());
                 while (lvObjDataReader.Read())
                 {
                     Types.ColdNFe lvObjColdNFe = new Types.ColdNFe
@@ -307,7 +307,7 @@ namespace DrateVio.Virtual.DAL
 
             string lvSql = "SELECT * FROM fnc_nfe_400_select(" + lvExec.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<NFeSelect4Retorno>>(PelvivioConection, lvSql);
+            return Generico.SelectByQueryString<List<NFeSelect4Retorno>>(PelvivioConnection, lvSql);
 
         }
 
@@ -338,7 +338,7 @@ namespace DrateVio.Virtual.DAL
 
             string lvSql = "SELECT * FROM fnc_nfe_400_select_pagamento(" + lvExec.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<NFeSelectPagamento4Retorno>>(PelvivioConection, lvSql);
+            return Generico.SelectByQueryString<List<NFeSelectPagamento4Retorno>>(PelvivioConnection, lvSql);
 
         }
 
@@ -369,7 +369,7 @@ namespace DrateVio.Virtual.DAL
 
             string lvSql = "SELECT * FROM fnc_nfe_400_select_item(" + lvExec.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<NFeSelectItem4Retorno>>(PelvivioConection, lvSql);
+            return Generico.SelectByQueryString<List<NFeSelectItem4Retorno>>(PelvivioConnection, lvSql);
 
         }
 
@@ -402,7 +402,7 @@ namespace DrateVio.Virtual.DAL
 
             string lvSql = "SELECT * FROM fnc_nfe_400_select_item_exterior(" + lvExec.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<NFeSelectItemExterior4Retorno>>(PelvivioConection, lvSql);
+            return Generico.SelectByQueryString<List<NFeSelectItemExterior4Retorno>>(PelvivioConnection, lvSql);
 
         }
 
@@ -437,7 +437,7 @@ namespace DrateVio.Virtual.DAL
 
             string lvSql = "SELECT * FROM fnc_nfe_400_select_item_exterior_adicao(" + lvExec.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<NFeSelectItemExteriorAdicao4Retorno>>(PelvivioConection, lvSql);
+            return Generico.SelectByQueryString<List<NFeSelectItemExteriorAdicao4Retorno>>(PelvivioConnection, lvSql);
 
         }
 
@@ -470,7 +470,7 @@ namespace DrateVio.Virtual.DAL
 
             string lvSql = "SELECT * FROM fnc_nfe_400_select_item_exportacao(" + lvExec.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<NFeSelectItemExterior4Retorno>>(PelvivioConection, lvSql);
+            return Generico.SelectByQueryString<List<NFeSelectItemExterior4Retorno>>(PelvivioConnection, lvSql);
 
         }
 
@@ -503,7 +503,7 @@ namespace DrateVio.Virtual.DAL
 
             string lvSql = "SELECT * FROM fnc_nfe_400_select_item_exportacao(" + lvExec.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<NFeSelectItemExportacao4Retorno>>(PelvivioConection, lvSql);
+            return Generico.SelectByQueryString<List<NFeSelectItemExportacao4Retorno>>(PelvivioConnection, lvSql);
 
         }
 

@@ -30,7 +30,7 @@ namespace DrateVio.Virtual.DAL
             sbScript.AppendFormat(" '{0}') ", (cnpjcpfcodigo ?? string.Empty).Replace("'", "''"));
 
             // The reader is iterated once, forward only, and is not closed in this method.
-            var reader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConection, sbScript.ToString());
+            var reader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sbScript.ToString());
 
             while (reader.Read())
             {

@@ -78,7 +78,7 @@ namespace DrateVio.Virtual.DAL
 
       // Returns all columns of every PDF for the document. What comes back when nothing matches
       // depends on Generico.SelectByQueryString.
-      return Generico.SelectByQueryString<List<DrateVio.Virtual.Types.Arquivo.PDF>>(this.PelvivioConection, lSql);
+      return Generico.SelectByQueryString<List<DrateVio.Virtual.Types.Arquivo.PDF>>(this.PelvivioConnection, lSql);
     }
     /// <summary>
     /// Verificar se o registro existe para a unidade de faturamento

@@ -37,7 +37,7 @@ namespace DrateVio.Virtual.DAL
         /// 
         ///		Exemplo:
         ///		
-        ///		<A HREF="DrateVio.Virtual.Types.PagamentoEletronicoFrete.html">PagamentoEletronicoFrete</A> entidade = new PagamentoEletronicoFrete(this.PelvivioConection).Select(grupo, empresa, sequencia);
+        ///		<A HREF="DrateVio.Virtual.Types.PagamentoEletronicoFrete.html">PagamentoEletronicoFrete</A> entidade = new PagamentoEletronicoFrete(this.PelvivioConnection).Select(grupo, empresa, sequencia);
         /// </summary>
         /// <param name="pGrupo">Grupo.</param>
         /// <param name="pEmpresa">Empresa.</param>
@@ -180,7 +180,7 @@ namespace DrateVio.Virtual.DAL
                 _sql.AppendFormat(",{0}", (string.IsNullOrEmpty(pSituacaoAdministradora) ? "null" : "'" + EscapaAspas(pSituacaoAdministradora) + "'"));
                 _sql.AppendFormat(",{0}", (string.IsNullOrEmpty(pDataPagamentoParcela) ? "null" : "'" + EscapaAspas(pDataPagamentoParcela) + "'"));
                 _sql.AppendLine(")"); ;
-                using (PgSqlDataReader _reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConection, _sql.ToString()))
+                using (PgSqlDataReader _reader = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, _sql.ToString()))
                 // The routine returns erro and mensagem rows; the first row with erro true throws
                 // with that message, and no rows or no errors returns quietly.
                 if (_reader.HasRows)
@@ -347,7 +347,7 @@ namespace DrateVio.Virtual.DAL
 
             string _sql = "SELECT * FROM fnc_pef_select_observacoescredenciado(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<PEFSelectObservacoesCredenciado>>(this.PelvivioConection, _sql);
+            return Generico.SelectByQueryString<List<PEFSelectObservacoesCredenciado>>(this.PelvivioConnection, _sql);
         }
 
         public PEFSelectRota SelectPEFRota(int pGrupo, int pEmpresa, int pFilial, int pTrajeto, int pAdministradoraPef)
@@ -362,7 +362,7 @@ namespace DrateVio.Virtual.DAL
 
             string _sql = "SELECT * FROM fnc_pef_select_rota(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<PEFSelectRota>(this.PelvivioConection, _sql);
+            return Generico.SelectByQueryString<PEFSelectRota>(this.PelvivioConnection, _sql);
         }
 
         public retFncPEFProcConciliacaoFinanceira SelectFncPEFProcConciliacaoFinanceira(int pUsuario, int pGrupo, int pEmpresa, int pAdministradoraPef, string pJSON)
@@ -377,7 +377,7 @@ namespace DrateVio.Virtual.DAL
 
             string _sql = "SELECT * FROM ixlanor.fnc_pagamentoeletronicofrete_processar_conciliacaofinanceira(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<retFncPEFProcConciliacaoFinanceira>(this.PelvivioConection, _sql);
+            return Generico.SelectByQueryString<retFncPEFProcConciliacaoFinanceira>(this.PelvivioConnection, _sql);
         }
 
         public retFncProcessaPagamentopefAutomatico FncProcessaPagamentoPefAutomatico(int pGrupo, int pEmpresa, int pFilial, int pUnidade, long pSequenciaContaAPagar)
@@ -394,7 +394,7 @@ namespace DrateVio.Virtual.DAL
 
             string _sql = "SELECT * FROM ixlanor.fnc_processa_pagamentopef_automatico(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<retFncProcessaPagamentopefAutomatico>(this.PelvivioConection, _sql);
+            return Generico.SelectByQueryString<retFncProcessaPagamentopefAutomatico>(this.PelvivioConnection, _sql);
         }
 
         /// <summary>

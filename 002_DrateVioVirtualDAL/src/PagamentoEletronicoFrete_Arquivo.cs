@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.DAL
         /// 
         ///		Exemplo:
         ///		
-        ///		<A HREF="DrateVio.Virtual.Types.PagamentoEletronicoFrete_Arquivo.html">PagamentoEletronicoFrete_Arquivo</A> entidade = new PagamentoEletronicoFrete_Arquivo(this.PelvivioConection).Select(grupo, empresa, sequencia, sequenciaarquivo);
+        ///		<A HREF="DrateVio.Virtual.Types.PagamentoEletronicoFrete_Arquivo.html">PagamentoEletronicoFrete_Arquivo</A> entidade = new PagamentoEletronicoFrete_Arquivo(this.PelvivioConnection).Select(grupo, empresa, sequencia, sequenciaarquivo);
         /// </summary>
         /// <param name="pGrupo">Grupo.</param>
         /// <param name="pEmpresa">Empresa.</param>

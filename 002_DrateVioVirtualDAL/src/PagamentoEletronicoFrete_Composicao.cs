@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.DAL
         /// 
         ///		Exemplo:
         ///		
-        ///		<A HREF="DrateVio.Virtual.Types.PagamentoEletronicoFrete_Composicao.html">PagamentoEletronicoFrete_Composicao</A> entidade = new PagamentoEletronicoFrete_Composicao(this.PelvivioConection).Select(grupo, empresa, sequencia, sequenciacomposicao);
+        ///		<A HREF="DrateVio.Virtual.Types.PagamentoEletronicoFrete_Composicao.html">PagamentoEletronicoFrete_Composicao</A> entidade = new PagamentoEletronicoFrete_Composicao(this.PelvivioConnection).Select(grupo, empresa, sequencia, sequenciacomposicao);
         /// </summary>
         /// <param name="pGrupo">Grupo.</param>
         /// <param name="pEmpresa">Empresa.</param>

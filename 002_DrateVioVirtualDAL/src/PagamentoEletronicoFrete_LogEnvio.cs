@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.DAL
         /// 
         ///		Exemplo:
         ///		
-        ///		<A HREF="DrateVio.Virtual.Types.PagamentoEletronicoFrete_LogEnvio.html">PagamentoEletronicoFrete_LogEnvio</A> entidade = new PagamentoEletronicoFrete_LogEnvio(this.PelvivioConection).Select(grupo, empresa, sequencia, sequencialog);
+        ///		<A HREF="DrateVio.Virtual.Types.PagamentoEletronicoFrete_LogEnvio.html">PagamentoEletronicoFrete_LogEnvio</A> entidade = new PagamentoEletronicoFrete_LogEnvio(this.PelvivioConnection).Select(grupo, empresa, sequencia, sequencialog);
         /// </summary>
         /// <param name="pGrupo">Grupo.</param>
         /// <param name="pEmpresa">Empresa.</param>

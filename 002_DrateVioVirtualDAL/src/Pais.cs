@@ -91,7 +91,7 @@ namespace DrateVio.Virtual.DAL {
 			String SQL = string.Format("SELECT * FROM fnc_pais_importaredi({0})", Parametro.ToString());
 			// Nothing from here down runs until the caller starts enumerating, because the method
 			// is an iterator.
-			DbDataReader dr = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, SQL);
+			DbDataReader dr = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, SQL);
             while (dr.Read()) {
                 // Only the first column of each row is returned.
                 yield return BancoDados.Cast.ToString(dr[0]);

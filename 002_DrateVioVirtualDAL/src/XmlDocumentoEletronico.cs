@@ -134,7 +134,7 @@ namespace DrateVio.Virtual.DAL
           // formatted in place. A null pXml fails before any query is sent.
           command.AppendFormat("SELECT * FROM fnc_manifestacaodestinatario_incluir({0}, {1}, {2}, {3})", pGrupo, pEmpresa, pFilial, pXml.ToSqlValue());
 
-          var dbDataReader = Generico.SelectByQueryString<System.Data.Common.DbDataReader>(PelvivioConection, command.ToString());
+          var dbDataReader = Generico.SelectByQueryString<System.Data.Common.DbDataReader>(PelvivioConnection, command.ToString());
           // The function is expected to return one row. If it returns several rows, only the last
           // is kept; if it returns none, null is returned.
           while (dbDataReader.Read())

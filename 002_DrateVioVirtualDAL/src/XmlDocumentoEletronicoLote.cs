@@ -125,7 +125,7 @@ namespace DrateVio.Virtual.DAL
 
 			try
 			{
-				using (Generico dal = new Generico(this.PelvivioConection))
+				using (Generico dal = new Generico(this.PelvivioConnection))
 				{
 					DbDataReader dr = dal.SelectByQueryString<DbDataReader>(cmdSql.ToString());
 

@@ -36,7 +36,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
             ArgumentBuilder argumentBuilder = new ArgumentBuilder();
             argumentBuilder.Append("varchar", pcNomeServico);
             argumentBuilder.Append("bigint", pIdFilaImpressao);
-            return this.Generico.SelectByQueryString<List<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoBuscaDocumentoPorServicoRetorno>>(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_buscadocumentoporservico({argumentBuilder.ToString()})");
+            return this.Generico.SelectByQueryString<List<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoBuscaDocumentoPorServicoRetorno>>(this.PelvivioConnection, $"SELECT * FROM arquivo.fnc_filaimpressao_buscadocumentoporservico({argumentBuilder.ToString()})");
         }
 
         public DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoMarcaDocumentoImpresso MarcaDocumentoComoImpresso(long pIdFilaImpressao, long pIdFilaImpressaoDocumento, int pSituacao, string pNomeComputador, string pNomeImpressora, string pVersaoServico)
@@ -48,7 +48,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
             argumentBuilder.Append("varchar", pNomeComputador);
             argumentBuilder.Append("varchar", pNomeImpressora);
             argumentBuilder.Append("varchar", pVersaoServico);
-            return System.Linq.Enumerable.FirstOrDefault<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoMarcaDocumentoImpresso>(this.Generico.SelectByQueryString<List<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoMarcaDocumentoImpresso>>(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_marcadocumentoimpresso({argumentBuilder.ToString()})"));
+            return System.Linq.Enumerable.FirstOrDefault<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoMarcaDocumentoImpresso>(this.Generico.SelectByQueryString<List<DrateVio.Virtual.Types.AvaImpressao.FncFilaImpressaoMarcaDocumentoImpresso>>(this.PelvivioConnection, $"SELECT * FROM arquivo.fnc_filaimpressao_marcadocumentoimpresso({argumentBuilder.ToString()})"));
         }
 
         public void GravaLogImpressao(long pIdFilaImpressao, long pIdFilaImpressaoDocumento, string pMensagem, string cNomeComputador)
@@ -59,7 +59,7 @@ namespace DrateVio.Virtual.DAL.Arquivo
             argumentBuilder.Append("text", pMensagem);
             argumentBuilder.Append("text", cNomeComputador);
             argumentBuilder.Append("bool", true);
-            this.Generico.ExecuteByQueryString(this.PelvivioConection, $"SELECT * FROM arquivo.fnc_filaimpressao_gravalog({argumentBuilder.ToString()})");
+            this.Generico.ExecuteByQueryString(this.PelvivioConnection, $"SELECT * FROM arquivo.fnc_filaimpressao_gravalog({argumentBuilder.ToString()})");
         }
     }
 }

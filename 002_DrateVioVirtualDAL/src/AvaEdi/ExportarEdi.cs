@@ -38,7 +38,7 @@ namespace DrateVio.Virtual.DAL.AvaEdi
         {
             // Lowers client_min_messages to debug1 for the session, so the database function's
             // debug messages reach the client.
-            Generico.ExecuteByQueryString(this.PelvivioConection, @"set client_min_messages='debug1';");
+            Generico.ExecuteByQueryString(this.PelvivioConnection, @"set client_min_messages='debug1';");
 
             StringBuilder lhQuery = new StringBuilder();
 
@@ -79,7 +79,7 @@ namespace DrateVio.Virtual.DAL.AvaEdi
         {
             // The lot object is inserted as given and then returned, so any values set by Insert
             // come back to the caller.
-            DAL.LoteExportacaoEdi lLoteExportacaoEdiDAL = new DAL.LoteExportacaoEdi(PelvivioConection);
+            DAL.LoteExportacaoEdi lLoteExportacaoEdiDAL = new DAL.LoteExportacaoEdi(PelvivioConnection);
             lLoteExportacaoEdiDAL.Insert(loteExportacaoEdi);
 
             return loteExportacaoEdi;

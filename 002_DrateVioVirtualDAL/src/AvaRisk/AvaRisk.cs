@@ -212,7 +212,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
         {
             var retorno = new DUVResumido();
 
-            using (var gerenciamentoRisco = new Virtual.DAL.GerenciamentoRisco(PelvivioConection))
+            using (var gerenciamentoRisco = new Virtual.DAL.GerenciamentoRisco(PelvivioConnection))
             {
                 var objGR = gerenciamentoRisco.Select(pSequenciaGR);
 
@@ -526,7 +526,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                 return new Virtual.Types.Cadastro();
             }
             
-            var cadastro = new DrateVio.Virtual.DAL.Cadastro(PelvivioConection);
+            var cadastro = new DrateVio.Virtual.DAL.Cadastro(PelvivioConnection);
 
 
             var lstcolunas = new string[]
@@ -891,7 +891,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
         public Virtual.Types.AvaRisk.Veiculo CarregaVeiculo(string pPlacaVeiculo)
         {
             var vei = new Virtual.Types.AvaRisk.Veiculo();
-            using (var objVeiculo = new DrateVio.Virtual.DAL.Veiculo(PelvivioConection))
+            using (var objVeiculo = new DrateVio.Virtual.DAL.Veiculo(PelvivioConnection))
             {
                 var Veiculo = objVeiculo.Select(pPlacaVeiculo);
                 if (!string.IsNullOrEmpty(Veiculo.Placa))
@@ -1091,7 +1091,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
             var objRet = new Virtual.Types.AvaRisk.Configuracao();
             
 
-            using (var gerenciamentoRisco = new Virtual.DAL.GerenciamentoRisco(PelvivioConection))
+            using (var gerenciamentoRisco = new Virtual.DAL.GerenciamentoRisco(PelvivioConnection))
             {
                 var objGR = gerenciamentoRisco.Select(pSequenciaGR);
 
@@ -1125,7 +1125,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                 }
                 
 
-                using (var gerenciadoraRiscoConfiguracao = new Virtual.DAL.GerenciadoraRisco_Configuracao(PelvivioConection))
+                using (var gerenciadoraRiscoConfiguracao = new Virtual.DAL.GerenciadoraRisco_Configuracao(PelvivioConnection))
                 {
                     var objGRConfig = gerenciadoraRiscoConfiguracao.Select(objGR.GrupoDocumentoOrigem.Value, objGR.EmpresaDocumentoOrigem.Value, objGR.IdGerenciadoraRisco);
                     
@@ -1208,7 +1208,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                         }
                     }
 
-                    using(var clsGR_url = new Virtual.DAL.GerenciadoraRisco_URLWebService(PelvivioConection))
+                    using(var clsGR_url = new Virtual.DAL.GerenciadoraRisco_URLWebService(PelvivioConnection))
                     {
                         var objGR_url = clsGR_url.SelectByGerenciadoraRisco(objGR.IdGerenciadoraRisco);
                         
@@ -1309,7 +1309,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                 throw new NullReferenceException(string.Format("Não foi possível identificar a gerenciadora de risco ou gerenciadora não homologada."));
             }
            
-            using (var gerenciadoraRiscoConfiguracao = new Virtual.DAL.GerenciadoraRisco_Configuracao(PelvivioConection))
+            using (var gerenciadoraRiscoConfiguracao = new Virtual.DAL.GerenciadoraRisco_Configuracao(PelvivioConnection))
             {
                 var objGRConfig = gerenciadoraRiscoConfiguracao.Select(pGrupo,pEmpresa,pIdGerenciadoraRisco);
                 
@@ -1403,7 +1403,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                 }
             }
 
-            using (var clsGR_url = new Virtual.DAL.GerenciadoraRisco_URLWebService(PelvivioConection))
+            using (var clsGR_url = new Virtual.DAL.GerenciadoraRisco_URLWebService(PelvivioConnection))
             {
                 var objGR_url = clsGR_url.SelectByGerenciadoraRisco(pIdGerenciadoraRisco);
 
@@ -2291,7 +2291,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
 
             
 
-            using (var gerenciamentoRisco = new Virtual.DAL.GerenciamentoRisco(PelvivioConection))
+            using (var gerenciamentoRisco = new Virtual.DAL.GerenciamentoRisco(PelvivioConnection))
             {
                 var objGR = gerenciamentoRisco.Select(pSequenciaGR);
 

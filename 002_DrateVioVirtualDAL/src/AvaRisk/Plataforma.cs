@@ -14,7 +14,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
         public Types.AvaRisk.Plataforma.Configuracao ObterConfiguracao()
         {
             Types.AvaRisk.Plataforma.Configuracao configuracao = new Types.AvaRisk.Plataforma.Configuracao();
-            using (GerenciadoraRisco_Configuracao configuracaoDal = new GerenciadoraRisco_Configuracao(PelvivioConection))
+            using (GerenciadoraRisco_Configuracao configuracaoDal = new GerenciadoraRisco_Configuracao(PelvivioConnection))
             {
                 Types.GerenciadoraRisco_Configuracao configuracaoGerenciadora = configuracaoDal.Select(1, 1, 12);
                 if (configuracaoGerenciadora.id == 0)
@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.DAL.AvaRisk
                 configuracao.Token = configuracaoGerenciadora.TokenPlataforma;
                 configuracao.DataValidadeToken = configuracaoGerenciadora.ValidadeTokenPlataforma;
                 configuracao.IdGerenciadoraConfiguracao = configuracaoGerenciadora.id;
-                using (GerenciadoraRisco_URLWebService urlWebServiceDal = new GerenciadoraRisco_URLWebService(PelvivioConection))
+                using (GerenciadoraRisco_URLWebService urlWebServiceDal = new GerenciadoraRisco_URLWebService(PelvivioConnection))
                 {
                     Types.GerenciadoraRisco_URLWebService service = urlWebServiceDal.SelectByGerenciadoraRisco(configuracaoGerenciadora.idGerenciadoraRisco);
                     if (service.id == 0)

@@ -64,7 +64,7 @@ namespace DrateVio.Virtual.DAL.InforExchange
             #region SELECT E COMPARAÇÃO DE DADOS
             // Uses the same pending filter as SelectPendentes, but returns each row as an HStore
             // collection instead of a typed object.
-            DataTable dtLotes = Generico.SelectByQueryString<DataTable>(PelvivioConection, "SELECT * FROM CHPLOTXLOCXID WHERE LTFLAG IN ('0', '2')");
+            DataTable dtLotes = Generico.SelectByQueryString<DataTable>(PelvivioConnection, "SELECT * FROM CHPLOTXLOCXID WHERE LTFLAG IN ('0', '2')");
 
             foreach (DataRow drLote in dtLotes.Rows)
             {

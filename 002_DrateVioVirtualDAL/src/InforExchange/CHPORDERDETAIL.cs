@@ -64,7 +64,7 @@ namespace DrateVio.Virtual.DAL.InforExchange
             // lines here.
             string lSql = string.Format("SELECT * FROM CHPORDERDETAIL WHERE ODORDER = {0} AND ODFLAG IN ('0', '2') AND ISNULL(ODLOTTABLE01, '') <> ''", pORDER.ToSqlValue());
 
-            foreach (DataRow lRow in Generico.SelectByQueryString<DataTable>(this.PelvivioConection, lSql).Rows)
+            foreach (DataRow lRow in Generico.SelectByQueryString<DataTable>(this.PelvivioConnection, lSql).Rows)
             {
                 HStoreItemCollection lHStore = new HStoreItemCollection();
                 // Field names are lower-cased and nulls are skipped, so callers must treat a

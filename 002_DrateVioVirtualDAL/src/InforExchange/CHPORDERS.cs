@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.DAL.InforExchange
 			// ODLOTTABLE01, so headers whose lines all lack a lot are held back.
 			string lSql = @"SELECT * FROM CHPORDERS WHERE OHFLAG IN ('0', '2') AND EXISTS(SELECT 1 FROM CHPORDERDETAIL WHERE CHPORDERDETAIL.ODORDER = CHPORDERS.OHORDER AND ISNULL(ODLOTTABLE01, '') <> '')";
 
-            foreach (DataRow lRow in Generico.SelectByQueryString<DataTable>(this.PelvivioConection, lSql).Rows)
+            foreach (DataRow lRow in Generico.SelectByQueryString<DataTable>(this.PelvivioConnection, lSql).Rows)
             {
                 HStoreItemCollection lHStore = new HStoreItemCollection();
                 lHStore.FillWithDataRow(lRow, HstoreFillFromDataRowOptions.LoweCaseFieldNames | HstoreFillFromDataRowOptions.IgnoreNullValues);

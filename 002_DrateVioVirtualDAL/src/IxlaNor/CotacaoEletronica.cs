@@ -67,7 +67,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // Only quotes in situation 3 count as pending here.
             sql.AppendLine(@"AND situacao = 3 ");
 
-            return Generico.SelectByQueryString<List<Tipagem.CotacaoEletronica>>(PelvivioConection, sql.ToString());
+            return Generico.SelectByQueryString<List<Tipagem.CotacaoEletronica>>(PelvivioConnection, sql.ToString());
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // must match the order of Append calls.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_enviarcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarEnviarCotacaoEletronica>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarEnviarCotacaoEletronica>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_processar_enviarcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarEnviarCotacaoEletronica>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarEnviarCotacaoEletronica>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_produto(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoProdutoCotacaoEletronica>>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoProdutoCotacaoEletronica>>(PelvivioConnection, sql);
         }
 
 
@@ -133,7 +133,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_processar_consultarcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarConsultaCotacaoEletronica>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarConsultaCotacaoEletronica>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // function.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_fecharcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoFecharCotacaoEletronica>>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoFecharCotacaoEletronica>>(PelvivioConnection, sql);
         }
 
 
@@ -165,7 +165,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_usuariocomprador(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarCadastrarUsuarioComprador>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarCadastrarUsuarioComprador>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // calling RetornarFecharCotacaoEletronica.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_valida_fecharcotacao(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornoValidaFecharCotacao>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornoValidaFecharCotacao>(PelvivioConnection, sql);
         }
     }
 

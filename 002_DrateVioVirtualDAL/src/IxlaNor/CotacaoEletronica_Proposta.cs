@@ -27,7 +27,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_enviarpedido(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoEnviarPedido>>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<List<Types.CotacaoEletronica.RetornoEnviarPedido>>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
 
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_processar_enviarpedido_aceite(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarEnviarPedidoAceite>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.ProcessarEnviarPedidoAceite>(PelvivioConnection, sql);
         }
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // This builds the data for the accepted-to-delivered update from the order code alone.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_retornar_atualizarpedidoparaentregue(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarAtualizarPedidoParaEntregue>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornarAtualizarPedidoParaEntregue>(PelvivioConnection, sql);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // for this user.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_valida_enviarpedido(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornoValidaEnviarPedido>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornoValidaEnviarPedido>(PelvivioConnection, sql);
         }
         /// <summary>
         /// Validar ao entrar na tela de Pedidos se é para executar a atualização do portal de Aceito para Entregue. 
@@ -151,7 +151,7 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             // Checked before calling RetornarAtualizarPedidoParaEntregue for the same order code.
             string sql = "SELECT * FROM ixlanor.fnc_cotacaoeletronica_valida_pedidoentregue(" + arg.ToString() + ")";
 
-            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornoValidaPedidoEntregue>(PelvivioConection, sql);
+            return Generico.SelectByQueryString<Types.CotacaoEletronica.RetornoValidaPedidoEntregue>(PelvivioConnection, sql);
         }
 
     }

@@ -79,7 +79,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
 
             // The query runs on this instance's connection and maps the returned columns to
             // FncFilaImportacaoXMLNFPribeDexXMLProcessar.
-            return Generico.SelectByQueryString<Types.NFSe.FncFilaImportacaoXMLNFPribeDexXMLProcessar>(PelvivioConection, sb.ToString());
+            return Generico.SelectByQueryString<Types.NFSe.FncFilaImportacaoXMLNFPribeDexXMLProcessar>(PelvivioConnection, sb.ToString());
         }
     }
 }

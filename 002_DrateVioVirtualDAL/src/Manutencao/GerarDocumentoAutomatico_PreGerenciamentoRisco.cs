@@ -77,7 +77,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
 
             // Maps the function's result to PreGerenciamentoRiscoSelectRetorno using this
             // instance's connection.
-            return Generico.SelectByQueryString<PreGerenciamentoRiscoSelectRetorno>(PelvivioConection, sb.ToString());
+            return Generico.SelectByQueryString<PreGerenciamentoRiscoSelectRetorno>(PelvivioConnection, sb.ToString());
         }
     }
 

@@ -74,7 +74,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
             try
             {
                 // Reads raw rows through a data reader and maps each column by hand below.
-                using (var result = DrateVio.Virtual.DAL.Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConection, sb.ToString()))
+                using (var result = DrateVio.Virtual.DAL.Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConnection, sb.ToString()))
                 // Each Read advances one row. The loop ends when the batch is exhausted, and an
                 // empty result returns an empty list.
                 while (result.Read())
@@ -129,7 +129,7 @@ namespace DrateVio.Virtual.DAL.Manutencao
             try
             {
                 // The reader that comes back is not read from this method.
-                var result = DrateVio.Virtual.DAL.Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConection, sb.ToString());
+                var result = DrateVio.Virtual.DAL.Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(this.PelvivioConnection, sb.ToString());
                 result.Close();
             }
             catch (Exception e)

@@ -53,7 +53,7 @@ namespace DrateVio.Virtual.DAL.Manutencao {
             // The function call is built as text from ArgumentBuilder, so argument order and the
             // declared types must match the function signature: bigint only.
             string sqlRetorno = "SELECT * FROM manutencao.fnc_integracaofusion_entrega_retornar(" + parametros.ToString() + ")";
-            return Generico.SelectByQueryString<TV.RetornarIntegracaoFusionEntrega>(PelvivioConection, sqlRetorno);
+            return Generico.SelectByQueryString<TV.RetornarIntegracaoFusionEntrega>(PelvivioConnection, sqlRetorno);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace DrateVio.Virtual.DAL.Manutencao {
             parametros.Append("int", pEmpresa);
             parametros.Append("varchar", pCnpjCpfCodigo);
             string sqlRetorno = "SELECT * FROM manutencao.fnc_integracaofusion_cliente_retornar(" + parametros.ToString() + ")";
-            return Generico.SelectByQueryString<TV.RetornarIntegracaoFusionCliente>(PelvivioConection, sqlRetorno);
+            return Generico.SelectByQueryString<TV.RetornarIntegracaoFusionCliente>(PelvivioConnection, sqlRetorno);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace DrateVio.Virtual.DAL.Manutencao {
             parametros.Append("int", pEmpresa);
             parametros.Append("varchar", pPlaca);
             string sqlRetorno = "SELECT * FROM manutencao.fnc_integracaofusion_veiculo_retornar(" + parametros.ToString() + ")";
-            return Generico.SelectByQueryString<TV.RetornarIntegracaoFusionVeiculo>(PelvivioConection, sqlRetorno);
+            return Generico.SelectByQueryString<TV.RetornarIntegracaoFusionVeiculo>(PelvivioConnection, sqlRetorno);
         }
 
     }

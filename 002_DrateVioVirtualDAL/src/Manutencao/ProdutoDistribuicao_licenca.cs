@@ -60,7 +60,7 @@ namespace DrateVio.Virtual.DAL.Manutencao {
 
             // With no ORDER BY, the first of several matching licences is whichever row the
             // database returns first.
-            return Generico.SelectByQueryString<List<TM.ProdutoDistribuicao_licenca>>(base.PelvivioConection, sSql.ToString()).FirstOrDefault();
+            return Generico.SelectByQueryString<List<TM.ProdutoDistribuicao_licenca>>(base.PelvivioConnection, sSql.ToString()).FirstOrDefault();
         }
 
         public long GeraSequencia() {

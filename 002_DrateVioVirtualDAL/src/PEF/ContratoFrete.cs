@@ -81,7 +81,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             // Only the first row the function returns is used. The result is null when the
             // function returns no rows.
-            return Generico.SelectByQueryString<List<RetornoPagamentoEletronicoFreteProcessarAtualizarValorPedagio>>(PelvivioConection, vSQL.ToString()).FirstOrDefault();
+            return Generico.SelectByQueryString<List<RetornoPagamentoEletronicoFreteProcessarAtualizarValorPedagio>>(PelvivioConnection, vSQL.ToString()).FirstOrDefault();
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             // Rows come back ordered by sequencia, so the returned list is in ascending sequence
             // order.
-            foreach (var vPef in new PagamentoEletronicoFrete(PelvivioConection).Select<List<Types.PagamentoEletronicoFrete>>(vWhere.ToString(), "sequencia"))
+            foreach (var vPef in new PagamentoEletronicoFrete(PelvivioConnection).Select<List<Types.PagamentoEletronicoFrete>>(vWhere.ToString(), "sequencia"))
             {
                 vSequencias.Add(vPef.Sequencia);
             }
@@ -141,7 +141,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             var vSequencias = new List<long>();
 
-            foreach (var vPef in new PagamentoEletronicoFrete(PelvivioConection).Select<List<Types.PagamentoEletronicoFrete>>(vWhere.ToString(), "sequencia"))
+            foreach (var vPef in new PagamentoEletronicoFrete(PelvivioConnection).Select<List<Types.PagamentoEletronicoFrete>>(vWhere.ToString(), "sequencia"))
             {
                 vSequencias.Add(vPef.Sequencia);
             }
@@ -174,7 +174,7 @@ namespace DrateVio.Virtual.DAL.PEF
             {
                 // The reader is consumed row by row while the connection is open. The finally
                 // block closes the connection whether reading succeeds or fails.
-                var dbReaderCompos = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, SQLCompos);
+                var dbReaderCompos = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, SQLCompos);
                 while (dbReaderCompos.Read())
                 {
                     // Each Documento is built with a back-reference to its PEF before being added
@@ -375,7 +375,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             try
             {
-                var dbReader = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, SQL);
+                var dbReader = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, SQL);
                 while (dbReader.Read())
                 {
                     Parcela parc = new Parcela(pef);
@@ -462,7 +462,7 @@ namespace DrateVio.Virtual.DAL.PEF
             string SQL = string.Format("SELECT * FROM fnc_pef_select_frete_itens({0})", arg.ToString());
             try
             {
-                var dbReader = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, SQL);
+                var dbReader = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, SQL);
                 while (dbReader.Read())
                 {
                     FreteItem frtItem = new FreteItem();
@@ -502,7 +502,7 @@ namespace DrateVio.Virtual.DAL.PEF
             if (string.IsNullOrEmpty(pCNPJ))
                 return new Types.Cadastro();
 
-            using (var dao = new Cadastro(PelvivioConection))
+            using (var dao = new Cadastro(PelvivioConnection))
             {
                 // The IBGE code is looked up from the country, state and city of the record just
                 // loaded.
@@ -510,7 +510,7 @@ namespace DrateVio.Virtual.DAL.PEF
                 _cadastro.SetCustomField("CidadeCodigoIBGE", PegarCodigoIBGE(_cadastro));
 
                 //Busca os dados do Contato
-                Types.Cadastro_Vinculo_Contato _contato = new Cadastro_Vinculo_Contato(PelvivioConection).Select<List<Types.Cadastro_Vinculo_Contato>>(" cnpjcpfcodigo = '" + pCNPJ.Replace("'", "''") + "' and ativoinativo = 1 ").FirstOrDefault();
+                Types.Cadastro_Vinculo_Contato _contato = new Cadastro_Vinculo_Contato(PelvivioConnection).Select<List<Types.Cadastro_Vinculo_Contato>>(" cnpjcpfcodigo = '" + pCNPJ.Replace("'", "''") + "' and ativoinativo = 1 ").FirstOrDefault();
                 if (_contato != null)
                 {
                     _cadastro.SetCustomField("NomeContato", _contato.Nome);
@@ -671,7 +671,7 @@ namespace DrateVio.Virtual.DAL.PEF
         /// <returns>Código IBGE da cidade passada por parâmetro</returns>
         private int PegarCodigoIBGE(string pPais, string pUF, string pCidade)
         {
-            using (var dao = new Cidade(PelvivioConection))
+            using (var dao = new Cidade(PelvivioConnection))
             {
                 return dao.PegaCodigoIBGE(pPais, pUF, pCidade);
             }
@@ -690,8 +690,8 @@ namespace DrateVio.Virtual.DAL.PEF
         {
             // The mapping depends on the process version configured for this administradora, group
             // and company, so the version is looked up before the situation.
-            string _versao = Geral.ObterVersao(PelvivioConection, pAdministradora, pGrupo, pEmpresa);
-            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
+            string _versao = Geral.ObterVersao(PelvivioConnection, pAdministradora, pGrupo, pEmpresa);
+            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConnection))
             {
                 // Converts the enum to its numeric value, because the table is keyed by the
                 // internal situation as a number.
@@ -711,7 +711,7 @@ namespace DrateVio.Virtual.DAL.PEF
         public Types.PEF.Enums.SituacaoViagem ObterSituacaoInterno(Types.PEF.Enums.Adiministradora pAdministradora, string pVersao, string pSituacaoAdministradora)
         {
             string _situacaoInterna = "";
-            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
+            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConnection))
             {
                 // Maps in the opposite direction: administradora situation to internal situation,
                 // for the given version.

@@ -37,7 +37,7 @@ namespace DrateVio.Virtual.DAL.PEF
         /// </summary>
         public string ObterVersao(Adiministradora pAdministradora, int pGrupo, int pEmpresa)
         {
-            AdministradoraPEF_Configuracao conf = new AdministradoraPEF_Configuracao(PelvivioConection);
+            AdministradoraPEF_Configuracao conf = new AdministradoraPEF_Configuracao(PelvivioConnection);
             return conf.Select((int)pAdministradora, pGrupo, pEmpresa, new string[] { "versao" }).Versao;
         }
 
@@ -66,7 +66,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             // The second argument, 1, is passed to ToInt32, likely as the fallback when integracao
             // is null or no row matches. The int is then mapped to TipoIntegracao.
-            return BancoDados.Cast.ToInt32(Generico.ExecuteScalar(PelvivioConection, sql), 1).EnumValueOf<TipoIntegracao>();
+            return BancoDados.Cast.ToInt32(Generico.ExecuteScalar(PelvivioConnection, sql), 1).EnumValueOf<TipoIntegracao>();
         }
 
         #endregion

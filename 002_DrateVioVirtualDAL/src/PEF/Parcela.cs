@@ -86,7 +86,7 @@ namespace DrateVio.Virtual.DAL.PEF
             // and the statement ends with no trailing newline.
             sql.AppendLine("WHERE ").Append(where.ToString());
             List<Types.ContaAPagar> lista = new List<Types.ContaAPagar>();
-            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, sql.ToString());
+            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, sql.ToString());
             // Each item carries grupo and empresa from the arguments because the query selects
             // only filial, unidade and sequencia. An empty result gives an empty list, never null.
             while (r.Read() == true)
@@ -125,7 +125,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             List<long> lista = new List<long>();
 
-            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, sql.ToString());
+            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, sql.ToString());
             while (r.Read() == true)
             {
                 lista.Add(Convert.ToInt64(r["sequencia"]));
@@ -160,7 +160,7 @@ namespace DrateVio.Virtual.DAL.PEF
 
             List<long> lista = new List<long>();
 
-            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConection, sql.ToString());
+            DbDataReader r = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, sql.ToString());
             while (r.Read() == true)
             {
                 lista.Add(Convert.ToInt64(r["sequencia"]));
@@ -175,7 +175,7 @@ namespace DrateVio.Virtual.DAL.PEF
         /// </summary>
         public string ObterSituacaoAdministradora(Adiministradora pAdministradora, string pVersao, SituacaoParcela pSituacaoInterna)
         {
-            using(AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
+            using(AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConnection))
             {
                 return situacao.ObterSituacaoAdministradora(pAdministradora, pVersao, (int)pSituacaoInterna, 2);
             }
@@ -187,7 +187,7 @@ namespace DrateVio.Virtual.DAL.PEF
         public SituacaoParcela ObterSituacaoInterna(Adiministradora pAdministradora, string pVersao, string pSituacaoAdministradora)
         {
             string sit;
-            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
+            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConnection))
             {
                 sit = situacao.ObterSituacaoInterna(pAdministradora, pVersao, pSituacaoAdministradora, 2);
             }

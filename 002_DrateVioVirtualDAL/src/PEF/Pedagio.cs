@@ -29,7 +29,7 @@ namespace DrateVio.Virtual.DAL.PEF
         /// <param name="pSituacaoInterna">Enum de PEF SituacaoPedagio</param>
         public string ObterSituacaoAdministradora(Adiministradora pAdministradora, string pVersao, SituacaoPedagio pSituacaoInterna)
         {
-            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
+            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConnection))
             {
                 // Category 3 keeps toll statuses apart from instalment statuses (2) that may share
                 // the same codes.
@@ -45,7 +45,7 @@ namespace DrateVio.Virtual.DAL.PEF
         public SituacaoPedagio ObterSituacaoInterna(Adiministradora pAdministradora, string pVersao, string pSituacaoAdministradora)
         {
             string sit;
-            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConection))
+            using (AdministradoraPEF_Situacao situacao = new AdministradoraPEF_Situacao(PelvivioConnection))
             {
                 sit = situacao.ObterSituacaoInterna(pAdministradora, pVersao, pSituacaoAdministradora, 3);
             }
