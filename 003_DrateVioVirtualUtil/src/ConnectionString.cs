@@ -92,7 +92,7 @@ namespace DrateVio.Virtual.Util
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -119,7 +119,7 @@ namespace DrateVio.Virtual.Util
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -179,7 +179,7 @@ namespace DrateVio.Virtual.Util
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    toString = ConnDeviartPgSql();
+                    toString = ConnDevartPgSql();
                     break;
                 case Provider.Npgsql:
                     toString = ConnNpgsql();
@@ -218,7 +218,7 @@ namespace DrateVio.Virtual.Util
             return toString;
         }
 
-        private string ConnDeviartPgSql()
+        private string ConnDevartPgSql()
         {
             var sb = new DbConnectionStringBuilder();
             sb.Add("User Id", Usuario);
@@ -305,7 +305,7 @@ namespace DrateVio.Virtual.Util
         /// Each ExtractAndRemove call takes its key out of the string, so whatever is left at the
         /// end becomes ParametrosAdicionais.
         /// </summary>
-        private void DesmontaConnDeviartPgSql(string pConnString)
+        private void DesmontaConnDevartPgSql(string pConnString)
         {
             Usuario = ExtractAndRemove(ref pConnString, "user", "user id");
             Senha = ExtractAndRemove(ref pConnString, "password", "pwd");

@@ -60,7 +60,7 @@ namespace DrateVio.Virtual.Util
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -89,7 +89,7 @@ namespace DrateVio.Virtual.Util
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    DesmontaConnDeviartPgSql(pConnectionString);
+                    DesmontaConnDevartPgSql(pConnectionString);
                     break;
                 case Provider.Npgsql:
                     DesmontaConnNpgsql(pConnectionString);
@@ -146,7 +146,7 @@ namespace DrateVio.Virtual.Util
             {
                 case Provider.CoreLab_PostgreSql:
                 case Provider.Devart_Data_PostgreSql:
-                    result = ConnDeviartPgSql();
+                    result = ConnDevartPgSql();
                     break;
                 case Provider.Npgsql:
                     result = ConnNpgsql();
@@ -179,7 +179,7 @@ namespace DrateVio.Virtual.Util
             return result;
         }
 
-        private string ConnDeviartPgSql()
+        private string ConnDevartPgSql()
         {
             DbConnectionStringBuilder db = new DbConnectionStringBuilder();
 
@@ -253,7 +253,7 @@ namespace DrateVio.Virtual.Util
             return ss.ToString();
         }
 
-        private void DesmontaConnDeviartPgSql(string pConnString)
+        private void DesmontaConnDevartPgSql(string pConnString)
         {
             Usuario = ExtractAndRemove(ref pConnString, "user", "user id");
             Senha = ExtractAndRemove(ref pConnString, "password", "pwd");
