@@ -8,24 +8,24 @@ namespace DrateVio.Virtual.Util
     public class EventLogHelper
     {
         // fields
-        private static string defaulLogName = "DrateVio";
+        private static string defaultLogName = "DrateVio";
         /// <summary>
         /// Read once during static initialization, so later changes to Ambiente.AppName are not
         /// seen.
         /// </summary>
-        private static string defaulLogSource = Ambiente.AppName;
+        private static string defaultLogSource = Ambiente.AppName;
 
 
         // constructors
         public EventLogHelper()
         {
-            this.LogName = defaulLogName;
-            this.LogSource = defaulLogSource;
+            this.LogName = defaultLogName;
+            this.LogSource = defaultLogSource;
         }
 
         public EventLogHelper(string logSource)
         {
-            this.LogName = defaulLogName;
+            this.LogName = defaultLogName;
             this.LogSource = logSource;
         }
 
@@ -63,12 +63,12 @@ namespace DrateVio.Virtual.Util
                 if (arrConn[i].ToUpper().Contains("HOST") || arrConn[i].ToUpper().Contains("DATABASE"))
                     sbconn.Append(arrConn[i] + " ");
             message = message + sbconn.ToString();
-            EventLogHelper.WriteLog(EventLogHelper.defaulLogName, EventLogHelper.defaulLogSource, message, entryType);
+            EventLogHelper.WriteLog(EventLogHelper.defaultLogName, EventLogHelper.defaultLogSource, message, entryType);
         }
 
         public static void WriteLog(string logSource, string message, EventLogEntryType entryType)
         {
-            EventLogHelper.WriteLog(EventLogHelper.defaulLogName, logSource, message, entryType);
+            EventLogHelper.WriteLog(EventLogHelper.defaultLogName, logSource, message, entryType);
         }
 
         public static void WriteLog(string logName, string logSource, string message, EventLogEntryType entryType)

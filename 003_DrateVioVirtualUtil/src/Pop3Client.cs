@@ -295,7 +295,7 @@ namespace DrateVio.Virtual.Util
         /// <summary>
         /// Retorna o número de mensagens
         /// </summary>
-        public int GetNumerOfMessages()
+        public int GetNumberOfMessages()
         {
             string pRetorno = null;
 

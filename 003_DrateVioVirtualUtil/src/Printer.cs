@@ -12,9 +12,9 @@ namespace DrateVio.Virtual.Util
         /// </summary>
         /// <param name="print">Nome da impressora a ser verificado</param>
         /// <returns></returns>
-        public static PrinterRetono Job(String print)
+        public static PrinterRetorno Job(String print)
         {
-            PrinterRetono retorno = new PrinterRetono();
+            PrinterRetorno retorno = new PrinterRetorno();
 
             try
             {
@@ -28,7 +28,7 @@ namespace DrateVio.Virtual.Util
                     if (item.Name.ToUpper().Equals(print.ToUpper()))
                     {
                         // The first matching queue wins; if no queue matches, the default
-                        // PrinterRetono from above is returned unchanged, with no message set.
+                        // PrinterRetorno from above is returned unchanged, with no message set.
                         retorno = SpotTroubleUsingQueueAttributes(item);
                         break;
                     }
@@ -56,11 +56,11 @@ namespace DrateVio.Virtual.Util
         /// </summary>
         /// <param name="printQueue">Impressora a ser verficada o status</param>
         /// <returns>Mensagem com o status da Impressora</returns>
-        private static PrinterRetono SpotTroubleUsingQueueAttributes(PrintQueue printQueue)
+        private static PrinterRetorno SpotTroubleUsingQueueAttributes(PrintQueue printQueue)
         {
             // QueueStatus is a flags value, so each check below tests its own flag; a queue
             // reporting two conditions at once is reported by the first check that matches.
-            PrinterRetono retorno = new PrinterRetono();
+            PrinterRetorno retorno = new PrinterRetorno();
 
             // None is the only state that sets an explicit success message.
             if (printQueue.QueueStatus == PrintQueueStatus.None)

@@ -316,10 +316,10 @@ namespace DrateVio.Virtual.Util
         public void SetSSLCertificate()
         {
             verifyCert = new X509Certificate2(this.certificado);
-            ServicePointManager.ServerCertificateValidationCallback += CustomXertificateValidation;
+            ServicePointManager.ServerCertificateValidationCallback += CustomCertificateValidation;
         }
 
-        public bool CustomXertificateValidation(Object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPoicyErrors)
+        public bool CustomCertificateValidation(Object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPoicyErrors)
         {
             System.Console.WriteLine("Into customXertificateValidation");
 
@@ -483,7 +483,7 @@ namespace DrateVio.Virtual.Util
             return "";
         }
 
-        private string MakeRequesHttpWebRequest()
+        private string MakeRequestHttpWebRequest()
         {
 
             string resource = this.MontaParametro(null);
@@ -738,7 +738,7 @@ namespace DrateVio.Virtual.Util
             }
             else
             {
-                return MakeRequesHttpWebRequest();
+                return MakeRequestHttpWebRequest();
             }
 
         }
@@ -752,7 +752,7 @@ namespace DrateVio.Virtual.Util
                 return MakeRequestHttpClient();
                
             }
-            return MakeRequesHttpWebRequest();
+            return MakeRequestHttpWebRequest();
         }
 
         public void AdicionarParametros(RestParametro restParametro)

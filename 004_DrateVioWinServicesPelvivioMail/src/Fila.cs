@@ -45,10 +45,10 @@ namespace DrateVio.WinServices.PelvivioMail
         public List<Virtual.Types.LogEmailEnviado> ListarItensPendentes()
         {
             // Caps how many queued rows a single pass fetches.
-            int qdtLimit = this.Configuracao.AppConfig.QuantidadeLimite;
+            int qtdLimite = this.Configuracao.AppConfig.QuantidadeLimite;
 
             LogEmailEnviado logEmailEnviadoBLL = new LogEmailEnviado(Configuracao.Connection);
-            return logEmailEnviadoBLL.ListaEmail(qdtLimit);
+            return logEmailEnviadoBLL.ListaEmail(qtdLimite);
         }
 
         /// <summary>

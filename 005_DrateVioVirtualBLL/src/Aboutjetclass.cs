@@ -36,14 +36,14 @@ namespace DrateVio.Virtual.BLL
             }
         }
 
-        public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.Aboutjetclass aBOutjetclass)
+        public static void Insert(AvaConnection pConexao, DrateVio.Virtual.Types.Aboutjetclass aboutjetclass)
         {
-            DALFactory(pConexao).Insert(aBOutjetclass);
+            DALFactory(pConexao).Insert(aboutjetclass);
         }
 
-        public void Insert(DrateVio.Virtual.Types.Aboutjetclass aBOutjetclass)
+        public void Insert(DrateVio.Virtual.Types.Aboutjetclass aboutjetclass)
         {
-            Insert(Conexao, aBOutjetclass);
+            Insert(Conexao, aboutjetclass);
         }
 
         /// <summary>
@@ -62,14 +62,14 @@ namespace DrateVio.Virtual.BLL
             Delete(Conexao, pCodigo);
         }
 
-        public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.Aboutjetclass aBOutjetclass)
+        public static void Update(AvaConnection pConexao, DrateVio.Virtual.Types.Aboutjetclass aboutjetclass)
         {
-            DALFactory(pConexao).Update(aBOutjetclass);
+            DALFactory(pConexao).Update(aboutjetclass);
         }
 
-        public void Update(DrateVio.Virtual.Types.Aboutjetclass aBOutjetclass)
+        public void Update(DrateVio.Virtual.Types.Aboutjetclass aboutjetclass)
         {
-            Update(Conexao, aBOutjetclass);
+            Update(Conexao, aboutjetclass);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// The event declared with this type is never raised in the code shown here.
         /// </summary>
-        public delegate void AvaErrorSincronizacaoEventHandler(object sender, PelvivioErroSincronizacaoEnventArgs e);
+        public delegate void AvaErrorSincronizacaoEventHandler(object sender, PelvivioErroSincronizacaoEventArgs e);
 
         #region Eventos
 
@@ -288,7 +288,7 @@ namespace DrateVio.Virtual.BLL
         /// </summary>
         public List<Types.LogSistema> SincronizarSistemaPadrao(string pCaminhoXml, DateTime pDataHoraUltimaSincronizacao, int pSequenciaSistema, long pSequenciaUltimaMsg)
         {
-            PelvivioErroSincronizacaoEnventArgs e = new PelvivioErroSincronizacaoEnventArgs();
+            PelvivioErroSincronizacaoEventArgs e = new PelvivioErroSincronizacaoEventArgs();
             // Counts the steps that have work to do. In this method it is only incremented, never
             // read.
             int processos = 0;

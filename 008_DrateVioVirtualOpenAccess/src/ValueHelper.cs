@@ -10,11 +10,11 @@ namespace DrateVio.Virtual.OpenAccess
     {
         /// <summary>
         /// Valor no formato dos XML fiscais: ponto decimal e pDecimais casas.
-        /// Com ingnoreEmpty, zero resulta em null (o elemento não é gerado).
+        /// Com ignoreEmpty, zero resulta em null (o elemento não é gerado).
         /// </summary>
-        public static string ToXmlValue(this decimal pValor, int pDecimais = 2, bool ingnoreEmpty = false)
+        public static string ToXmlValue(this decimal pValor, int pDecimais = 2, bool ignoreEmpty = false)
         {
-            if (ingnoreEmpty && pValor == 0)
+            if (ignoreEmpty && pValor == 0)
                 return null;
 
             return pValor.ToString("F" + pDecimais, CultureInfo.InvariantCulture);

@@ -10,7 +10,7 @@ namespace DrateVio.Virtual.Util.Helpers
 {
 	public class RestWebServiceResult
 	{
-		public ResquestStatus Status { get; set; }
+		public RequestStatus Status { get; set; }
 		public string ContentData { get; set; }
 		public string Message { get; set; }
 	}
@@ -64,15 +64,15 @@ namespace DrateVio.Virtual.Util.Helpers
 				this.writeLog("Tipo de Conteúdo: {0}", this.getContentType( ));
 				switch (HttpMethod) {
 					case HttpMethodType.POST:
-						result.ContentData = this.consumeByPostMehod( ); break;
+						result.ContentData = this.consumeByPostMethod( ); break;
 					case HttpMethodType.GET:
-						result.ContentData = this.consumeByGetMehod( ); break;
+						result.ContentData = this.consumeByGetMethod( ); break;
 				}
-				result.Status = ResquestStatus.Sucess;
+				result.Status = RequestStatus.Sucess;
 				result.Message = "Consumo de WebService efetuado com sucesso.";
 				this.writeLog(result.Message);
 			} catch (Exception exception) {
-				result.Status = ResquestStatus.Error;
+				result.Status = RequestStatus.Error;
 				result.Message = exception.Message;
 				if(exception.InnerException != null) {
 					result.Message += "\t" + exception.InnerException.Message;
@@ -138,7 +138,7 @@ namespace DrateVio.Virtual.Util.Helpers
 			}
 		}
 
-		private string consumeByPostMehod( )
+		private string consumeByPostMethod( )
 		{
 			string res = null;
 			string UrlWebservice = this.Url.TrimEnd('/');
@@ -175,7 +175,7 @@ namespace DrateVio.Virtual.Util.Helpers
 			return res;
 		}
 
-		private string consumeByGetMehod( )
+		private string consumeByGetMethod( )
 		{
 			string res = null;
 			string UrlWebservice = this.Url.TrimEnd('/');

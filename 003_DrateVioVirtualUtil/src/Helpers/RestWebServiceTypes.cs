@@ -3,7 +3,7 @@ namespace DrateVio.Virtual.Util.Helpers
     /// <summary>
     /// Outcome of RestWebServiceHelper.Consume.
     /// </summary>
-    public enum ResquestStatus
+    public enum RequestStatus
     {
         Sucess,
         Error

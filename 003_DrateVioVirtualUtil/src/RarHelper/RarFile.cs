@@ -22,10 +22,10 @@ namespace DrateVio.Virtual.Util.RarHelper
             get { return entryFiles; }
         }
 
-        private bool lastActionSucess = true;
-        public bool LastActionSucess
+        private bool lastActionSuccess = true;
+        public bool LastActionSuccess
         {
-            get { return lastActionSucess; }
+            get { return lastActionSuccess; }
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace DrateVio.Virtual.Util.RarHelper
             //ALL OK
             if (lReturnCmd.TrimEnd().ToUpper().EndsWith("ALL OK") == false)
             {
-                lastActionSucess = false;
+                lastActionSuccess = false;
                 return lFilesExtracted;
             }
 
@@ -92,7 +92,7 @@ namespace DrateVio.Virtual.Util.RarHelper
                 lFilesExtracted.Add(one.Groups["path"].Value.Trim());
             }
 
-            lastActionSucess = true;
+            lastActionSuccess = true;
             return lFilesExtracted;
         }
 
@@ -122,8 +122,8 @@ namespace DrateVio.Virtual.Util.RarHelper
 
             Regex regexFilesExtract = new Regex(@"^[A-Za-z]{1,} (?<path>.*?)[\b]{1,}.*? OK .{0,3}$", RegexOptions.Multiline);
 
-            lastActionSucess = lReturnCmd.TrimEnd().ToUpper().EndsWith("ALL OK");
-            if (lastActionSucess == false)
+            lastActionSuccess = lReturnCmd.TrimEnd().ToUpper().EndsWith("ALL OK");
+            if (lastActionSuccess == false)
             {
                 return "";
             }

@@ -214,7 +214,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 inbox.Open(FolderAccess.ReadWrite);
 
                 // This count covers every unseen message, not only the ones read in this pass. It
-                // is handed to ExcluiMensagensbaixadas for the log and the delete pass.
+                // is handed to ExcluiMensagensBaixadas for the log and the delete pass.
                 numberOfMessages = inbox.Search(SearchQuery.NotSeen).Count();
                 EventLogHelper.WriteLogUsingAppName(string.Format("Quantidade de e-mail não lidos: {0}.", numberOfMessages), System.Diagnostics.EventLogEntryType.SuccessAudit);
                 int msgNum = 0;
@@ -244,7 +244,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                         }
                         else if(XmlRecebido.Exists(conexao, grupo, empresa, filial, messageId))
                         {
-                            ApagaMensagemImportadaAnteriomente(msgNum);
+                            ApagaMensagemImportadaAnteriormente(msgNum);
                         }
                         else
                         {
@@ -315,12 +315,12 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     }
                 }
                 // Disconnect(true) sends QUIT/LOGOUT. The deletions are made afterwards in
-                // ExcluiMensagensbaixadas over a fresh connection.
+                // ExcluiMensagensBaixadas over a fresh connection.
                 client.Disconnect(true, cancel.Token);
 
                 // emailRecebido is the empty local created at the top of this method, so the
                 // sender, subject and date passed here are default values.
-                ExcluiMensagensbaixadas(numeroPorVez, numberOfMessages, emailRecebido.Remetente, emailRecebido.Assunto, emailRecebido.Datahora.ToString("dd/MM/yyyy hh:mm"));
+                ExcluiMensagensBaixadas(numeroPorVez, numberOfMessages, emailRecebido.Remetente, emailRecebido.Assunto, emailRecebido.Datahora.ToString("dd/MM/yyyy hh:mm"));
 
                 #endregion
             }
@@ -369,7 +369,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                         }
                         else if(XmlRecebido.Exists(conexao, grupo, empresa, filial, messageId))
                         {
-                            ApagaMensagemImportadaAnteriomente(msgNum);
+                            ApagaMensagemImportadaAnteriormente(msgNum);
                         }
                         else
                         {
@@ -434,7 +434,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 }
                 pop3Client.Disconnect();
 
-                ExcluiMensagensbaixadas(numeroPorVez, numberOfMessages, emailRecebido.Remetente, emailRecebido.Assunto, emailRecebido.Datahora.ToString("dd/MM/yyyy hh:mm"));
+                ExcluiMensagensBaixadas(numeroPorVez, numberOfMessages, emailRecebido.Remetente, emailRecebido.Assunto, emailRecebido.Datahora.ToString("dd/MM/yyyy hh:mm"));
 
 
             }
@@ -490,7 +490,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                         else
                         if (XmlRecebido.Exists(conexao, grupo, empresa, filial, messageId))
                         {
-                            ApagaMensagemImportadaAnteriomente(msgNum);
+                            ApagaMensagemImportadaAnteriormente(msgNum);
                         }
                         else
                         {
@@ -566,7 +566,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 if (msgNum > 0)
                     service.UpdateItems(finditems, inboxFolderId, ConflictResolutionMode.AutoResolve, MessageDisposition.SaveOnly, SendInvitationsOrCancellationsMode.SendToNone);
 
-                ExcluiMensagensbaixadas(numeroPorVez, numberOfMessages, emailRecebido.Remetente, emailRecebido.Assunto, emailRecebido.Datahora.ToString("dd/MM/yyyy hh:mm"));
+                ExcluiMensagensBaixadas(numeroPorVez, numberOfMessages, emailRecebido.Remetente, emailRecebido.Assunto, emailRecebido.Datahora.ToString("dd/MM/yyyy hh:mm"));
 
 
             }
@@ -578,7 +578,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
             #endregion
             return this.lstMsgBaixadas;
         }
-        private void ExcluiMensagensbaixadas(int pNumeroPorVez, int pNumberOfMessages, string pRemetente, string pAssunto, string DtHora)
+        private void ExcluiMensagensBaixadas(int pNumeroPorVez, int pNumberOfMessages, string pRemetente, string pAssunto, string DtHora)
         {
             System.Threading.CancellationTokenSource cancel = new System.Threading.CancellationTokenSource();
 
@@ -702,7 +702,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         /// This decides whether a processed message is kept as downloaded and whether it is queued
         /// for deletion. pUId matters only for IMAP; Exchange passes UniqueId.MinValue.
         /// </summary>
-        private void ProcessaMsgbaixada(EmailRecebido pEmailRecebido, int pMsgNum, UniqueId pUId)
+        private void ProcessaMsgBaixada(EmailRecebido pEmailRecebido, int pMsgNum, UniqueId pUId)
         {
             //Verifica se existe XML, verifica se tem que apagar todas as mensagens sem verificar se existe XML, verifica se a copia da caixa de mensagem está habilitada
             if (pEmailRecebido.Anexos.Count > 0 || Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]))
@@ -747,7 +747,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
 
         }
         /// <summary>
-        /// This processes one IMAP message and queues it through ProcessaMsgbaixada. Any exception
+        /// This processes one IMAP message and queues it through ProcessaMsgBaixada. Any exception
         /// is written to the event log and swallowed, so the caller's loop continues.
         /// </summary>
         private void LerEmailImap(IMailFolder pInbox, UniqueId pUId, int pMsgNum, MimeKit.MimeMessage pMessage)
@@ -769,7 +769,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
 
                 Generico.GravaLog(conexao, "Após extrair XMLs (ProcessarMensagem) " + emailRecebido.Remetente + " - Data menssagem: " + emailRecebido.Datahora.ToString());
 
-                ProcessaMsgbaixada(emailRecebido, pMsgNum, pUId);
+                ProcessaMsgBaixada(emailRecebido, pMsgNum, pUId);
 
             }
             catch (Exception ex)
@@ -800,7 +800,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
 
                 // Exchange deletions go through lstMsgsExcluir, so the UniqueId passed here is
                 // only a placeholder that is never used.
-                ProcessaMsgbaixada(emailRecebido, pMsgNum, MailKit.UniqueId.MinValue);
+                ProcessaMsgBaixada(emailRecebido, pMsgNum, MailKit.UniqueId.MinValue);
 
             }
             catch (Exception ex)
@@ -871,7 +871,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         }
 
         //Apaga o email se o XML ja foi importado
-        private void ApagaMensagemImportadaAnteriomente(int pMsgNum)
+        private void ApagaMensagemImportadaAnteriormente(int pMsgNum)
         {
             Generico.GravaLog(conexao, "ApagarMensagensNaoImportadas = " + System.Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]).ToString());
             if (Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]) && filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
@@ -937,7 +937,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                             if (System.Text.RegularExpressions.Regex.IsMatch(anexo, @"\.(xml|zip|rar)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                             {
                                 //Obtem os xmls de dentro do xml, zip ou rar
-                                arquivos.AddRange(this.ObterListaXml(anexo, attachment, pFileAttachamentImap: attachment));
+                                arquivos.AddRange(this.ObterListaXml(anexo, attachment, pFileAttachmentImap: attachment));
                             }
                         }
                     }
@@ -954,13 +954,13 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     // its bytes.
                     pMessageExchange.Load(new PropertySet(ItemSchema.Attachments));
                     //Percorre os anexos em procura de xmls que estão registredos nestes arquivos
-                    foreach (var attachentInfo in pMessageExchange.Attachments)
+                    foreach (var attachmentInfo in pMessageExchange.Attachments)
                     {
 
                         //Verifica com o anexo é do tipo TNEF
-                        if (attachentInfo is Microsoft.Exchange.WebServices.Data.FileAttachment)
+                        if (attachmentInfo is Microsoft.Exchange.WebServices.Data.FileAttachment)
                         {
-                            Microsoft.Exchange.WebServices.Data.FileAttachment fileAttachment = attachentInfo as Microsoft.Exchange.WebServices.Data.FileAttachment;
+                            Microsoft.Exchange.WebServices.Data.FileAttachment fileAttachment = attachmentInfo as Microsoft.Exchange.WebServices.Data.FileAttachment;
                             fileAttachment.Load();
                             if (fileAttachment.ContentType == @"application/ms-tnef")
                             {
@@ -987,21 +987,21 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     emailRecebido.Datahora = pMessage.Headers.DateSent;
 
                     //Percorre os anexos em procura de xmls que estão registredos nestes arquivos
-                    foreach (OpenPop.Mime.MessagePart attachentInfo in pMessage.FindAllAttachments(true))
+                    foreach (OpenPop.Mime.MessagePart attachmentInfo in pMessage.FindAllAttachments(true))
                     {
                         //Verifica com o anexo é do tipo TNEF
-                        if (attachentInfo.ContentType.MediaType == @"application/ms-tnef")
+                        if (attachmentInfo.ContentType.MediaType == @"application/ms-tnef")
                         {
                             //Abre o arquivo que contém anexos
-                            arquivos.AddRange(this.AbreMensagemTNEF(attachentInfo.Body));
+                            arquivos.AddRange(this.AbreMensagemTNEF(attachmentInfo.Body));
                         }
                         else
                         {
                             //Se for qualquer outro tipo de anexo, verifica se é xml ou zip ou rar que contem xml
-                            if (System.Text.RegularExpressions.Regex.IsMatch(attachentInfo.FileName, @"\.(xml|zip|rar)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                            if (System.Text.RegularExpressions.Regex.IsMatch(attachmentInfo.FileName, @"\.(xml|zip|rar)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                             {
                                 //Obtem os xmls de dentro do xml, zip ou rar
-                                arquivos.AddRange(this.ObterListaXml(attachentInfo.FileName, attachentInfo));
+                                arquivos.AddRange(this.ObterListaXml(attachmentInfo.FileName, attachmentInfo));
                             }
                         }
                     }
@@ -1026,7 +1026,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 }
             }
             Console.WriteLine(string.Format("\r\nData da Mensagem: {0}", emailRecebido.Datahora.ToString("yyyy-MM-dd hh:mm")));
-            // A message with no XML is still returned, with empty Anexos. ProcessaMsgbaixada then
+            // A message with no XML is still returned, with empty Anexos. ProcessaMsgBaixada then
             // decides from the app setting whether it gets deleted.
             if (arquivos.Count == 0)
             {
@@ -1116,7 +1116,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
 
 
                 // Anexos lists only the files that were imported. Its count is what marks the
-                // message as downloaded in ProcessaMsgbaixada.
+                // message as downloaded in ProcessaMsgBaixada.
                 if (importou)
                     emailRecebido.Anexos.Add(a.Nome);
             }
@@ -1124,7 +1124,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         }
         //Converte o objeto passado no seu respectivo do tipo e extrai as informações XMLs anexados na mensagem ou obtém o arquivo
         //XML ativo.
-        private List<ArquivoTexto> ObterListaXml(string pFileName, object pObjAttachement, FileAttachment pFileAttachamentExchange = null, MimeEntity pFileAttachamentImap = null)
+        private List<ArquivoTexto> ObterListaXml(string pFileName, object pObjAttachment, FileAttachment pFileAttachmentExchange = null, MimeEntity pFileAttachmentImap = null)
         {
             List<ArquivoTexto> result = new List<ArquivoTexto>();
 
@@ -1139,15 +1139,15 @@ namespace DrateVio.Virtual.WinServices.Apoio
             if (!System.IO.Directory.Exists(fileDir))
                 System.IO.Directory.CreateDirectory(fileDir);
 
-            pObjAttachement.GetType();
+            pObjAttachment.GetType();
 
             #region IMAP
 
             // The exact runtime type is compared, so subclasses of TextPart or MimePart go to the
             // empty-result branch.
-            if (pObjAttachement.GetType() == typeof(MimeKit.TextPart))
+            if (pObjAttachment.GetType() == typeof(MimeKit.TextPart))
             {
-                string text = ((MimeKit.TextPart)pFileAttachamentImap).Text;
+                string text = ((MimeKit.TextPart)pFileAttachmentImap).Text;
 
                 // The text is re-encoded as ASCII, so characters outside ASCII are written as '?'
                 // in the saved file.
@@ -1155,11 +1155,11 @@ namespace DrateVio.Virtual.WinServices.Apoio
 
                 System.IO.File.WriteAllBytes(fileCompleteName, data);
             }
-            else if (pObjAttachement.GetType() == typeof(MimeKit.MimePart))
+            else if (pObjAttachment.GetType() == typeof(MimeKit.MimePart))
             {
                 using (var stream = new MemoryStream())
                 {
-                    MimePart aux = (MimePart)pObjAttachement;
+                    MimePart aux = (MimePart)pObjAttachment;
                     // DecodeTo removes the transfer encoding (base64 or quoted-printable) before
                     // the bytes are written.
                     aux.Content.DecodeTo(stream);
@@ -1171,26 +1171,26 @@ namespace DrateVio.Virtual.WinServices.Apoio
             #endregion
 
             #region EXCHANGE
-            if (pObjAttachement.GetType() == typeof(Microsoft.Exchange.WebServices.Data.FileAttachment))
+            if (pObjAttachment.GetType() == typeof(Microsoft.Exchange.WebServices.Data.FileAttachment))
             {
-                System.IO.File.WriteAllBytes(fileCompleteName, pFileAttachamentExchange.Content);
+                System.IO.File.WriteAllBytes(fileCompleteName, pFileAttachmentExchange.Content);
             }
             else
             #endregion
 
             #region POP3
-            if (pObjAttachement.GetType() == typeof(OpenPop.Mime.MessagePart))
+            if (pObjAttachment.GetType() == typeof(OpenPop.Mime.MessagePart))
             {
 
-                ((OpenPop.Mime.MessagePart)pObjAttachement).SaveToFile(new System.IO.FileInfo(fileCompleteName));
+                ((OpenPop.Mime.MessagePart)pObjAttachment).SaveToFile(new System.IO.FileInfo(fileCompleteName));
             }
             else
             #endregion
 
             #region SHARP
-            if (pObjAttachement.GetType() == typeof(anmar.SharpMimeTools.SharpAttachment))
+            if (pObjAttachment.GetType() == typeof(anmar.SharpMimeTools.SharpAttachment))
             {
-                ((anmar.SharpMimeTools.SharpAttachment)pObjAttachement).Save(fileDir, true);
+                ((anmar.SharpMimeTools.SharpAttachment)pObjAttachment).Save(fileDir, true);
             }
             else
             {

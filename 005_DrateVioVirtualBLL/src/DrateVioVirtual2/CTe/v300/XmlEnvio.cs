@@ -409,7 +409,7 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.CTe.v300
         {
             var retorno = new CTeXML.TCTeInfCteImp
             {
-                vTotTrib = cteEnvio.SomaValorICMS.ToXmlValue(ingnoreEmpty: true),
+                vTotTrib = cteEnvio.SomaValorICMS.ToXmlValue(ignoreEmpty: true),
                 infAdFisco = cteEnvio.ObservacaoICMS,
 
                 ICMS = RetornaImpICMS(cteEnvio),

@@ -3,7 +3,7 @@ namespace DrateVio.Virtual.Util
     /// <summary>
     /// Result of Printer.Job: the printer's status message and whether it is an error.
     /// </summary>
-    public struct PrinterRetono
+    public struct PrinterRetorno
     {
         public string mensagem;
         public bool erro;

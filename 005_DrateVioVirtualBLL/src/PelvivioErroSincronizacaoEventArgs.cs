@@ -3,7 +3,7 @@ namespace DrateVio.Virtual.BLL
 	/// <summary>
 	/// Evento lançado pelo serviço de erro de sincronização.
 	/// </summary>
-	public class PelvivioErroSincronizacaoEnventArgs
+	public class PelvivioErroSincronizacaoEventArgs
 	{
 		private int quantidadeDeMensagens;
 		private int numeroDaMensagem;
@@ -69,7 +69,7 @@ namespace DrateVio.Virtual.BLL
         /// <summary>
         /// Construtor vazio obrigatório pelo framework.
         /// </summary>
-        public PelvivioErroSincronizacaoEnventArgs()
+        public PelvivioErroSincronizacaoEventArgs()
 		{
 
 		}
@@ -77,13 +77,13 @@ namespace DrateVio.Virtual.BLL
 		/// <summary>
 		/// Construtor com todos os parâmetros exigidos pelo evento.
 		/// </summary>
-		public PelvivioErroSincronizacaoEnventArgs(AvaErroSincronizacaoTarefa pTarefa, int pSequenciaTarefa, int pQuantidadeTarefas, long pSequenciaMensagem, int pNumeroDaMensamem, int pQuantidadeMensagens)
+		public PelvivioErroSincronizacaoEventArgs(AvaErroSincronizacaoTarefa pTarefa, int pSequenciaTarefa, int pQuantidadeTarefas, long pSequenciaMensagem, int pNumeroDaMensagem, int pQuantidadeMensagens)
 		{
 			tarefa = pTarefa;
 			SequenciaTarefa = pSequenciaTarefa;
 			quantidadeTarefas = pQuantidadeTarefas;
 			sequenciaMensagem = pSequenciaMensagem;
-			numeroDaMensagem = pNumeroDaMensamem;
+			numeroDaMensagem = pNumeroDaMensagem;
 			quantidadeDeMensagens = pQuantidadeMensagens;
 		}
 	}
