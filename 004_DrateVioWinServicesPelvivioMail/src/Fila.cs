@@ -87,8 +87,7 @@ namespace DrateVio.WinServices.PelvivioMail
                         {
                             var empresaBLL = new Empresa(Configuracao.Connection);
                             empresaBLL.AddColumn(Virtual.Types.Enums.Columns.Empresa.Nome);
-                            var item = new Virtual.Types.Empresa();
-                            item = Empresa.Select(Configuracao.Connection
+                            var item = Empresa.Select(Configuracao.Connection
                                                                                              , logEmail.Grupo.Value
                                                                                              , logEmail.Empresa.Value);
                             mensagem.From = new MailAddress(logEmail.EmailRetorno, item.Nome);
@@ -250,7 +249,7 @@ namespace DrateVio.WinServices.PelvivioMail
             string SmtpUser = unidade.NomeContaEmail;
             string SmtpPassword = unidade.SenhaContaEmail;
             // SSL is used only when AutenticacaoSSL is 1. Null counts as off.
-            bool UseSSL = (unidade.AutenticacaoSSL ?? 0) == 1;
+            bool UseSSL = (unidade.AutenticacaoSSL ?? 0) == (int)Virtual.Types.Enums.SimNao.Sim;
             // The unit must have an SMTP port. .Value on a null port throws
             // InvalidOperationException.
             return Mail.ConfigurarClienteSmtp(SMTPServer, SmtpUser, SmtpPassword, UseSSL, unidade.ServidorSMTPPorta.Value);

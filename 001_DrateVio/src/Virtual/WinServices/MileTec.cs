@@ -66,9 +66,7 @@ namespace DrateVio.Virtual.WinServices
                     // connection object.
                     AvaConnection cnClone = (AvaConnection)cn.Clone();
 
-                    List<DrateVio.Virtual.Types.Filial_Configuracao> fils = new List<DrateVio.Virtual.Types.Filial_Configuracao>();
-
-                    fils = DrateVio.Virtual.BLL.Filial_Configuracao.BuscaFiliaisConfiguradasParaReceberXml(cnClone);
+                    List<DrateVio.Virtual.Types.Filial_Configuracao> fils = DrateVio.Virtual.BLL.Filial_Configuracao.BuscaFiliaisConfiguradasParaReceberXml(cnClone);
 
                     foreach (var f in fils)
                     {

@@ -92,7 +92,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
             {
                 Console.WriteLine(string.Format("Tentativa de conexão na caixa de mensagens {0}....", filialConfig.NomeContaEmailReceberXml));
                 Pop3Client pop3Client = new Pop3Client();
-                pop3Client.Connect(filialConfig.ServidorPOP3ReceberXml, filialConfig.PortaPOP3ReceberXml, Convert.ToBoolean(filialConfig.UtilizarSSLReceberXml.Equals(1)), Pop3Client.DefaultTimeOut, Pop3Client.DefaultTimeOut, ValidarCertificado);
+                pop3Client.Connect(filialConfig.ServidorPOP3ReceberXml, filialConfig.PortaPOP3ReceberXml, filialConfig.UtilizarSSLReceberXml == (int)Types.Enums.SimNao.Sim, Pop3Client.DefaultTimeOut, Pop3Client.DefaultTimeOut, ValidarCertificado);
                 pop3Client.Authenticate(filialConfig.NomeContaEmailReceberXml, filialConfig.SenhaContaEmailReceberXml, AuthenticationMethod.UsernameAndPassword);
                 Generico.GravaLog(conexao, "Conexão na caixa de mensagens - " + filialConfig.NomeContaEmailReceberXml + ", " + filialConfig.ServidorPOP3ReceberXml);
                 return pop3Client;
@@ -114,7 +114,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 ImapClient client = new ImapClient();
                 using (var cancel = new CancellationTokenSource())
                 {
-                    client.Connect(filialConfig.ServidorPOP3ReceberXml, filialConfig.PortaPOP3ReceberXml, Convert.ToBoolean(filialConfig.UtilizarSSLReceberXml.Equals(1)), cancel.Token);
+                    client.Connect(filialConfig.ServidorPOP3ReceberXml, filialConfig.PortaPOP3ReceberXml, filialConfig.UtilizarSSLReceberXml == (int)Types.Enums.SimNao.Sim, cancel.Token);
                     client.Authenticate(filialConfig.NomeContaEmailReceberXml, filialConfig.SenhaContaEmailReceberXml, cancel.Token);
                 }
                 Generico.GravaLog(conexao, "Conexão na caixa de mensagens - " + filialConfig.NomeContaEmailReceberXml + ", " + filialConfig.ServidorPOP3ReceberXml);
@@ -128,7 +128,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         }
         public ExchangeService GetConnectedExchangeClient()
         {
-            ExchangeVersion version = ExchangeVersion.Exchange2007_SP1; ;
+            ExchangeVersion version = ExchangeVersion.Exchange2007_SP1;
             try
             {
                 Console.WriteLine(string.Format("Tentativa de conexão na caixa de mensagens {0}....", filialConfig.NomeContaEmailReceberXml));
@@ -141,7 +141,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
 
                 service.UseDefaultCredentials = false;
                 string usuario = filialConfig.NomeContaEmailReceberXml.Substring(0, filialConfig.NomeContaEmailReceberXml.IndexOf("@"));
-                service.Credentials = new WebCredentials(filialConfig.NomeContaEmailReceberXml.Substring(0, filialConfig.NomeContaEmailReceberXml.IndexOf("@")), filialConfig.SenhaContaEmailReceberXml, filialConfig.DominioReceberXml); ;
+                service.Credentials = new WebCredentials(usuario, filialConfig.SenhaContaEmailReceberXml, filialConfig.DominioReceberXml);
                 service.Url = new Uri(filialConfig.UrlEwsReceberXml);
 
                 Generico.GravaLog(conexao, "Conexão na caixa de mensagens - " + filialConfig.NomeContaEmailReceberXml + ", " + filialConfig.ServidorPOP3ReceberXml);
@@ -199,7 +199,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
             // The protocol codes used throughout this class are 1 = POP3, 2 = IMAP and 3 =
             // Exchange. Any other value returns null from this method without touching the
             // mailbox.
-            if (filialConfig.ProtocoloReceberXml == 2)
+            if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
             {
 
                 Generico.GravaLog(conexao, string.Format("Entrou IMAP."));
@@ -326,7 +326,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
             }
             #region POP3
             else
-            if (filialConfig.ProtocoloReceberXml == 1)
+            if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Pop3)
             {
                 Generico.GravaLog(conexao, string.Format("Entrou POP3."));
 
@@ -441,7 +441,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
             else
             #endregion
             #region EXCHANGE
-            if (filialConfig.ProtocoloReceberXml == 3)
+            if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Exchange)
             {
                 Generico.GravaLog(conexao, string.Format("Entrou EXCHANGE."));
                 ExchangeService service = GetConnectedExchangeClient();
@@ -595,11 +595,11 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 EventLogHelper.WriteLogUsingAppName(string.Format("Uma Mensagem foi baixada.\r\nRemetente: {0}, Assunto: {1}, Data/Hora: {2} ", pRemetente, pAssunto, DtHora), System.Diagnostics.EventLogEntryType.SuccessAudit);
             }
             #region IMAP
-            if (filialConfig.ProtocoloReceberXml == 2)
+            if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
             {
                 // A value of 2 in ManterCopiaCaixaEmailReceberXml means processed messages are
                 // removed from the server. With any other value, this method only writes the log.
-                if (filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
+                if (filialConfig.ManterCopiaCaixaEmailReceberXml == (int)Types.Enums.SimNao.Nao)
                 {
                     ImapClient client = GetConnectedIMAPClient();
                     var inbox = client.Inbox;
@@ -631,9 +631,9 @@ namespace DrateVio.Virtual.WinServices.Apoio
             #endregion
             #region EXCHANGE
             else
-            if (filialConfig.ProtocoloReceberXml == 3)
+            if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Exchange)
             {
-                if (filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
+                if (filialConfig.ManterCopiaCaixaEmailReceberXml == (int)Types.Enums.SimNao.Nao)
                 {
                     FindItemsResults<Item> finditems;
                     ExchangeService service = GetConnectedExchangeClient();
@@ -661,9 +661,9 @@ namespace DrateVio.Virtual.WinServices.Apoio
             }
             #endregion
             #region POP3
-            else if (filialConfig.ProtocoloReceberXml == 1)
+            else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Pop3)
             {
-                if (filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
+                if (filialConfig.ManterCopiaCaixaEmailReceberXml == (int)Types.Enums.SimNao.Nao)
                 {
                     Pop3Client pop3Client = GetConnectedPop3Client();
                     //Excluindo as mensagens (Parte do sistema que faz a conversão para xml)
@@ -717,13 +717,13 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     // A message is queued for deletion only when the mailbox is not set to keep
                     // copies (value 2). Otherwise it stays on the server and is only recorded as
                     // downloaded.
-                    if (filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
+                    if (filialConfig.ManterCopiaCaixaEmailReceberXml == (int)Types.Enums.SimNao.Nao)
                     {
                         Generico.GravaLog(conexao, "lstMsgsExcluir.Add(" + pMsgNum.ToString() + ")");
                         this.lstMsgsExcluir.Add(pMsgNum);
                         this.lstMsgsExcluidas.Add(pMsgNum);
 
-                        if (filialConfig.ProtocoloReceberXml == 2)
+                        if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
                             this.lstUniqueIdDeleteImap.Add(pUId);
                     }
                 }
@@ -732,14 +732,14 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 {
 
                     Generico.GravaLog(conexao, "ApagarMensagensNaoImportadas = " + System.Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]).ToString());
-                    if (filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
+                    if (filialConfig.ManterCopiaCaixaEmailReceberXml == (int)Types.Enums.SimNao.Nao)
                     {
                         Generico.GravaLog(conexao, "lstMsgsExcluir.Add(" + pMsgNum.ToString() + ")");
                         //O correto seria adicionar o emailRecebido na lista e nao na variavel, mas optei deixar desta maneira, pois apesar do email nao ser importado, ele eh processado
                         this.lstMsgApagadasNaoBaixada.Add(pEmailRecebido);
                         this.lstMsgsExcluir.Add(pMsgNum);
                         this.lstMsgsExcluidas.Add(pMsgNum);
-                        if (filialConfig.ProtocoloReceberXml == 2)
+                        if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
                             this.lstUniqueIdDeleteImap.Add(pUId);
                     }
                 }
@@ -754,7 +754,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         {
             System.Threading.CancellationTokenSource cancel = new System.Threading.CancellationTokenSource();
 
-            EmailRecebido emailRecebido = new EmailRecebido();
+            EmailRecebido emailRecebido;
             try
             {
                 //Obtem dados da Mensagem
@@ -783,9 +783,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         /// </summary>
         private void LerEmailExchange(int pMsgNum, Item pItem)
         {
-            System.Threading.CancellationTokenSource cancel = new System.Threading.CancellationTokenSource();
-
-            EmailRecebido emailRecebido = new EmailRecebido();
+            EmailRecebido emailRecebido;
             try
             {
                 //Obtem dados da Mensagem
@@ -814,7 +812,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         /// </summary>
         private void LerEmailPop(Pop3Client pPopClient, int pMsgNum, Message pMessage)
         {
-            EmailRecebido emailRecebido = new EmailRecebido();
+            EmailRecebido emailRecebido;
             //Obtem dados da Mensagem
             
             if (!string.IsNullOrEmpty(pMessage.Headers.MessageId))
@@ -846,7 +844,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     this.lstMsgBaixadas.Add(emailRecebido);
 
                     Generico.GravaLog(conexao, "filialConfig.ManterCopiaCaixaEmailReceberXml = " + filialConfig.ManterCopiaCaixaEmailReceberXml.ToString());
-                    if (filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
+                    if (filialConfig.ManterCopiaCaixaEmailReceberXml == (int)Types.Enums.SimNao.Nao)
                     {
                         Generico.GravaLog(conexao, "lstMsgsExcluir.Add(" + pMsgNum.ToString() + ")");
                         this.lstMsgsExcluir.Add(pMsgNum);
@@ -858,7 +856,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 {
 
                     Generico.GravaLog(conexao, "ApagarMensagensNaoImportadas = " + System.Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]).ToString());
-                    if (filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
+                    if (filialConfig.ManterCopiaCaixaEmailReceberXml == (int)Types.Enums.SimNao.Nao)
                     {
                         Generico.GravaLog(conexao, "lstMsgsExcluir.Add(" + pMsgNum.ToString() + ")");
                         //O correto seria adicionar o emailRecebido na lista e nao na variavel, mas optei deixar desta maneira, pois apesar do email nao ser importado, ele eh processado
@@ -874,7 +872,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         private void ApagaMensagemImportadaAnteriormente(int pMsgNum)
         {
             Generico.GravaLog(conexao, "ApagarMensagensNaoImportadas = " + System.Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]).ToString());
-            if (Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]) && filialConfig.ManterCopiaCaixaEmailReceberXml == 2)
+            if (Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]) && filialConfig.ManterCopiaCaixaEmailReceberXml == (int)Types.Enums.SimNao.Nao)
             {
                 Generico.GravaLog(conexao, "ApagarMensagensNaoImportadas = " + System.Convert.ToBoolean(System.Configuration.ConfigurationManager.AppSettings["ApagarMensagensNaoImportadas"]).ToString());
                 Generico.GravaLog(conexao, "lstMsgsExcluir.Add(" + pMsgNum.ToString() + ")");
@@ -890,7 +888,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
             List<ArquivoTexto> arquivos = new List<ArquivoTexto>();
             try
             {
-                if (filialConfig.ProtocoloReceberXml == 2)
+                if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
                 {
                     //Obtem dados da mensagem
                     //Identifica o pedaço do whois que contém o email (entre os sinais de < e >)
@@ -942,7 +940,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                         }
                     }
                 }
-                else if (filialConfig.ProtocoloReceberXml == 3)
+                else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Exchange)
                 {
                     //Obtem dados da mensagem
                     emailRecebido.Remetente = ((EmailMessage)pMessageExchange).From.Address;
@@ -979,7 +977,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                         }
                     }
                 }
-                else if (filialConfig.ProtocoloReceberXml == 1)
+                else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Pop3)
                 {
                     //Obtem dados da mensagem
                     emailRecebido.Remetente = pMessage.Headers.From.Raw;
@@ -1009,17 +1007,17 @@ namespace DrateVio.Virtual.WinServices.Apoio
             }
             catch (Exception ex)
             {
-                if (filialConfig.ProtocoloReceberXml == 2)
+                if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
                 {
                     EventLogHelper.WriteLogUsingAppName(string.Format("Erro ao processar o E-mail: \r\nRemetente: {0}, Assunto: {1}, Data/Hora: {2}.\r\n {3} {4}.", pMessageIMAP.From.ToString(), pMessageIMAP.Subject, pMessageIMAP.Date.DateTime.ToString("dd/mm/yyyy"), ex.Message, ex.InnerException), System.Diagnostics.EventLogEntryType.FailureAudit);
                     Generico.GravaLog(conexao, "Erro ao processar o E-mail: Remetente: " + pMessageIMAP.From.ToString() + ", Assunto: " + pMessageIMAP.Subject + ", Data/Hora: " + pMessageIMAP.Date.DateTime.ToString("dd/mm/yyyy") + "(" + ex.Message + ")");
                 }
-                else if (filialConfig.ProtocoloReceberXml == 3)
+                else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Exchange)
                 {
                     EventLogHelper.WriteLogUsingAppName(string.Format("Erro ao processar o E-mail: \r\nRemetente: {0}, Assunto: {1}, Data/Hora: {2}.\r\n {3} {4}.", ((EmailMessage)pMessageExchange).From.Address, pMessageExchange.Subject, pMessageExchange.DateTimeReceived.ToString("dd/mm/yyyy"), ex.Message, ex.InnerException), System.Diagnostics.EventLogEntryType.FailureAudit);
                     Generico.GravaLog(conexao, "Erro ao processar o E-mail: Remetente: " + ((EmailMessage)pMessageExchange).From.Address + ", Assunto: " + pMessageExchange.Subject + ", Data/Hora: " + pMessageExchange.DateTimeReceived.ToString("dd/mm/yyyy") + "(" + ex.Message + ")");
                 }
-                else if (filialConfig.ProtocoloReceberXml == 1)
+                else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Pop3)
                 {
                     EventLogHelper.WriteLogUsingAppName(string.Format("Erro ao processar o E-mail: \r\nRemetente: {0}, Assunto: {1}, Data/Hora: {2}.\r\n {3} {4}.", pMessage.Headers.From.Raw, pMessage.Headers.Subject, pMessage.Headers.DateSent.ToString("dd/mm/yyyy"), ex.Message, ex.InnerException), System.Diagnostics.EventLogEntryType.FailureAudit);
                     Generico.GravaLog(conexao, "Erro ao processar o E-mail: Remetente: " + pMessage.Headers.From.Raw + ", Assunto: " + pMessage.Headers.Subject + ", Data/Hora: " + pMessage.Headers.DateSent.ToString("dd/mm/yyyy") + "(" + ex.Message + ")");
@@ -1044,18 +1042,18 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     // rows.
                     this.conexao.BeginTransaction();
 
-                    if (filialConfig.ProtocoloReceberXml == 2)
+                    if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
                     {
                         // The Message-ID stored here is what XmlRecebido.Exists checks on later
                         // passes. This is what prevents importing the same message twice.
                         importou = XmlRecebido.RecebeXmlDocumentoEletronico(conexao, this.grupo, this.empresa, this.filial, emailRecebido.Remetente, emailRecebido.Datahora, pMessageIMAP.MessageId, a);
                     }
-                    else if (filialConfig.ProtocoloReceberXml == 3)
+                    else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Exchange)
                     {
                         ((EmailMessage)pMessageExchange).Load();
                         importou = XmlRecebido.RecebeXmlDocumentoEletronico(conexao, this.grupo, this.empresa, this.filial, emailRecebido.Remetente, emailRecebido.Datahora, ((EmailMessage)pMessageExchange).InternetMessageId, a);
                     }
-                    else if (filialConfig.ProtocoloReceberXml == 1)
+                    else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Pop3)
                     {
                         importou = XmlRecebido.RecebeXmlDocumentoEletronico(conexao, this.grupo, this.empresa, this.filial, emailRecebido.Remetente, emailRecebido.Datahora, pMessage.Headers.MessageId, a);
                     }
@@ -1083,15 +1081,15 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 {
                     this.conexao.RollbackTransaction();
 
-                    if (filialConfig.ProtocoloReceberXml == 2)
+                    if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
                     {
                         GeraLogMIME(pMessage, new Exception(string.Format("Erro ao gravar ({0}): {1}\t{2}\n{3}", filialConfig.NomeContaEmailReceberXml, pelvivioSQLex.Message, pelvivioSQLex.InnerException, pelvivioSQLex.StackTrace)), pelvivioSQLex.SqlContext, null, pMessageIMAP);
                     }
-                    else if (filialConfig.ProtocoloReceberXml == 3)
+                    else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Exchange)
                     {
                         GeraLogMIME(pMessage, new Exception(string.Format("Erro ao gravar ({0}): {1}\t{2}\n{3}", filialConfig.NomeContaEmailReceberXml, pelvivioSQLex.Message, pelvivioSQLex.InnerException, pelvivioSQLex.StackTrace)), pelvivioSQLex.SqlContext, null, pMessageExchange: pMessageExchange);
                     }
-                    else if (filialConfig.ProtocoloReceberXml == 1)
+                    else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Pop3)
                     {
                         GeraLogMIME(pMessage, new Exception(string.Format("Erro ao gravar ({0}): {1}\t{2}\n{3}", filialConfig.NomeContaEmailReceberXml, pelvivioSQLex.Message, pelvivioSQLex.InnerException, pelvivioSQLex.StackTrace)), pelvivioSQLex.SqlContext, null);
                     }
@@ -1100,15 +1098,15 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 {
                     this.conexao.RollbackTransaction();
 
-                    if (filialConfig.ProtocoloReceberXml == 2)
+                    if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Imap)
                     {
                         GeraLogMIME(null, new Exception(string.Format("Erro ao gravar ({0}): {1}\t{2}\n{3}", filialConfig.NomeContaEmailReceberXml, ex.Message, ex.InnerException, ex.StackTrace)), null, null, pMessageIMAP);
                     }
-                    else if (filialConfig.ProtocoloReceberXml == 3)
+                    else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Exchange)
                     {
                         GeraLogMIME(null, new Exception(string.Format("Erro ao gravar ({0}): {1}\t{2}\n{3}", filialConfig.NomeContaEmailReceberXml, ex.Message, ex.InnerException, ex.StackTrace)), null, null, pMessageExchange: pMessageExchange);
                     }
-                    else if (filialConfig.ProtocoloReceberXml == 1)
+                    else if (filialConfig.ProtocoloReceberXml == (int)EmailProtocolo.Pop3)
                     {
                         GeraLogMIME(pMessage, new Exception(string.Format("Erro ao gravar ({0}): {1}\t{2}\n{3}", filialConfig.NomeContaEmailReceberXml, ex.Message, ex.InnerException, ex.StackTrace)), null, null);
                     }
@@ -1134,12 +1132,11 @@ namespace DrateVio.Virtual.WinServices.Apoio
             string fileDir = System.IO.Path.Combine(this.diretorioTemp, System.Guid.NewGuid().ToString());
             string fileCompleteName = System.IO.Path.Combine(fileDir, fileName);
             //Obtem a extensão do arquivo
-            string extensao = System.Convert.ToString(System.Text.RegularExpressions.Regex.Match(fileName, @"\.([0-9a-z]+$)", RegexOptions.IgnoreCase).Groups[1].Value);
+            string extensao = System.Text.RegularExpressions.Regex.Match(fileName, @"\.([0-9a-z]+$)", RegexOptions.IgnoreCase).Groups[1].Value;
 
             if (!System.IO.Directory.Exists(fileDir))
                 System.IO.Directory.CreateDirectory(fileDir);
 
-            pObjAttachment.GetType();
 
             #region IMAP
 
