@@ -48,7 +48,7 @@ namespace MileTec.Tests
             Directory.CreateDirectory(dir);
             foreach (string arquivo in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
                 File.Copy(arquivo, Path.Combine(dir, Path.GetFileName(arquivo)), true);
-            File.WriteAllText(Path.Combine(dir, "MileTec.exe.config"), Regex.Replace(File.ReadAllText(Path.Combine(Infra.Repo, "001_DrateVio", "App.config")),
+            File.WriteAllText(Path.Combine(dir, "MileTec.exe.config"), Regex.Replace(File.ReadAllText(Path.Combine(Infra.Repo, "MileTec", "App.config")),
                 "connectionString=\"[^\"]*\"", "connectionString=\"" + Infra.ConnectionString("drt_miletec_parada") + "\""));
             File.Delete(Path.Combine(dir, "MileTec.lock"));
             ProcessStartInfo inicio = new ProcessStartInfo("mono-service", "-d:" + dir + " -l:" + Path.Combine(dir, "MileTec.lock") + " --no-daemon MileTec.exe")
@@ -102,7 +102,7 @@ namespace MileTec.Tests
         }
 
         /// <summary>
-        /// installutil's part (as 001_DrateVio/installutil.sh does it): the installer with an install context holding
+        /// installutil's part (as MileTec/installutil.sh does it): the installer with an install context holding
         /// the parameters and the assembly path. Filled one by one: Mono's command-line parsing lowercases the values.
         /// </summary>
         static void Instalar(string exe, params string[] bancos)
@@ -126,7 +126,7 @@ namespace MileTec.Tests
             Directory.CreateDirectory(dir);
             string exe = Path.Combine(dir, "MileTec.exe");
             File.Copy(typeof(DrateVio.Virtual.WinServices.MileTec).Assembly.Location, exe, true);
-            File.Copy(Path.Combine(Infra.Repo, "001_DrateVio", "App.config"), exe + ".config", true);
+            File.Copy(Path.Combine(Infra.Repo, "MileTec", "App.config"), exe + ".config", true);
             return exe;
         }
     }

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts MileTec under Mono with mono-service, in the foreground; Ctrl+C (or SIGTERM to this script)
 # stops it.
-#   001_DrateVio/run.sh [folder holding MileTec.exe and its .config]
+#   MileTec/run.sh [folder holding MileTec.exe and its .config]
 # The folder defaults to this project's build output (bin/Debug). What Windows gives a service and this
 # sets: the "temp" variable the job reads (its work folder is $temp/DratevioXml), the executable's folder
 # as working folder (logs under Log/<connection name> there), a local event log store, and backslash

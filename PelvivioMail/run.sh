@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts PelvivioMail under Mono with mono-service, in the foreground; Ctrl+C (or SIGTERM to this
 # script) stops it.
-#   004_DrateVioWinServicesPelvivioMail/run.sh [folder holding PelvivioMail.exe and its .config]
+#   PelvivioMail/run.sh [folder holding PelvivioMail.exe and its .config]
 # The folder defaults to this project's build output (bin/Debug). The service reads appSettings and
 # connection strings from PelvivioMail.exe.config there and logs under Log/<connection name> there.
 set -u
