@@ -66,6 +66,8 @@ namespace MileTec.Tests
                     for (int i = 0; i < 60 && Infra.Contar("pop9@drt.test", "ALL") > 0; i++)
                         Thread.Sleep(500);
                     Assert.Equal(0, Infra.Contar("pop9@drt.test", "ALL"));
+                    // The stop comes between passes, once the pass has logged off the mailbox.
+                    Thread.Sleep(2000);
 
                     Process.Start("kill", "-TERM " + servico.Id).WaitForExit();
 

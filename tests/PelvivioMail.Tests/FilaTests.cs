@@ -103,6 +103,8 @@ namespace PelvivioMail.Tests
                     for (int i = 0; i < 60 && Infra.Consultar("SELECT sequencia FROM logemailenviado WHERE dtenvio IS NULL").Any(); i++)
                         Thread.Sleep(500);
                     Assert.Equal("Aviso", Infra.Smtp.Retirar().Single().Mensagem.Subject);
+                    // The stop comes between passes, once the pass has cleaned up the old attachments.
+                    Thread.Sleep(2000);
 
                     Process.Start("kill", "-TERM " + servico.Id).WaitForExit();
 
