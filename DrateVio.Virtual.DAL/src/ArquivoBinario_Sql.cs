@@ -60,9 +60,11 @@ namespace DrateVio.Virtual.DAL
             }
 
             // numerosequencia is always filtered; it only carries AND when an earlier condition
-            // exists, so the clause never starts with a bare AND.
+            // exists, and that first condition loses its AND, so the clause never starts with a
+            // bare AND.
             if (where.Count > 0)
             {
+                ((Where)where[0]).OperadorLogico = OperadorLogico.Nunhum;
                 where.Add("numerosequencia", "int", OperadorRelacional.Igual, pNumeroSequencia, OperadorLogico.AND);
             }
             else
@@ -149,6 +151,7 @@ namespace DrateVio.Virtual.DAL
 
             if (where.Count > 0)
             {
+                ((Where)where[0]).OperadorLogico = OperadorLogico.Nunhum;
                 where.Add("numerosequencia", "int", OperadorRelacional.Igual, pNumeroSequencia, OperadorLogico.AND);
             }
             else
@@ -212,6 +215,7 @@ namespace DrateVio.Virtual.DAL
 
             if (where.Count > 0)
             {
+                ((Where)where[0]).OperadorLogico = OperadorLogico.Nunhum;
                 where.Add("numerosequencia", "int", OperadorRelacional.Igual, pNumeroSequencia, OperadorLogico.AND);
             }
             else

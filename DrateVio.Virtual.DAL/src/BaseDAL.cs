@@ -382,7 +382,7 @@ namespace DrateVio.Virtual.DAL
                 try
                 {
                     this.CreateConnection();
-                    retorno = Convert.ToInt16(sqlCommand.ExecuteScalar());
+                    retorno = Convert.ToInt32(sqlCommand.ExecuteScalar());
                 }
 
                 finally

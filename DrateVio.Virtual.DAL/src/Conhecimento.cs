@@ -113,6 +113,10 @@ namespace DrateVio.Virtual.DAL
                 if (pDataInicial == pDataFinal )
                 {
                     query.AppendFormat("AND lote.dtinc::DATE = '{0}' ", pDataInicial.ToString("yyyy-MM-dd"));
+                    if (!String.IsNullOrEmpty(whereClause))
+                    {
+                        query.Append(whereClause);
+                    }
                 }
                 else
                 {

@@ -248,7 +248,7 @@ namespace DrateVio.Virtual.DAL
             sql.AppendFormat(" situacao = (SELECT ('{{2,5,5,5,3,3}}'::int[])[tipo] FROM documentoeletronicoretorno WHERE tipodocumento = {0} AND codigo = {1})", pTipoDocumento, pCodigoStatusEnvio);
             sql.AppendFormat(" ,codigostatusenvio = {0}", pCodigoStatusEnvio);
             sql.AppendFormat(" ,descricaostatusenvio = {0}", pDescricaoStatusEnvio.ToSqlValue());
-            sql.AppendFormat(" ,codigostatusresposta = {0}", pTempoMedio.GetValueOrDefault() != 0 ? pTempoMedio : (int?)null);
+            sql.AppendFormat(" ,codigostatusresposta = {0}", Helper.Format("int", pCodigoStatusResposta.GetValueOrDefault() != 0 ? pCodigoStatusResposta : (int?)null));
             sql.Append(" ,descricaostatusresposta = NULL");
             sql.Append(" ,dtalt = CURRENT_TIMESTAMP");
             sql.Append(" ,dtresposta = NULL");

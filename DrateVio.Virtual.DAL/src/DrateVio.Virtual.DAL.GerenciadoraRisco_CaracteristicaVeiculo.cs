@@ -53,10 +53,7 @@ namespace DrateVio.Virtual.DAL
 		/// <returns>int</returns>
 		public int GeraSequencia()
 		{
-			// The next id is the current maximum plus one, and COALESCE makes an empty table start
-			// at 1. For example, with ids 1, 2 and 7 this returns 8. The value is only read here,
-			// not reserved.
-			string sql = "SELECT COALESCE(MAX(id),0)+1 AS id FROM gerenciadorarisco_caracteristicaveiculo ";
+			string sql = "SELECT fnc_sequence('gerenciadorarisco_caracteristicaveiculo',NULL,NULL,NULL,NULL,NULL,NULL)";
 			return Convert.ToInt32(this.ExecuteScalar(sql));			
 		}
 

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using Devart.Data.PostgreSql;
+using Xunit;
+
+namespace DrateVio.Virtual.DAL.Tests
+{
+    /// <summary>
+    /// Queries on tables outside database/schema.sql; the constructor creates the columns they use.
+    /// </summary>
+    public class ConsultaTests : IClassFixture<BancoFixture>
+    {
+        private readonly BancoFixture banco;
+
+        public ConsultaTests(BancoFixture pBanco)
+        {
+            banco = pBanco;
+            Executa(@"CREATE SCHEMA IF NOT EXISTS arquivo;
+                CREATE TABLE IF NOT EXISTS arquivo.arquivobinario (id bigserial PRIMARY KEY, tipodocumento int4, grupo int4, empresa int4, filial int4,
+                    unidade int4, diferenciadornumero int4, serie int4, numerosequencia int8, cnpjcpfcodigoemissor varchar, dtemissao timestamp,
+                    nomearquivo varchar, extensao varchar, conteudoarquivo bytea, arquivominiatura bytea, tamanho int4, altura int4, largura int4,
+                    dtinc timestamp, tipoarquivo int4, numerosequenciaitem int4, numerosequenciaitemitem int4, filialdigitado int4,
+                    unidadedigitado int4, numeronota int4, chaveacesso varchar, observacao varchar);
+                CREATE TABLE IF NOT EXISTS documentoeletronicolote (grupo int4, empresa int4, uf varchar, tipodocumento int4, numerolote int8,
+                    ambienteemissao int4, dtinc timestamp, versaolayout varchar, situacao int4, codigostatusenvio int4, descricaostatusenvio varchar,
+                    codigostatusresposta int4, descricaostatusresposta varchar, dtalt timestamp, dtresposta timestamp, dtenvio timestamp,
+                    tempomedioresposta int4, numeroreciboentrega int8);
+                CREATE TABLE IF NOT EXISTS documentoeletronicoretorno (tipodocumento int4, codigo int4, tipo int4);
+                CREATE TABLE IF NOT EXISTS documentoeletronicolote_documento (grupo int4, empresa int4, uf varchar, tipodocumento int4, numerolote int8,
+                    filialdocumento int4, unidadedocumento int4, diferenciadornumerodocumento int4, seriedocumento int4, numerosequenciadocumento int4, situacao int4);
+                CREATE TABLE IF NOT EXISTS conhecimento (grupo int4, empresa int4, filial int4, unidade int4, diferenciadornumero int4, serie int4, numero int4,
+                    tipodocumento int4, ufemissorcte varchar, cnpjcpfcodigopagadorfrete varchar, remetente varchar, destinatario varchar,
+                    valortotalprestacao numeric, dtemissao timestamp, chaveacessocte varchar, dtcancelamento timestamp);
+                CREATE TABLE IF NOT EXISTS cadastro (codigo varchar, nomefantasia varchar);
+                CREATE TABLE IF NOT EXISTS fatura_composicao (grupo int4, empresa int4, filial int4, unidade int4, sequencia int8, grupodocumentoorigem int4,
+                    empresadocumentoorigem int4, filialdocumentoorigem int4, unidadedocumentoorigem int4, diferenciadornumerodocumentoorigem int4,
+                    seriedocumentoorigem int4, numerosequenciadocumentoorigem int4, tipodocumentoorigem int4);
+                CREATE TABLE IF NOT EXISTS fatura (grupo int4, empresa int4, filial int4, unidade int4, sequencia int8, numero int4);
+                CREATE TABLE IF NOT EXISTS gerenciadorarisco_caracteristicaveiculo (id int4 PRIMARY KEY);");
+        }
+
+        private void Executa(string pSql)
+        {
+            new DAL.LogSistema(banco.Conexao()).ExecuteNonQuery(pSql);
+        }
+
+        private class Contagem : BaseDAL
+        {
+        }
+
+        [Fact]
+        public void DocumentFilesFoundWithoutGroup()
+        {
+            Executa("INSERT INTO arquivo.arquivobinario (grupo, empresa, numerosequencia, tipodocumento, tipoarquivo, nomearquivo, dtinc) VALUES (1, 1, 5, 10, 1, 'cte.pdf', now())");
+
+            Assert.Single(new DAL.ArquivoBinario(banco.Conexao()).SelectDocumento(null, 1, null, null, null, null, 5, null, null, 10, 1));
+            Assert.True(new DAL.ArquivoBinario(banco.Conexao()).Exists(null, 1, null, null, null, null, 5, null, null, 10, 1));
+
+            new DAL.ArquivoBinario(banco.Conexao()).Delete(null, 1, null, null, null, null, 5, null, null, 10, 1);
+
+            Assert.False(new DAL.ArquivoBinario(banco.Conexao()).Exists(null, 1, null, null, null, null, 5, null, null, 10, 1));
+        }
+
+        [Fact]
+        public void EmittedCTeOfOneDayKeepsExtraFilter()
+        {
+            Executa(@"INSERT INTO documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote, ambienteemissao, dtinc) VALUES (1, 1, 'SP', 6, 1, 1, '2024-03-04 10:00');
+                INSERT INTO documentoeletronicolote_documento VALUES (1, 1, 'SP', 6, 1, 1, 1, 0, 1, 100, 3);
+                INSERT INTO conhecimento VALUES (1, 1, 1, 1, 0, 1, 100, 6, 'SP', 'A', 'A', 'D', 10, '2024-03-04', 'k', NULL);
+                INSERT INTO cadastro VALUES ('A', 'Alfa'), ('D', 'Delta');
+                INSERT INTO fatura_composicao VALUES (1, 1, 1, 1, 7, 1, 1, 1, 1, 0, 1, 100, 6);
+                INSERT INTO fatura VALUES (1, 1, 1, 1, 7, 55);");
+            DateTime dia = new DateTime(2024, 3, 4);
+
+            List<Types.ColdCTe> emitidos = new DAL.Conhecimento(banco.Conexao()).Select(dia, dia, "AND remetente.codigo = 'B' ");
+            // The reader's connection stays open for the caller to close (Generico.SelectByQueryString).
+            Generico.CloseConnection();
+
+            Assert.Empty(emitidos);
+        }
+
+        [Fact]
+        public void SendUpdateWritesResponseStatus()
+        {
+            Executa("INSERT INTO documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote) VALUES (1, 1, 'SP', 57, 2)");
+            string lido = "SELECT codigostatusresposta FROM documentoeletronicolote WHERE tipodocumento = 57 AND numerolote = 2";
+
+            new DAL.DocumentoEletronicoLote(banco.Conexao()).UpdateEnvio(1, 1, "SP", 57, 2, 103, "Lote recebido", 104, null, null, 500);
+            Assert.Equal(104, Convert.ToInt32(new DAL.LogSistema(banco.Conexao()).ExecuteScalar(lido)));
+
+            new DAL.DocumentoEletronicoLote(banco.Conexao()).UpdateEnvio(1, 1, "SP", 57, 2, 103, "Lote recebido", null, null, null, null);
+            Assert.Equal(DBNull.Value, new DAL.LogSistema(banco.Conexao()).ExecuteScalar(lido));
+        }
+
+        [Fact]
+        public void CharacteristicIdsDifferBeforeInsert()
+        {
+            int primeiro = new DAL.GerenciadoraRisco_CaracteristicaVeiculo(banco.Conexao()).GeraSequencia();
+            int segundo = new DAL.GerenciadoraRisco_CaracteristicaVeiculo(banco.Conexao()).GeraSequencia();
+
+            Assert.NotEqual(primeiro, segundo);
+        }
+
+        [Fact]
+        public void ExistsCountsPastSmallInt()
+        {
+            Executa("CREATE TABLE numeros AS SELECT generate_series(1, 40000) AS n");
+            Contagem dal = new Contagem { Connection = new PgSqlConnection(BancoFixture.ConnectionString(BancoFixture.Banco)), Tabela = "numeros" };
+
+            Assert.True(dal.Exists("n > 0"));
+        }
+    }
+}
