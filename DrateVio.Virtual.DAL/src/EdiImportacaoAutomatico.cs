@@ -29,9 +29,8 @@ namespace DrateVio.Virtual.DAL
 
         public Int64 GeraSequencia(Int32 pGrupo)
         {
-            // Only @Grupo is replaced; pnEmpresa stays in the SQL text as written and is sent to
-            // the database unchanged.
-            String vSql = "SELECT fnc_sequence('ediimportacaoautomatico', @Grupo, pnEmpresa,NULL,NULL,NULL,NULL)";
+            // Numbered per group, which keeps the number unique within each group and company.
+            String vSql = "SELECT fnc_sequence('ediimportacaoautomatico', @Grupo, NULL,NULL,NULL,NULL,NULL)";
             vSql = vSql.Replace("@Grupo", pGrupo.ToString());
             // The direct cast needs the function to return bigint; any other type throws
             // InvalidCastException.

@@ -51,28 +51,28 @@ namespace DrateVio.Virtual.BLL.Reinf
       /// Método responsável por retornar o objeto selecionado
       /// </summary>
       /// <param name="pConexao">Objeto de conexão com o banco de dados</param>
-      /// <param name="pidreiNFdeclaRacaoEventor2099">Identificador de registro</param>
+      /// <param name="pidreiNFdeclaRacaoEventor2099rPrest">Identificador de registro</param>
       /// <returns>Objeto selecionado</returns>
-      public static DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest Select(AvaConnection pConexao, long pidreiNFdeclaRacaoEventor2099)
+      public static DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest Select(AvaConnection pConexao, long pidreiNFdeclaRacaoEventor2099rPrest)
       {
         // This overload passes no column list, so the DAL decides which columns come back. Columns
         // added through AddColumn have no effect here.
-        return DALFactory(pConexao).Select(pidreiNFdeclaRacaoEventor2099); 
+        return DALFactory(pConexao).Select(pidreiNFdeclaRacaoEventor2099rPrest); 
       }
 
       /// <summary>
       /// Método responsável por retornar o objeto selecionado
       /// </summary>
-      /// <param name="pidreiNFdeclaRacaoEventor2099">Identificador de registro</param>
+      /// <param name="pidreiNFdeclaRacaoEventor2099rPrest">Identificador de registro</param>
       /// <returns>Objeto selecionado</returns>
-      public  DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest Select(long pidreiNFdeclaRacaoEventor2099)
+      public  DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest Select(long pidreiNFdeclaRacaoEventor2099rPrest)
       {
         // The using block disposes the DAL object once the selected record has been returned.
         using (var dalFactory = DALFactory(Conexao))
         {
           // Only the columns gathered through AddColumn on this instance are requested, so the
           // returned object may be partly filled.
-          return dalFactory.Select(pidreiNFdeclaRacaoEventor2099, PegarArrayColunas());
+          return dalFactory.Select(pidreiNFdeclaRacaoEventor2099rPrest, PegarArrayColunas());
         }
       }
 
@@ -110,27 +110,25 @@ namespace DrateVio.Virtual.BLL.Reinf
       /// Método responsável por excluir os registros que correspondem aos filtros informados
       /// </summary>
       /// <param name="pConexao">Objeto de conexão com o banco de dados</param>
-      /// <param name="pidreiNFdeclaRacaoEventor2099">Identificador de registro</param>
-      public static void Delete(AvaConnection pConexao, long pidreiNFdeclaRacaoEventor2099)
+      /// <param name="pidreiNFdeclaRacaoEventor2099rPrest">Identificador de registro</param>
+      public static void Delete(AvaConnection pConexao, long pidreiNFdeclaRacaoEventor2099rPrest)
       {
-        // The filter names the column idreinfdeclaracaoeventor2099 with no suffix, unlike the
-        // other summary tables. If that column is renamed, this string must change with it.
         StringBuilder where = new StringBuilder();
-        where.AppendLine(string.Format("idreinfdeclaracaoeventor2099 = {0}", pidreiNFdeclaRacaoEventor2099));
+        where.AppendLine(string.Format("idreinfdeclaracaoeventor2099rprest = {0}", pidreiNFdeclaRacaoEventor2099rPrest));
      
         // The DAL removes every row that matches the filter. The key value 42 yields
-        // "idreinfdeclaracaoeventor2099 = 42" followed by a line break.
+        // "idreinfdeclaracaoeventor2099rprest = 42" followed by a line break.
         DALFactory(pConexao).Delete(where.ToString());
       }
 
       /// <summary>
       /// Método responsável por excluir os registros que correspondem aos filtros informados
       /// </summary>
-      /// <param name="pidreiNFdeclaRacaoEventor2099">Identificador de registro</param>
-      public void Delete(long pidreiNFdeclaRacaoEventor2099)
+      /// <param name="pidreiNFdeclaRacaoEventor2099rPrest">Identificador de registro</param>
+      public void Delete(long pidreiNFdeclaRacaoEventor2099rPrest)
       {
         // Same deletion as the static form, using the instance connection.
-        Delete(Conexao, pidreiNFdeclaRacaoEventor2099);
+        Delete(Conexao, pidreiNFdeclaRacaoEventor2099rPrest);
       }
       #endregion
   

@@ -57,8 +57,6 @@ namespace DrateVio.Virtual.DAL.IxlaNor
         {
             StringBuilder sql = new StringBuilder();
 
-            // Group and company arguments are not used in this query, so pending quotes from every
-            // group and company are returned.
             sql.AppendLine(@"SELECT * ");
             sql.AppendLine(@"FROM ixlanor.cotacaoeletronica ");
             // Quotes that expired up to 20 days before now are still included, measured against
@@ -66,6 +64,8 @@ namespace DrateVio.Virtual.DAL.IxlaNor
             sql.AppendLine(@"WHERE dtexpiracaocotacaoeletronica >= (NOW() - INTERVAL '20 DAYS') ");
             // Only quotes in situation 3 count as pending here.
             sql.AppendLine(@"AND situacao = 3 ");
+            sql.AppendLine(Where.Format("grupo", "int4", OperadorRelacional.Igual, pGrupo, OperadorLogico.AND));
+            sql.AppendLine(Where.Format("empresa", "int4", OperadorRelacional.Igual, pEmpresa, OperadorLogico.AND));
 
             return Generico.SelectByQueryString<List<Tipagem.CotacaoEletronica>>(PelvivioConnection, sql.ToString());
         }

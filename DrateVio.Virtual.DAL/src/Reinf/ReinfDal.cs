@@ -57,15 +57,14 @@ namespace DrateVio.Virtual.DAL.Reinf
 		}
 
 		/// <summary>
-		/// Returns the next key as the highest stored key plus one. An empty table gives 1 through
-		/// coalesce, and keys 1, 2 and 7 give 8. The number is only read here, not reserved, so
-		/// nothing is held until a row with it is inserted.
+		/// Returns the next key from fnc_sequence under this table's qualified name; each call
+		/// takes a new number, so two sessions never get the same key.
 		/// </summary>
 		public long GeraSequencia()
 		{
-			// The unboxing cast needs the scalar to arrive as Int64. The int8 column keeps max() +
-			// 1 as bigint, which satisfies it.
-			return (long)base.ExecuteScalar("SELECT coalesce(max(idreinfdeclaracaoeventor2099rtominfo), 0) + 1 FROM ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rtom_Info");
+			// The unboxing cast needs the scalar to arrive as Int64; fnc_sequence returns bigint,
+			// which satisfies it.
+			return (long)base.ExecuteScalar("SELECT fnc_sequence('ixlanor.reinf_declaracao_evento_r2099_sumario_rtom_info',NULL,NULL,NULL,NULL,NULL,NULL)");
 		}
 	}
 	#endregion

@@ -22,13 +22,13 @@ namespace DrateVio.Virtual.DAL.Reinf
     	#region Select
     	
     	/// <summary>
-    	/// Loads one row where idreinfdeclaracaoeventor2099 equals the argument; optional column
-    	/// names limit the loaded fields.
+    	/// Loads one row where idreinfdeclaracaoeventor2099rprest equals the argument; optional
+    	/// column names limit the loaded fields.
     	/// </summary>
-    	public DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest Select(Int64 pidreiNFdeclaRacaoEventor2099, params string[] pCamposCarregar)
+    	public DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest Select(Int64 pidreiNFdeclaRacaoEventor2099rPrest, params string[] pCamposCarregar)
     	{
     		StringBuilder vWhere = new StringBuilder();
-    		vWhere.AppendLine(Where.Format("idreinfdeclaracaoeventor2099", "int8", OperadorRelacional.Igual, pidreiNFdeclaRacaoEventor2099));
+    		vWhere.AppendLine(Where.Format("idreinfdeclaracaoeventor2099rprest", "int8", OperadorRelacional.Igual, pidreiNFdeclaRacaoEventor2099rPrest));
     		// A null or empty list loads every column.
     		if(pCamposCarregar != null && pCamposCarregar.Length > 0)
     			return base.Select<DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest>(vWhere.ToString(), pCamposCarregar);
@@ -36,9 +36,9 @@ namespace DrateVio.Virtual.DAL.Reinf
     			return base.Select<DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest>(vWhere.ToString());
     	}
     	
-    	public DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest Select(Int64 pidreiNFdeclaRacaoEventor2099)
+    	public DrateVio.Virtual.Types.Ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest Select(Int64 pidreiNFdeclaRacaoEventor2099rPrest)
     	{
-    		return Select(pidreiNFdeclaRacaoEventor2099, null);
+    		return Select(pidreiNFdeclaRacaoEventor2099rPrest, null);
     	}
     	
     	#endregion
@@ -46,12 +46,12 @@ namespace DrateVio.Virtual.DAL.Reinf
     	#region Sequencias
     	
     	/// <summary>
-    	/// Computes MAX(idreinfdeclaracaoeventor2099rprest) + 1, and an empty table gives 1 because
-    	/// of COALESCE; for example, a maximum of 10 gives 11.
+    	/// Takes the next idreinfdeclaracaoeventor2099rprest from fnc_sequence under this table's
+    	/// qualified name, a new number on every call.
     	/// </summary>
     	public Int64 GeraSequencia()
     	{
-    		return (Int64)ExecuteScalar("SELECT COALESCE(MAX(idreinfdeclaracaoeventor2099rprest), 0) + 1 FROM ixlanor.Reinf_Declaracao_Evento_R2099_Sumario_Rprest");
+    		return (Int64)ExecuteScalar("SELECT fnc_sequence('ixlanor.reinf_declaracao_evento_r2099_sumario_rprest',NULL,NULL,NULL,NULL,NULL,NULL)");
     	}
     	
     	#endregion

@@ -7,8 +7,8 @@ namespace DrateVio.Virtual.Types.Ixlanor
     
     
 	/// <summary>
-	/// Totals for one service contractor within a declaration event. Unlike the sibling summaries,
-	/// the primary key here is the idreinfdeclaracaoeventor2099 column, and the rprest id is a
+	/// Totals for one service contractor within a declaration event. As in the sibling summaries,
+	/// the primary key is the idreinfdeclaracaoeventor2099rprest column, and the event id is a
 	/// plain required column.
 	/// </summary>
 	[System.Serializable()]
@@ -38,10 +38,9 @@ namespace DrateVio.Virtual.Types.Ixlanor
 		private Nullable<System.DateTime> _DtAlt;
 		
 		/// <summary>
-		/// Marked as the primary key. With this mapping, each key value can identify only one row
-		/// of this table.
+		/// Required. The event these totals belong to; one event can hold several rows.
 		/// </summary>
-		[AtributoCampo(NomeCampo = "idreinfdeclaracaoeventor2099", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int64)]
+		[AtributoCampo(NomeCampo = "idreinfdeclaracaoeventor2099", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int64)]
 		public long idreiNFdeclaRacaoEventor2099
 		{
 			get
@@ -57,9 +56,9 @@ namespace DrateVio.Virtual.Types.Ixlanor
 		}
 		
 		/// <summary>
-		/// Required. It defaults to 0 when unset, because a long cannot be null.
+		/// Marked as the primary key. It defaults to 0 when unset, because a long cannot be null.
 		/// </summary>
-		[AtributoCampo(NomeCampo = "idreinfdeclaracaoeventor2099rprest", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int64)]
+		[AtributoCampo(NomeCampo = "idreinfdeclaracaoeventor2099rprest", TipoSql = "int8", TamanhoSql = 0, PrimaryKey = true, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = System.Data.DbType.Int64)]
 		public long idreiNFdeclaRacaoEventor2099rPrest
 		{
 			get
