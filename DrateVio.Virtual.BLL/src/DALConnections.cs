@@ -50,6 +50,10 @@ namespace DrateVio.Virtual.BLL
                 {
                     DALConnections.TransactionConnection = new PgSqlConnection(ConnectionString);
                     TransactionConnection.Open();
+                    // Only reached once the connection is open, so a failed open keeps the flag
+                    // false and its error is the one thrown.
+                    TransactionConnection.BeginTransaction();
+                    inTransaction = true;
                 }
                 catch (InvalidOperationException e)
                 {
@@ -58,14 +62,6 @@ namespace DrateVio.Virtual.BLL
                 catch (Exception e)
                 {
                     throw new Exception(e.Message);
-                }
-                finally
-                {
-                    // This runs even when opening failed, so the flag is set and BeginTransaction
-                    // is then called on a connection that is not open, or null, which hides the
-                    // original error.
-                    inTransaction = true;
-                    TransactionConnection.BeginTransaction();
                 }
             }
         }

@@ -31,7 +31,7 @@ namespace DrateVio.Virtual.BLL.CTe.XML
         /// Each entry becomes its own repeated contQt element directly under this element, with no
         /// wrapper.
         /// </summary>
-        [XmlElement("contQt")]
+        [XmlElement("contQt", Order=1)]
         public List<TCTeInfCteInfCTeNormContQt> contQt
         {
             get
@@ -47,7 +47,7 @@ namespace DrateVio.Virtual.BLL.CTe.XML
         /// <summary>
         /// These items sit inside a docAnt wrapper element, and each child is named emiDocAnt.
         /// </summary>
-        [XmlArrayItem("emiDocAnt", IsNullable=false)]
+        [XmlArray(Order=2), XmlArrayItem("emiDocAnt", IsNullable=false)]
         public List<TCTeInfCteInfCTeNormEmiDocAnt> docAnt
         {
             get
@@ -67,7 +67,7 @@ namespace DrateVio.Virtual.BLL.CTe.XML
         /// or rodo. Assigning any other type makes serialization fail. Null writes no transport
         /// element.
         /// </summary>
-        [XmlElement("aereo", typeof(TCTeInfCteInfCTeNormAereo)), XmlElement("aquav", typeof(TCTeInfCteInfCTeNormAquav)), XmlElement("duto", typeof(TCTeInfCteInfCTeNormDuto)), XmlElement("ferrov", typeof(TCTeInfCteInfCTeNormFerrov)), XmlElement("rodo", typeof(TCTeInfCteInfCTeNormRodo))]
+        [XmlElement("aereo", typeof(TCTeInfCteInfCTeNormAereo), Order=4), XmlElement("aquav", typeof(TCTeInfCteInfCTeNormAquav), Order=4), XmlElement("duto", typeof(TCTeInfCteInfCTeNormDuto), Order=4), XmlElement("ferrov", typeof(TCTeInfCteInfCTeNormFerrov), Order=4), XmlElement("rodo", typeof(TCTeInfCteInfCTeNormRodo), Order=4)]
         public object Item
         {
             get
@@ -80,7 +80,7 @@ namespace DrateVio.Virtual.BLL.CTe.XML
             }
         }
 
-        [XmlElement("peri")]
+        [XmlElement("peri", Order=5)]
         public List<TCTeInfCteInfCTeNormPeri> peri
         {
             get
@@ -93,7 +93,7 @@ namespace DrateVio.Virtual.BLL.CTe.XML
             }
         }
 
-        [XmlElement("seg")]
+        [XmlElement("seg", Order=3)]
         public List<TCTeInfCteInfCTeNormSeg> seg
         {
             get
@@ -106,7 +106,7 @@ namespace DrateVio.Virtual.BLL.CTe.XML
             }
         }
 
-        [XmlElement("veicNovos")]
+        [XmlElement("veicNovos", Order=6)]
         public List<TCTeInfCteInfCTeNormVeicNovos> veicNovos
         {
             get
@@ -120,9 +120,10 @@ namespace DrateVio.Virtual.BLL.CTe.XML
         }
 
         /// <summary>
-        /// Properties are written in declaration order, not field order, so reordering them changes
-        /// the element sequence in the output.
+        /// The Order values give the schema sequence (infCarga, contQt, docAnt, seg, the transport
+        /// element, peri, veicNovos, infCteSub), whatever the order the properties are declared in.
         /// </summary>
+        [XmlElement(Order=0)]
         public TCTeInfCteInfCTeNormInfCarga infCarga
         {
             get
@@ -135,6 +136,7 @@ namespace DrateVio.Virtual.BLL.CTe.XML
             }
         }
 
+        [XmlElement(Order=7)]
         public TCTeInfCteInfCTeNormInfCteSub infCteSub
         {
             get

@@ -92,7 +92,7 @@ namespace DrateVio.Virtual.BLL.CotacaoEletronica._99Kote
                 oPedido.enderecoEntrega.cep = dado.CepEntrega;
                 oPedido.enderecoEntrega.complemento = dado.ComplementoEntrega;
                 oPedido.enderecoEntrega.logradouro = dado.LogradouroEntrega;
-                oPedido.enderecoEntrega.logradouroNumero = dado.LogradouroNumeroComprador;
+                oPedido.enderecoEntrega.logradouroNumero = dado.LogradouroNumeroEntrega;
                 oPedido.enderecoEntrega.municipio = dado.MunicipioEntrega;
                 oPedido.enderecoEntrega.uf = dado.UFEntrega;
                 oPedido.fornecedor = new fornecedorPedido();
