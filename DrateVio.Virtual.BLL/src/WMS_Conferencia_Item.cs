@@ -57,10 +57,9 @@ namespace DrateVio.Virtual.BLL
             // A null invoice code is treated as an empty string. Quotes are doubled so the value
             // cannot end the literal early.
             sb.AppendLine(String.Format("AND cnpjcpfcodigonf = '{0}'", (pCnpjCpfCodigoNF ?? String.Empty).Replace("'", "''")));
-            // The date is written through the default DateTime formatting of the running culture
-            // and then quoted. The text the database receives therefore depends on that culture
-            // and includes the time part.
-            sb.AppendLine(String.Format("AND dtemissaonf = '{0}'", pDtEmissaoNF));
+            // dtemissaonf is a date column, so only the day goes in, as culture-independent ISO
+            // text (yyyy-MM-dd) inside quotes.
+            sb.AppendLine(String.Format("AND dtemissaonf = '{0}'", pDtEmissaoNF.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)));
             // Series, number and the sequences are integers and are written unquoted.
             sb.AppendLine(String.Format("AND serienf = {0}", pSerieNF));
             sb.AppendLine(String.Format("AND numeronf = {0}", pNumeroNF));

@@ -22,12 +22,11 @@ namespace DrateVio.Virtual.BLL.InforExchange
 		}
 
 		/// <summary>
-		/// This static overload selects by SKU alone, while the instance overload also takes the
-		/// storer, so the two can return different rows.
+		/// Selects by storer and SKU, like the instance overload, loading every column.
 		/// </summary>
-		public static avc.Types.InforExchange.CHPSKU Select(avc.OpenAccess.AvaConnection pConexao,  string pSKSKU )
+		public static avc.Types.InforExchange.CHPSKU Select(avc.OpenAccess.AvaConnection pConexao,  string pSKSTORER ,  string pSKSKU )
 		{
-			return DALFactory(pConexao).Select(pSKSKU);
+			return DALFactory(pConexao).Select(pSKSTORER, pSKSKU);
 		}
 
         public avc.Types.InforExchange.CHPSKU Select(string pSKSTORER, string pSKSKU)

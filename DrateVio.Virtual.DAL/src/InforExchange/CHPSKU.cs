@@ -15,6 +15,7 @@ namespace DrateVio.Virtual.DAL.InforExchange
             : base(pConexao)
         {
             this.Tabela = "CHPSKU";
+            this.TypeOfTypeObject = typeof(Types.InforExchange.CHPSKU);
         }
 
         #region Seleciona

@@ -697,7 +697,7 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
                 throw new Exception("Código do banco não foi informado.");
             }
 
-            Types.PEF.InformacoesPagtoParcela conta = new DAL.Cadastro(conexao).fncSepararAgenciaConta(pEmpresa, pEmpresa, pCadastro);
+            Types.PEF.InformacoesPagtoParcela conta = new DAL.Cadastro(conexao).fncSepararAgenciaConta(pGrupo, pEmpresa, pCadastro);
             if (String.IsNullOrEmpty(conta.Agencia))
             {
                 throw new Exception("Número da agência não foi informado");

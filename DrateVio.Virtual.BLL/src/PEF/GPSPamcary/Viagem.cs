@@ -244,7 +244,7 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
             {
                 favorecido.TipoStr = pef.TipoFavorecidoSaldo;
 
-                var parcela = pef.InformacoesAdiantamentoFrete;
+                var parcela = pef.InformacoesSaldoFrete;
 
                 // Forma de Pagamento = Cartão
                 if (parcela.FormaPagamento == Types.PEF.Enums.FormaPagamento.Cartao)
@@ -262,7 +262,7 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
                     if (string.IsNullOrEmpty(parcela.Agencia))
                         throw new Exception("O meio de pagamento é \"Deposito em Conta\" mas o número da agência não foi informado para pagamento do Saldo de Frete");
 
-                    if (string.IsNullOrEmpty(parcela.Agencia))
+                    if (string.IsNullOrEmpty(parcela.ContaComDigito))
                         throw new Exception("O meio de pagamento é \"Deposito em Conta\" mas o número da conta não foi informado para pagamento do Saldo de Frete");
 
                     if (string.IsNullOrEmpty(parcela.DigitoAgencia))
@@ -663,7 +663,7 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
             {
                 favorecido.TipoStr = pef.TipoFavorecidoSaldo;
 
-                var parcela = pef.InformacoesAdiantamentoFrete;
+                var parcela = pef.InformacoesSaldoFrete;
 
                 // Forma de Pagamento = Cartão
                 if (parcela.FormaPagamento == Types.PEF.Enums.FormaPagamento.Cartao)
@@ -681,7 +681,7 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
                     if (string.IsNullOrEmpty(parcela.Agencia))
                         throw new Exception("O meio de pagamento é \"Deposito em Conta\" mas o número da agência não foi informado para pagamento do Saldo de Frete");
 
-                    if (string.IsNullOrEmpty(parcela.Agencia))
+                    if (string.IsNullOrEmpty(parcela.ContaComDigito))
                         throw new Exception("O meio de pagamento é \"Deposito em Conta\" mas o número da conta não foi informado para pagamento do Saldo de Frete");
 
                     if (string.IsNullOrEmpty(parcela.DigitoAgencia))
@@ -787,14 +787,17 @@ namespace DrateVio.Virtual.BLL.PEF.GPSPamcary
                 pedagio.ObterRota = false;
 
                 // formapagamentovalepedagio 2 selects TAG with a fixed issuer id. Any other value
-                // selects card.
+                // selects card, charged to the toll card chosen from the payees.
                 if (pef.formapagamentovalepedagio == 2)
                 {
                     pedagio.Solucao.Id = SolucaoPedagio.TAG;
                     pedagio.TagEmissorId = 9993;
                 }
                 else
-                    pedagio.Solucao.Id = SolucaoPedagio.Cartao;                
+                {
+                    pedagio.Solucao.Id = SolucaoPedagio.Cartao;
+                    pedagio.Cartao.Numero = numeroCartaoPedagio;
+                }
 
                 // Roteiriza conforme tipo
                 if (pef.roteirizarvalepedagio == 1)
