@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Web.Script.Serialization;
 using DrateVio.Virtual.Types;
 using Xunit;
 
@@ -47,6 +48,24 @@ namespace Types.Tests
                 // constructor sets is declared as the column default.
                 Assert.True(campo.ValorPadrao != null && valor != null && Convert.ToDecimal(campo.ValorPadrao) == Convert.ToDecimal(valor), prop.Name + ": " + campo.ValorPadrao + " / " + valor);
             }
+        }
+
+        [Fact]
+        public void JsonRepliesKeepAFourteenDigitCnpjAndATagBeyondInt32()
+        {
+            var serializer = new JavaScriptSerializer();
+            Assert.Equal(12345678000195L, Convert.ToInt64(serializer.Deserialize<DrateVio.Virtual.Types.AvaRisk.Plataforma.Viagem>("{\"cnpj_embarcador\":12345678000195}").cnpj_embarcador));
+            Assert.Equal(4294967296L, Convert.ToInt64(serializer.Deserialize<DrateVio.Virtual.Types.IntegracaoValePedagio.MoveMais.retornoPedagioEmitido>("{\"list\":[{\"tag\":4294967296}]}").list[0].tag));
+        }
+
+        [Fact]
+        public void ColumnsAreFoundByTheirNameAndKeepTheirValue()
+        {
+            Assert.Equal(false, new DrateVio.Virtual.Types.Averbacao.FncAverbacaoseguroXmlEnvio().GetDefaultValue("pegarxmldocumentoeletronico"));
+
+            var linha = new DrateVio.Virtual.Types.InforExchange.CHPORDERDETAIL();
+            linha.SetValue("odunitprice", 1234567.89);
+            Assert.Equal(1234567.89, Convert.ToDouble(linha.GetValue("odunitprice")));
         }
     }
 }

@@ -33,7 +33,7 @@ namespace DrateVio.Virtual.Types.Averbacao
         /// <summary>
         /// pegarxmldocumentoeletronico
         /// </summary>
-        [AtributoCampo(NomeCampo = "pegarxmldocumentoeletronico ", TipoSql = "boolean", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = false, DbType = DbType.Boolean)]
+        [AtributoCampo(NomeCampo = "pegarxmldocumentoeletronico", TipoSql = "boolean", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = false, DbType = DbType.Boolean)]
         public Boolean PegarXmlDocumentoEletronico { get; set; }
 
         /// <summary>

@@ -198,11 +198,11 @@ namespace DrateVio.Virtual.Types.InforExchange
         }
 
         /// <summary>
-        /// Unit price is a non-nullable float, so an unset line reports 0.
+        /// Unit price is a non-nullable double, so an unset line reports 0.
         /// </summary>
-        private float _ODUNITPRICE;
+        private double _ODUNITPRICE;
         [AtributoCampo(NomeCampo = "odunitprice", TipoSql = "float8", TamanhoSql = 0, PrimaryKey = false, Decimais = 0, Obrigatorio = true, ValorPadrao = null, DbType = DbType.Double)]
-        public float ODUNITPRICE
+        public double ODUNITPRICE
         {
             get { return _ODUNITPRICE; }
             set

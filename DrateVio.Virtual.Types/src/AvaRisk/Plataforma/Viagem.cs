@@ -11,7 +11,7 @@ namespace DrateVio.Virtual.Types.AvaRisk.Plataforma
         /// <summary>
         /// Código CNPJ do embarcador da VIAGEM
         /// </summary>
-        public System.Nullable<int> cnpj_embarcador { get; set; }
+        public System.Nullable<long> cnpj_embarcador { get; set; }
 
         /// <summary>
         /// Código CNPJ do transportador da VIAGEM

@@ -22,8 +22,7 @@ namespace DrateVio.Virtual.Types.IntegracaoValePedagio.MoveMais
         public int version { get; set; }
         public int vehicleId { get; set; }
         /// <summary>
-        /// Tag kept as a long here but as an int in the list type, so large values can overflow
-        /// there.
+        /// Tag kept as a long here and in the list type.
         /// </summary>
         public long tag { get; set; }
         public int categoryArtesId { get; set; }

@@ -19,7 +19,7 @@ namespace DrateVio.Virtual.Types.IntegracaoValePedagio.MoveMais
         public int idInter { get; set; }
         public int routeId { get; set; }
         public int vehicleId { get; set; }
-        public int tag { get; set; }
+        public long tag { get; set; }
         public int categoryArtesId { get; set; }
         public string CNPJFornecedora { get; set; }
         public string CNPJOperadora { get; set; }
