@@ -133,7 +133,7 @@ namespace DrateVio.Virtual.DAL
                 }
             }
 
-            query.Append("AND d.situacao = 3  ");
+            query.Append(" AND d.situacao = 3  ");
             query.Append("AND cte.dtcancelamento IS NULL ");
 
             try

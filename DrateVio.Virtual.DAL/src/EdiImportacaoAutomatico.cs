@@ -29,7 +29,7 @@ namespace DrateVio.Virtual.DAL
 
         public Int64 GeraSequencia(Int32 pGrupo)
         {
-            // Numbered per group, which keeps the number unique within each group and company.
+            // Only the group is known here, so the company key goes as NULL.
             String vSql = "SELECT fnc_sequence('ediimportacaoautomatico', @Grupo, NULL,NULL,NULL,NULL,NULL)";
             vSql = vSql.Replace("@Grupo", pGrupo.ToString());
             // The direct cast needs the function to return bigint; any other type throws

@@ -35,8 +35,7 @@ namespace DrateVio.Virtual.DAL.Tests
                 CREATE TABLE IF NOT EXISTS fatura_composicao (grupo int4, empresa int4, filial int4, unidade int4, sequencia int8, grupodocumentoorigem int4,
                     empresadocumentoorigem int4, filialdocumentoorigem int4, unidadedocumentoorigem int4, diferenciadornumerodocumentoorigem int4,
                     seriedocumentoorigem int4, numerosequenciadocumentoorigem int4, tipodocumentoorigem int4);
-                CREATE TABLE IF NOT EXISTS fatura (grupo int4, empresa int4, filial int4, unidade int4, sequencia int8, numero int4);
-                CREATE TABLE IF NOT EXISTS gerenciadorarisco_caracteristicaveiculo (id int4 PRIMARY KEY);");
+                CREATE TABLE IF NOT EXISTS fatura (grupo int4, empresa int4, filial int4, unidade int4, sequencia int8, numero int4)");
         }
 
         private void Executa(string pSql)
@@ -72,7 +71,7 @@ namespace DrateVio.Virtual.DAL.Tests
                 INSERT INTO fatura VALUES (1, 1, 1, 1, 7, 55);");
             DateTime dia = new DateTime(2024, 3, 4);
 
-            List<Types.ColdCTe> emitidos = new DAL.Conhecimento(banco.Conexao()).Select(dia, dia, "AND remetente.codigo = 'B' ");
+            List<Types.ColdCTe> emitidos = new DAL.Conhecimento(banco.Conexao()).Select(dia, dia, "AND cte.numero = 101");
             // The reader's connection stays open for the caller to close (Generico.SelectByQueryString).
             Generico.CloseConnection();
 
@@ -90,15 +89,6 @@ namespace DrateVio.Virtual.DAL.Tests
 
             new DAL.DocumentoEletronicoLote(banco.Conexao()).UpdateEnvio(1, 1, "SP", 57, 2, 103, "Lote recebido", null, null, null, null);
             Assert.Equal(DBNull.Value, new DAL.LogSistema(banco.Conexao()).ExecuteScalar(lido));
-        }
-
-        [Fact]
-        public void CharacteristicIdsDifferBeforeInsert()
-        {
-            int primeiro = new DAL.GerenciadoraRisco_CaracteristicaVeiculo(banco.Conexao()).GeraSequencia();
-            int segundo = new DAL.GerenciadoraRisco_CaracteristicaVeiculo(banco.Conexao()).GeraSequencia();
-
-            Assert.NotEqual(primeiro, segundo);
         }
 
         [Fact]

@@ -31,11 +31,13 @@ namespace DrateVio.Virtual.DAL.Tests
             DAL.Gnre_Transmissao_Guia guia = new DAL.Gnre_Transmissao_Guia(banco.Conexao());
             Reinf.Reinf_Declaracao_Evento_R2099_Sumario_Rtom_Info rtomInfo = new Reinf.Reinf_Declaracao_Evento_R2099_Sumario_Rtom_Info(banco.Conexao());
             Reinf.Reinf_Declaracao_Evento_R2099_Sumario_Rprest rprest = new Reinf.Reinf_Declaracao_Evento_R2099_Sumario_Rprest(banco.Conexao());
+            DAL.GerenciadoraRisco_CaracteristicaVeiculo caracteristica = new DAL.GerenciadoraRisco_CaracteristicaVeiculo(banco.Conexao());
 
             Assert.NotEqual(edi.GeraSequencia(1), edi.GeraSequencia(1));
             Assert.NotEqual(guia.GeraSequencia(), guia.GeraSequencia());
             Assert.NotEqual(rtomInfo.GeraSequencia(), rtomInfo.GeraSequencia());
             Assert.NotEqual(rprest.GeraSequencia(), rprest.GeraSequencia());
+            Assert.NotEqual(caracteristica.GeraSequencia(), caracteristica.GeraSequencia());
         }
 
         [Fact]
