@@ -708,9 +708,9 @@ namespace DrateVio.Virtual.DAL
             args.Append("varchar", tabela);
             args.Append("varchar", EnumHelper.StringValueOf(pTipoIntegracao, true));
             args.Append("varchar", ret);
-            args.Append("varchar", "");
-            args.Append("varchar", null);
-            args.Append("varchar", "");
+            args.Append("varchar", pCondicao ?? "");
+            args.Append("varchar", pCamposPARA == null ? null : "{" + string.Join(",", pCamposPARA) + "}");
+            args.Append("varchar", pValorDE ?? "");
 
 
 

@@ -116,7 +116,7 @@ namespace DrateVio.Virtual.DAL
                 sql.AppendLine("d.grupo, d.empresa, d.uf, c.tipodocumentoorigem AS tipodocumento, d.numerolote, d.dtinc, d.dtalt, d.dtenvio, ");
                 sql.AppendLine("d.dtresposta, d.usuario, d.filial, d.unidade, d.situacao, d.ambienteemissao, d.contingencia, ");
                 sql.AppendLine("d.codigostatusenvio, d.descricaostatusenvio, d.numeroreciboentrega, d.tempomedioresposta, ");
-                sql.AppendLine("d.codigostatusresposta, d.descricaostatusresposta, d.versaolayout, d.modalidadecontingencia ");
+                sql.AppendLine("d.codigostatusresposta, d.descricaostatusresposta, d.versaolayout, d.modalidadecontingencia, d.qtdtentativatransmissao ");
                 sql.AppendLine("FROM documentoeletronicolote d");
 
                 sql.AppendLine("INNER JOIN documentoeletronicolote_documento dd ");
@@ -143,7 +143,10 @@ namespace DrateVio.Virtual.DAL
                 sql.AppendLine("AND c.empresa = " + pEmpresa.ToSqlValue());
                 sql.AppendLine("AND c.filial = " + pFilialDocumento.ToSqlValue());
                 sql.AppendLine("AND c.unidade = " + pUnidadeDocumento.ToSqlValue());
-                sql.AppendLine("AND c.diferenciadornumero = " + pDiferenciadorNumeroDocumento.ToString());
+                if (pDiferenciadorNumeroDocumento != null)
+                {
+                    sql.AppendLine("AND c.diferenciadornumero = " + pDiferenciadorNumeroDocumento.ToString());
+                }
                 sql.AppendLine("AND c.numero = " + pNumeroDocumento.ToSqlValue());
                 #endregion
                 #region Outros documentos NFe-Proc

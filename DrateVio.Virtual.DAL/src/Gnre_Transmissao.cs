@@ -42,7 +42,7 @@ namespace DrateVio.Virtual.DAL
 		
 		public System.Int64 GeraSequencia()
         {
-            string sql = "Select coalesce(max(id), 0) + 1 from Ixlanor.gnre_transmissao";
+            string sql = "SELECT fnc_sequence('ixlanor.gnre_transmissao',NULL,NULL,NULL,NULL,NULL,NULL)";
             return (System.Int64)ExecuteScalar(sql);
         }
 

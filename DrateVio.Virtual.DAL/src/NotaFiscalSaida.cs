@@ -128,7 +128,13 @@ namespace DrateVio.Virtual.DAL
                 if (!String.IsNullOrEmpty(whereClause) && whereClause.Contains("dtemissao") || pDataInicial == pDataFinal )
                 {
                     if (pDataInicial == pDataFinal)
+                    {
                         lvSql.AppendFormat("AND documentoeletronicolote.dtinc::DATE = '{0}' ", pDataInicial.ToString("yyyy-MM-dd"));
+                        if (!String.IsNullOrEmpty(whereClause))
+                        {
+                            lvSql.AppendFormat("AND {0} ", whereClause);
+                        }
+                    }
                     else
                         lvSql.AppendFormat("AND {0} ", whereClause);
                 }

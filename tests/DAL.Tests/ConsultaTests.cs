@@ -22,12 +22,20 @@ namespace DrateVio.Virtual.DAL.Tests
                     dtinc timestamp, tipoarquivo int4, numerosequenciaitem int4, numerosequenciaitemitem int4, filialdigitado int4,
                     unidadedigitado int4, numeronota int4, chaveacesso varchar, observacao varchar);
                 CREATE TABLE IF NOT EXISTS documentoeletronicolote (grupo int4, empresa int4, uf varchar, tipodocumento int4, numerolote int8,
-                    ambienteemissao int4, dtinc timestamp, versaolayout varchar, situacao int4, codigostatusenvio int4, descricaostatusenvio varchar,
-                    codigostatusresposta int4, descricaostatusresposta varchar, dtalt timestamp, dtresposta timestamp, dtenvio timestamp,
-                    tempomedioresposta int4, numeroreciboentrega int8);
+                    dtinc timestamp, dtalt timestamp, dtenvio timestamp, dtresposta timestamp, usuario int4, filial int4, unidade int4, situacao int4,
+                    ambienteemissao int4, contingencia int4, codigostatusenvio int4, descricaostatusenvio varchar, numeroreciboentrega int8,
+                    tempomedioresposta int4, codigostatusresposta int4, descricaostatusresposta varchar, versaolayout varchar,
+                    modalidadecontingencia int4, qtdtentativatransmissao int4);
                 CREATE TABLE IF NOT EXISTS documentoeletronicoretorno (tipodocumento int4, codigo int4, tipo int4);
                 CREATE TABLE IF NOT EXISTS documentoeletronicolote_documento (grupo int4, empresa int4, uf varchar, tipodocumento int4, numerolote int8,
-                    filialdocumento int4, unidadedocumento int4, diferenciadornumerodocumento int4, seriedocumento int4, numerosequenciadocumento int4, situacao int4);
+                    filialdocumento int4, unidadedocumento int4, diferenciadornumerodocumento int4, seriedocumento int4, numerosequenciadocumento int4, situacao int4,
+                    cnpjcpfcodigoemissordocumento varchar, chaveacesso varchar);
+                CREATE TABLE IF NOT EXISTS documentoeletronicoeventoregistrado (sequencia int8);
+                CREATE TABLE IF NOT EXISTS cartacorrecao (grupo int4, empresa int4, filial int4, unidade int4, diferenciadornumero int4, numero int4,
+                    tipodocumentoorigem int4, documentoeletronicoeventoregistrado int8, ideventocce varchar);
+                CREATE TABLE IF NOT EXISTS notafiscalsaida (grupo int4, empresa int4, filial int4, unidade int4, cnpjcpfcodigoemissor varchar,
+                    diferenciadornumero int4, serie int4, numero int4, cnpjcpfcodigo varchar, dtemissao timestamp, valortotalnotafiscal numeric,
+                    dtcancelamento timestamp);
                 CREATE TABLE IF NOT EXISTS conhecimento (grupo int4, empresa int4, filial int4, unidade int4, diferenciadornumero int4, serie int4, numero int4,
                     tipodocumento int4, ufemissorcte varchar, cnpjcpfcodigopagadorfrete varchar, remetente varchar, destinatario varchar,
                     valortotalprestacao numeric, dtemissao timestamp, chaveacessocte varchar, dtcancelamento timestamp);
@@ -76,6 +84,32 @@ namespace DrateVio.Virtual.DAL.Tests
             Generico.CloseConnection();
 
             Assert.Empty(emitidos);
+        }
+
+        [Fact]
+        public void EmittedNFeOfOneDayKeepsExtraFilter()
+        {
+            Executa(@"INSERT INTO documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote, ambienteemissao, situacao, dtinc) VALUES (1, 1, 'SP', 12, 4, 1, 3, '2024-03-05 10:00');
+                INSERT INTO documentoeletronicolote_documento VALUES (1, 1, 'SP', 12, 4, 1, 1, 0, 1, 300, 3, 'E', 'k');
+                INSERT INTO notafiscalsaida VALUES (1, 1, 1, 1, 'E', 0, 1, 300, 'N', '2024-03-05', 10, NULL);
+                INSERT INTO cadastro VALUES ('N', 'Norte');");
+            DateTime dia = new DateTime(2024, 3, 5);
+
+            List<Types.ColdNFe> emitidas = new DAL.NotaFiscalSaida(banco.Conexao()).Select(dia, dia, "notafiscalsaida.numero = 301");
+            Generico.CloseConnection();
+
+            Assert.Empty(emitidas);
+        }
+
+        [Fact]
+        public void CorrectionLetterBatchFoundWithoutDifferentiator()
+        {
+            Executa(@"INSERT INTO documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote) VALUES (1, 1, 'SP', 59, 3);
+                INSERT INTO documentoeletronicolote_documento VALUES (1, 1, 'SP', 59, 3, 1, 1, 0, 1, 200, 3);");
+
+            Types.DocumentoEletronicoLote lote = new DAL.DocumentoEletronicoLote(banco.Conexao()).SelectPorDocumento(59, 1, 1, 1, 1, null, null, null, 200, false);
+
+            Assert.Equal(3L, lote.NumeroLote);
         }
 
         [Fact]

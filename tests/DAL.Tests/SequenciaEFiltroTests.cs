@@ -13,6 +13,8 @@ namespace DrateVio.Virtual.DAL.Tests
             new DAL.LogSistema(banco.Conexao()).ExecuteNonQuery(
                 "CREATE SCHEMA IF NOT EXISTS ixlanor;"
                 + "CREATE TABLE IF NOT EXISTS ixlanor.gnre_transmissao_guia (id int8 PRIMARY KEY);"
+                + "CREATE TABLE IF NOT EXISTS ixlanor.gnre_transmissao (id int8 PRIMARY KEY);"
+                + "CREATE TABLE IF NOT EXISTS ixlanor.gnre_transmissao_retorno (id int8 PRIMARY KEY);"
                 + "CREATE TABLE IF NOT EXISTS ixlanor.reinf_declaracao_evento_r2099_sumario_rtom_info (idreinfdeclaracaoeventor2099rtominfo int8 PRIMARY KEY);"
                 + "CREATE TABLE IF NOT EXISTS ixlanor.reinf_declaracao_evento_r2099_sumario_rprest (idreinfdeclaracaoeventor2099 int8 NOT NULL, idreinfdeclaracaoeventor2099rprest int8 PRIMARY KEY,"
                 + " nrinsctomador varchar(14), tpinsctomador int4, vlrtotalbaseret numeric(17,2), vlrtotalnretadic numeric(17,2), vlrtotalnretprinc numeric(17,2),"
@@ -29,12 +31,16 @@ namespace DrateVio.Virtual.DAL.Tests
             // Two sessions asking before either inserts.
             DAL.EdiImportacaoAutomatico edi = new DAL.EdiImportacaoAutomatico(banco.Conexao());
             DAL.Gnre_Transmissao_Guia guia = new DAL.Gnre_Transmissao_Guia(banco.Conexao());
+            DAL.Gnre_Transmissao transmissao = new DAL.Gnre_Transmissao(banco.Conexao());
+            DAL.Gnre_Transmissao_Retorno retorno = new DAL.Gnre_Transmissao_Retorno(banco.Conexao());
             Reinf.Reinf_Declaracao_Evento_R2099_Sumario_Rtom_Info rtomInfo = new Reinf.Reinf_Declaracao_Evento_R2099_Sumario_Rtom_Info(banco.Conexao());
             Reinf.Reinf_Declaracao_Evento_R2099_Sumario_Rprest rprest = new Reinf.Reinf_Declaracao_Evento_R2099_Sumario_Rprest(banco.Conexao());
             DAL.GerenciadoraRisco_CaracteristicaVeiculo caracteristica = new DAL.GerenciadoraRisco_CaracteristicaVeiculo(banco.Conexao());
 
             Assert.NotEqual(edi.GeraSequencia(1), edi.GeraSequencia(1));
             Assert.NotEqual(guia.GeraSequencia(), guia.GeraSequencia());
+            Assert.NotEqual(transmissao.GeraSequencia(), transmissao.GeraSequencia());
+            Assert.NotEqual(retorno.GeraSequencia(), retorno.GeraSequencia());
             Assert.NotEqual(rtomInfo.GeraSequencia(), rtomInfo.GeraSequencia());
             Assert.NotEqual(rprest.GeraSequencia(), rprest.GeraSequencia());
             Assert.NotEqual(caracteristica.GeraSequencia(), caracteristica.GeraSequencia());
