@@ -59,7 +59,7 @@ namespace DrateVio.Virtual.DAL
             // the one the central uses, since both read the same rows.
             sb.AppendFormat("AND situacao NOT IN( 3, 4, 5  )  ");
 
-            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString());
+            using (Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString()))
             while (dataReader.Read())
             {
                 listaOficina linha = new listaOficina();
@@ -122,7 +122,7 @@ namespace DrateVio.Virtual.DAL
             // Cancelled requests are left out here, so status 4 never appears in this list.
             sb.AppendFormat("AND dtcancelamento IS NULL ");
 
-            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString());
+            using (Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString()))
             while (dataReader.Read())
             {
                 listaFolga linha = new listaFolga();
@@ -167,8 +167,7 @@ namespace DrateVio.Virtual.DAL
             // malformed sequence is left as it stands, and a null note throws.
             sb.AppendFormat(" '{0}')  ", Escape(Uri.UnescapeDataString(pObservacao)));
 
-            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString());
-
+            using (Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString()))
             // The function is expected to return one row; if it returns more, the last row wins.
             // If it returns none, inserido keeps its default and status and sequencia stay at
             // zero.
@@ -212,7 +211,7 @@ namespace DrateVio.Virtual.DAL
             sb.AppendFormat("cpf = '{0}' AND ", Escape(pCpf));
             sb.AppendFormat("sequencia = {0} ", pSequencia);
 
-            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString());
+            using (Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString()))
             while (dataReader.Read())
             {
                 retorno.status = Convert.ToInt32(dataReader["status"]);
@@ -253,8 +252,7 @@ namespace DrateVio.Virtual.DAL
             // The final argument is the constant 2. The format argument is not used by this
             // pattern, but Uri.UnescapeDataString still runs on it.
             sb.AppendFormat("  2)  ", Uri.UnescapeDataString(oficina.observacao));
-            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString());
-
+            using (Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString()))
             while (dataReader.Read())
             {
                 // The four values filial, unidade, diferenciadornumero and numero make up the key
@@ -295,7 +293,7 @@ namespace DrateVio.Virtual.DAL
             sb.AppendFormat("diferenciadornumero = {0} AND ", pDiferenciador);
             sb.AppendFormat("numero = {0} ", pNumero);
 
-            Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString());
+            using (Devart.Data.PostgreSql.PgSqlDataReader dataReader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sb.ToString()))
             while (dataReader.Read())
             {
                 // The raw situacao value is returned here, not the 2/3/4 scale that

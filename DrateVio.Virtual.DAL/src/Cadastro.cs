@@ -191,7 +191,6 @@ namespace DrateVio.Virtual.DAL
         {
             Virtual.Types.PEF.InformacoesPagtoParcela InformacoesPagtoParcela;
             StringBuilder Sql;
-            DbDataReader dataReader;
 
             InformacoesPagtoParcela = new Virtual.Types.PEF.InformacoesPagtoParcela();
 
@@ -213,8 +212,7 @@ namespace DrateVio.Virtual.DAL
             Sql.AppendLine("'" + pCadastro.ContaDeposito.ToString().Replace("'", "''") + "'");
             Sql.AppendLine("); ");
 
-            dataReader = Generico.SelectByQueryString<DbDataReader>(this.PelvivioConnection, Sql.ToString());
-
+            using (DbDataReader dataReader = Generico.SelectByQueryString<DbDataReader>(this.PelvivioConnection, Sql.ToString()))
             while (dataReader.Read())
             {
                 InformacoesPagtoParcela.Agencia = Cast.ToString(dataReader["agenciasemdigito"]);

@@ -138,8 +138,7 @@ namespace DrateVio.Virtual.DAL
 
             try
             {
-                PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString());
-
+                using (PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(this.PelvivioConnection, query.ToString()))
                 while (dr.Read())
                 {
                     Types.ColdCTe coldCte = new Types.ColdCTe(){
@@ -288,8 +287,7 @@ namespace DrateVio.Virtual.DAL
 
             query.AppendLine("WHERE ").Append(where.ToString());
 
-            PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, query.ToString());
-
+            using (PgSqlDataReader dr = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, query.ToString()))
             while (dr.Read())
             {
                 cteEmitidos.Add(new Types.Conhecimento()
@@ -438,8 +436,8 @@ namespace DrateVio.Virtual.DAL
             query.AppendLine(" WHERE " + where.ToString());
 
             using (Generico db = new Generico(this.PelvivioConnection))
+            using (DbDataReader dr = db.SelectByQueryString<DbDataReader>(query.ToString()))
             {
-                DbDataReader dr = db.SelectByQueryString<DbDataReader>(query.ToString());
                 string lastPlaca = string.Empty;
 
                 while (dr.Read())

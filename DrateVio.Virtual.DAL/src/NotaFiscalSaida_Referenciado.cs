@@ -128,7 +128,7 @@ namespace DrateVio.Virtual.DAL
 
       try
       {
-        PgSqlDataReader lRetorno = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, lSql.ToString());
+        using (PgSqlDataReader lRetorno = Generico.SelectByQueryString<PgSqlDataReader>(PelvivioConnection, lSql.ToString()))
         while (lRetorno.Read())
         {
           // The list is created only once a row is read, which is why zero rows gives null.

@@ -29,9 +29,8 @@ namespace DrateVio.Virtual.DAL
             // argument is sent as an empty string.
             sbScript.AppendFormat(" '{0}') ", (cnpjcpfcodigo ?? string.Empty).Replace("'", "''"));
 
-            // The reader is iterated once, forward only, and is not closed in this method.
-            var reader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sbScript.ToString());
-
+            // The reader is iterated once, forward only, and is closed when the loop ends or throws.
+            using (var reader = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, sbScript.ToString()))
             while (reader.Read())
             {
                 response.sucesso = true;

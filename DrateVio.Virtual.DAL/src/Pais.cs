@@ -91,14 +91,18 @@ namespace DrateVio.Virtual.DAL {
 			String SQL = string.Format("SELECT * FROM fnc_pais_importaredi({0})", Parametro.ToString());
 			// Nothing from here down runs until the caller starts enumerating, because the method
 			// is an iterator.
-			DbDataReader dr = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, SQL);
-            while (dr.Read()) {
-                // Only the first column of each row is returned.
-                yield return BancoDados.Cast.ToString(dr[0]);
-            }
-            // Runs only after the reader is exhausted. If the caller stops enumerating early, this
-            // line is never reached.
-            Generico.CloseConnection();
+			try {
+				using (DbDataReader dr = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, SQL)) {
+					while (dr.Read()) {
+						// Only the first column of each row is returned.
+						yield return BancoDados.Cast.ToString(dr[0]);
+					}
+				}
+			} finally {
+				// Runs once the reader is exhausted, and also when a read throws or the caller
+				// stops enumerating early and disposes the enumerator.
+				Generico.CloseConnection();
+			}
         }
         #endregion
     }

@@ -34,7 +34,7 @@ namespace DrateVio.Virtual.DAL.easydoc {
 
             try
             {
-                Devart.Data.PostgreSql.PgSqlDataReader rs = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, _sSql.ToString());
+                using (Devart.Data.PostgreSql.PgSqlDataReader rs = Generico.SelectByQueryString<Devart.Data.PostgreSql.PgSqlDataReader>(PelvivioConnection, _sSql.ToString()))
                 // Each row is converted column by column; a NULL in a numeric or date column makes
                 // Convert throw and stops the whole batch.
                 while (rs.Read())
