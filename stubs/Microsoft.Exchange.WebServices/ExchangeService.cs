@@ -134,8 +134,11 @@ namespace Microsoft.Exchange.WebServices.Data
 
     public class ItemView
     {
+        /// <summary>As in the EWS managed API, a page size of zero or less is refused.</summary>
         public ItemView(int pageSize)
         {
+            if (pageSize <= 0)
+                throw new ArgumentException("The value must be greater than 0.", "pageSize");
             PageSize = pageSize;
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using Xunit;
 using static MileTec.Tests.Infra;
 
@@ -61,6 +62,20 @@ namespace MileTec.Tests
         }
 
         [Fact]
+        public void Imap_XmlEmTextoGuardaSeusAcentos()
+        {
+            CaixaPostal("imap3@drt.test");
+            Filial(Database, 6, 2, "imap3@drt.test", Senha, 1);
+            string a = Chave();
+            byte[] xml = Encoding.UTF8.GetBytes(Encoding.UTF8.GetString(Nfe(a)).Replace("</CNPJ>", "</CNPJ><xNome>Distribuição São João</xNome>"));
+            Entregar("imap3@drt.test", Mensagem("NFe", Anexo(a + "-nfe.xml", "text/xml; charset=utf-8", xml)));
+
+            Verificacao(6).BaixarMensagens();
+
+            Assert.Contains("<xNome>Distribuição São João</xNome>", Consultar("SELECT conteudoxml FROM xmldocumentoeletronico WHERE filial = 6").Single());
+        }
+
+        [Fact]
         public void Tnef_WinmailDatEntregaSeuXml()
         {
             CaixaPostal("imap2@drt.test");
@@ -90,6 +105,18 @@ namespace MileTec.Tests
             Assert.Equal(new[] { a, b }, Consultar("SELECT chaveacesso FROM xmldocumentoeletronico WHERE filial = 5 ORDER BY 1"));
             Assert.Equal(2, Importados(5));
             Assert.Empty(Directory.GetFiles(caixa, "*.eml", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void Exchange_PassagemSemMensagensNaoLidasNaoFalha()
+        {
+            string caixa = Path.Combine(Path.GetTempPath(), "miletec-ews-vazia", "EWS", "Exchange.asmx");
+            if (Directory.Exists(caixa))
+                Directory.Delete(caixa, true);
+            Directory.CreateDirectory(caixa);
+            Filial(Database, 7, 3, "ews7@drt.test", Senha, 2, new Uri(caixa).AbsoluteUri);
+
+            Assert.Empty(Verificacao(7).BaixarMensagens());
         }
     }
 }

@@ -637,10 +637,10 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 {
                     FindItemsResults<Item> finditems;
                     ExchangeService service = GetConnectedExchangeClient();
-                    // This is a new, unfiltered search over the whole inbox. The saved msgNum
-                    // values are 1-based counters from the read loop, so each one less 1 is the
-                    // 0-based index into this new result.
-                    finditems = service.FindItems(WellKnownFolderName.Inbox, new ItemView(pNumberOfMessages));
+                    // This is a new, unfiltered search over the whole inbox, paged as the read
+                    // pass. The saved msgNum values are 1-based counters from the read loop, so
+                    // each one less 1 is the 0-based index into this new result.
+                    finditems = service.FindItems(WellKnownFolderName.Inbox, new ItemView(pNumeroPorVez));
 
                     //Excluindo as mensagens (Parte do sistema que faz a conversão para xml)
                     Generico.GravaLog(conexao, "Deletando as mensagens");
@@ -1144,11 +1144,12 @@ namespace DrateVio.Virtual.WinServices.Apoio
             // empty-result branch.
             if (pObjAttachment.GetType() == typeof(MimeKit.TextPart))
             {
-                string text = ((MimeKit.TextPart)pFileAttachmentImap).Text;
+                MemoryStream stream = new MemoryStream();
+                ((MimeKit.TextPart)pFileAttachmentImap).Content.DecodeTo(stream);
 
-                // The text is re-encoded as ASCII, so characters outside ASCII are written as '?'
-                // in the saved file.
-                byte[] data = new ASCIIEncoding().GetBytes(text);
+                // The decoded bytes are saved as they came, in the part's own charset, as in the
+                // MimePart branch below.
+                byte[] data = stream.ToArray();
 
                 System.IO.File.WriteAllBytes(fileCompleteName, data);
             }
