@@ -239,9 +239,16 @@ namespace DrateVio.Virtual.BLL.DMSe
             EnvioLoteNotasTomadasLoteListaServicoTomadoServicoTomadoPrestador retorno = new EnvioLoteNotasTomadasLoteListaServicoTomadoServicoTomadoPrestador();
 
             EnvioLoteNotasTomadasLoteListaServicoTomadoServicoTomadoPrestadorCpfCnpj CpfCnpj = new EnvioLoteNotasTomadasLoteListaServicoTomadoServicoTomadoPrestadorCpfCnpj();
-            // The supplier document always goes into the Cpf element, even when it holds a CNPJ;
-            // Convert fails on non-numeric text.
-            CpfCnpj.Cpf = Convert.ToUInt64(pdmsEntradas.Cnpjcpfcodigofornecedor);
+            // A 14-digit supplier document is a CNPJ and goes into the Cnpj element; any other goes
+            // into Cpf. Convert fails on non-numeric text.
+            if (pdmsEntradas.Cnpjcpfcodigofornecedor != null && pdmsEntradas.Cnpjcpfcodigofornecedor.Length == 14)
+            {
+                CpfCnpj.Cnpj = Convert.ToUInt64(pdmsEntradas.Cnpjcpfcodigofornecedor);
+            }
+            else
+            {
+                CpfCnpj.Cpf = Convert.ToUInt64(pdmsEntradas.Cnpjcpfcodigofornecedor);
+            }
             retorno.CpfCnpj = CpfCnpj;
 
             retorno.RazaoSocial = pdmsEntradas.Razaosocialfornecedor;

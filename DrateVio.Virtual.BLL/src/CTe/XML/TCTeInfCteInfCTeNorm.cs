@@ -52,14 +52,21 @@ namespace DrateVio.Virtual.BLL.CTe.XML
         {
             get
             {
-                // An empty list is reported as null so the serializer leaves out the docAnt
-                // wrapper altogether. Otherwise an empty list would write a bare docAnt element.
-                return ((this.docAntField == null) ? null : ((this.docAntField.Count > 0) ? this.docAntField : null));
+                return this.docAntField;
             }
             set
             {
                 this.docAntField = value;
             }
+        }
+
+        /// <summary>
+        /// Asked by the serializer before docAnt is written: an empty list leaves out the docAnt
+        /// wrapper altogether, where it would otherwise write a bare docAnt element.
+        /// </summary>
+        public bool ShouldSerializedocAnt()
+        {
+            return ((this.docAntField != null) && (this.docAntField.Count > 0));
         }
 
         /// <summary>

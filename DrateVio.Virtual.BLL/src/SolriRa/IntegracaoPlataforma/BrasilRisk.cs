@@ -76,9 +76,9 @@ namespace DrateVio.Virtual.BLL.SolriRa.IntegracaoPlataforma
             if (!String.IsNullOrEmpty(dadosMotorista.EnderecoNumero) && int.TryParse(dadosMotorista.EnderecoNumero, out int numeroEndereco))
                 motorista.profissional.endereco.numero_casa = numeroEndereco;
             motorista.profissional.cnh = new DocumentoCnh();
-            // Convert.ToInt32 fails on registration numbers above int.MaxValue (2147483647) or
-            // with non-digit characters.
-            motorista.profissional.cnh.numero_registro = Convert.ToInt32(dadosMotorista.NumeroRegistroCNH);
+            // The 11-digit registration number exceeds int.MaxValue (2147483647), so it is read as
+            // a long; Convert.ToInt64 fails on non-digit characters.
+            motorista.profissional.cnh.numero_registro = Convert.ToInt64(dadosMotorista.NumeroRegistroCNH);
             motorista.profissional.cnh.data_vencimento = dadosMotorista.DataVencimentoCNH.ToString();
             motorista.profissional.cnh.data_emissao_cnh = dadosMotorista.DataEmissaoCNH.ToString();
 
@@ -138,10 +138,10 @@ namespace DrateVio.Virtual.BLL.SolriRa.IntegracaoPlataforma
             vC.numero_chassi = dadosVeiculo.NumeroChassi;
             vC.modelo_veiculo = dadosVeiculo.Modelo;
             vC.ano_fabricacao = dadosVeiculo.AnoFabricacao;
-            // RENAVAM is optional. When present it must be all digits and fit in an int, or
-            // int.Parse throws.
+            // RENAVAM is optional. When present it must be all digits, or long.Parse throws; an
+            // 11-digit RENAVAM exceeds the int range, so it is read as a long.
             if (!String.IsNullOrEmpty(dadosVeiculo.NumeroRenavam))
-                vC.numero_renavan = int.Parse(dadosVeiculo.NumeroRenavam);
+                vC.numero_renavan = long.Parse(dadosVeiculo.NumeroRenavam);
 
             vC.rastreador = new Rastreador();
             vC.rastreador.empresa_rastreador = 0;

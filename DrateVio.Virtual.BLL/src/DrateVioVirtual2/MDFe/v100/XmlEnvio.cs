@@ -288,9 +288,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe.v100
                     // The message names the element being built, so a failure can be traced to
                     // ide, infDoc, infModal or tot.
                     LogProvider.LogAtual.AddMensagem(string.Format("Ocorreu um erro ao gerar o elemento \"ide\": {0}\t{1}", pException.Message, pException.InnerException), TipoMensagemLog.Erro);
-                    throw;
                 }
                 catch (Exception) { }
+                throw;
             }
 
             return null;

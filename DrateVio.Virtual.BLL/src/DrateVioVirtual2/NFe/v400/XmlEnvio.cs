@@ -1264,8 +1264,8 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe.v400
 
         TNFeInfNFeIde RetornaInfNFeIde(NFeSelect4Retorno pNfeEnvio)
         {
-            // Every failure while building ide is logged at debug level. In that case the method
-            // ends by returning null instead of an ide.
+            // Every failure while building ide is logged at debug level and then rethrown, so the
+            // invoice is not built without an ide.
             try
             {
                 TNFeInfNFeIde ide = new TNFeInfNFeIde();
@@ -1323,9 +1323,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.NFe.v400
                 try
                 {
                     LogProvider.LogAtual.AddMensagem(string.Format("Ocorreu um erro ao gerar o elemento \"ide\": {0}\t{1}", ex.Message, ex.InnerException), TipoMensagemLog.Debug);
-                    throw;
                 }
                 catch (Exception) { }
+                throw;
             }
             return null;
         }
