@@ -222,10 +222,10 @@ namespace DrateVio.Virtual.BLL.AvaRisk.IntegracaoPlataforma
 
 			veiculoCadastro.ano_fabricacao = veiculo.AnoFabricacao;
 			veiculoCadastro.ano_modelo = veiculo.AnoModelo;
-			// Int32.Parse throws on any RENAVAM above 2,147,483,647 or with non-digits; empty
-			// values are skipped.
+			// Int64.Parse holds an 11-digit RENAVAM and throws on non-digits; empty values are
+			// skipped.
 			if (!String.IsNullOrEmpty(veiculo.NumeroRenavam))
-				veiculoCadastro.numero_renavan = Int32.Parse(veiculo.NumeroRenavam);
+				veiculoCadastro.numero_renavan = Int64.Parse(veiculo.NumeroRenavam);
 
 			// Campos do Rastreador
 			veiculoCadastro.rastreador = new Rastreador();

@@ -122,7 +122,7 @@ namespace DrateVio.Virtual.Types.AvaRisk.Plataforma
         /// <summary>
         /// Número do Renavan (Registro Nacional de Veículos Automotores)
         /// </summary>
-        public Int32? numero_renavan { get; set; }
+        public Int64? numero_renavan { get; set; }
 
         /// <summary>
         /// Código do Crlv (Certificado de Registro e Licenciamento do Veículo)
