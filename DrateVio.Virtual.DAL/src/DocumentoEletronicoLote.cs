@@ -353,9 +353,9 @@ namespace DrateVio.Virtual.DAL
             // example, keys A1 and B2 become 'A1,B2'. An empty list sends ''.
             var comandoSql = string.Format("SELECT * FROM fnc_documentoeletronico_exportarxml({0}, '{1}', {2}, NULL, 'PROC')", pTipoDocumento, string.Join(",", pListaChaveAcesso.ToArray()).Replace("'", "''"), pFinalidade);
 
-            var reader = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, comandoSql);
             // Column 0 is the access key and column 1 the XML. A NULL XML leaves ConteudoXml at
             // its default.
+            using (var reader = Generico.SelectByQueryString<DbDataReader>(PelvivioConnection, comandoSql))
             while (reader.Read())
             {
                 var retorno = new RetornoExportarXml();
@@ -414,9 +414,8 @@ namespace DrateVio.Virtual.DAL
             where.Add("tipodocumento", "int", OperadorRelacional.Igual, pTipoDocumento, OperadorLogico.AND);
             where.Add("numerolote", "int", OperadorRelacional.Igual, pNumeroLote, OperadorLogico.AND);
 
-            // Counts rows in documentoeletronicolote that match the batch key, not rows in the
-            // batch-document link table.
-            var comandoSql = "SELECT COUNT(1) FROM documentoeletronicolote WHERE " + where.ToString();
+            // Counts the batch's documents, the rows of the batch-document link table.
+            var comandoSql = "SELECT COUNT(1) FROM documentoeletronicolote_documento WHERE " + where.ToString();
 
             return BancoDados.Cast.ToInt32(base.ExecuteScalar(comandoSql));
         }

@@ -17,15 +17,14 @@ namespace DrateVio.Virtual.DAL
 		}
 	
 	  /// <summary>
-	  /// The filter uses empresa, filial and sequencia, with sequencia added twice. pGrupo is not
-	  /// used in this filter.
+	  /// The filter uses grupo, empresa, filial and sequencia, the scope of GeraSequencia.
 	  /// </summary>
 	  public DrateVio.Virtual.Types.XmlDocumentoEletronico Select(int pGrupo
 	  , int pEmpresa
 	  , int pFilial
 	  , Int64 pSequencia) {
 			System.Text.StringBuilder sbWhere= new System.Text.StringBuilder();
-			sbWhere.AppendLine(ComandoSql.Where.Format("sequencia", "int8", ComandoSql.OperadorRelacional.Igual, pSequencia));
+			sbWhere.AppendLine(ComandoSql.Where.Format("grupo", "int4", ComandoSql.OperadorRelacional.Igual, pGrupo));
 			sbWhere.AppendLine(ComandoSql.Where.Format("empresa", "int4", ComandoSql.OperadorRelacional.Igual, pEmpresa, ComandoSql.OperadorLogico.AND));
 			sbWhere.AppendLine(ComandoSql.Where.Format("filial", "int4", ComandoSql.OperadorRelacional.Igual, pFilial, ComandoSql.OperadorLogico.AND));
 			sbWhere.AppendLine(ComandoSql.Where.Format("sequencia", "int8", ComandoSql.OperadorRelacional.Igual, pSequencia, ComandoSql.OperadorLogico.AND));

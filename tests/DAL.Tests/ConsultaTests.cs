@@ -113,6 +113,23 @@ namespace DrateVio.Virtual.DAL.Tests
         }
 
         [Fact]
+        public void BatchDocumentCountIsThatOfItsDocuments()
+        {
+            Executa(@"INSERT INTO documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote) VALUES (1, 1, 'SP', 58, 6);
+                INSERT INTO documentoeletronicolote_documento VALUES (1, 1, 'SP', 58, 6, 1, 1, 0, 1, 400, 3), (1, 1, 'SP', 58, 6, 1, 1, 0, 1, 401, 3);");
+
+            Assert.Equal(2, new DAL.DocumentoEletronicoLote(banco.Conexao()).QuantidadeDocumentos(1, 1, "SP", 58, 6));
+        }
+
+        [Fact]
+        public void StoredXmlIsReadFromItsOwnGroup()
+        {
+            Executa("INSERT INTO xmldocumentoeletronico (grupo, empresa, filial, sequencia, chaveacesso) VALUES (1, 7, 1, 9, 'g1'), (2, 7, 1, 9, 'g2'), (3, 7, 1, 9, 'g3')");
+
+            Assert.Equal("g2", new DAL.XmlDocumentoEletronico(banco.Conexao()).Select(2, 7, 1, 9).ChaveAcesso);
+        }
+
+        [Fact]
         public void SendUpdateWritesResponseStatus()
         {
             Executa("INSERT INTO documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote) VALUES (1, 1, 'SP', 57, 2)");

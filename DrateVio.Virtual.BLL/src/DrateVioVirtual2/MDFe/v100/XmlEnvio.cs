@@ -394,9 +394,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe.v100
                 try
                 {
                     LogProvider.LogAtual.AddMensagem(string.Format("Ocorreu um erro ao gerar o elemento \"infDoc\": {0}\t{1}", pException.Message, pException.InnerException), TipoMensagemLog.Erro);
-                    throw;
                 }
                 catch (Exception) { }                
+                throw;
             }
 
             return null;
@@ -489,9 +489,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe.v100
                 try
                 {
                     LogProvider.LogAtual.AddMensagem(string.Format("Ocorreu um erro ao gerar o elemento \"infModal\": {0}\t{1}", pException.Message, pException.InnerException), TipoMensagemLog.Erro);
-                    throw;
                 }
                 catch (Exception) { }
+                throw;
             }
 
             return null;
@@ -575,9 +575,9 @@ namespace DrateVio.Virtual.BLL.DrateVioVirtual2.MDFe.v100
                 try
                 {
                     LogProvider.LogAtual.AddMensagem(string.Format("Ocorreu um erro ao gerar o elemento \"tot\": {0}\t{1}", pException.Message, pException.InnerException), TipoMensagemLog.Erro);
-                    throw;
                 }
                 catch (Exception) { }
+                throw;
             }
 
             return null;
