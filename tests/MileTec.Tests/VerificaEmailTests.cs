@@ -62,6 +62,35 @@ namespace MileTec.Tests
         }
 
         [Fact]
+        public void Imap_ApagaAsMensagensQuandoNaoGuardaCopia()
+        {
+            CaixaPostal("imap4@drt.test");
+            Filial(Database, 8, 2, "imap4@drt.test", Senha, 2);
+            string a = Chave();
+            Entregar("imap4@drt.test", Mensagem("NFe", Anexo(a + "-nfe.xml", "application/xml", Nfe(a))));
+
+            Verificacao(8).BaixarMensagens();
+
+            Assert.Equal(1, Importados(8));
+            Assert.Equal(0, Contar("imap4@drt.test", "ALL"));
+        }
+
+        [Fact]
+        public void Imap_MensagemSemMessageIdEImportada()
+        {
+            CaixaPostal("imap5@drt.test");
+            Filial(Database, 9, 2, "imap5@drt.test", Senha, 1);
+            string a = Chave();
+            var mensagem = Mensagem("NFe", Anexo(a + "-nfe.xml", "application/xml", Nfe(a)));
+            mensagem.Headers.Remove(MimeKit.HeaderId.MessageId);
+            Entregar("imap5@drt.test", mensagem);
+
+            Verificacao(9).BaixarMensagens();
+
+            Assert.Equal(1, Importados(9));
+        }
+
+        [Fact]
         public void Imap_XmlEmTextoGuardaSeusAcentos()
         {
             CaixaPostal("imap3@drt.test");

@@ -237,7 +237,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                         message = inbox.GetMessage(uId);
 
                         // Verifica se já existe esta mensagem na tabela XmlRecebido
-                        if (string.IsNullOrEmpty(messageId.Trim()) || !XmlRecebido.Exists(conexao, grupo, empresa, filial, messageId))
+                        if (string.IsNullOrEmpty(messageId?.Trim()) || !XmlRecebido.Exists(conexao, grupo, empresa, filial, messageId))
                         {
                             LerEmailImap(inbox, uId, msgNum, message);
                             numeroTentativas = 0;
@@ -264,7 +264,10 @@ namespace DrateVio.Virtual.WinServices.Apoio
                         msgNum++;
                         numeroTentativas++;
                         Generico.GravaLog(conexao, "Erro de conexão - msgNum " + msgNum.ToString() + ", numeroTentativas" + numeroTentativas.ToString() + "Erro :" + mailex.Message);
+                        client.Dispose();
                         client = GetConnectedIMAPClient();
+                        inbox = client.Inbox;
+                        inbox.Open(FolderAccess.ReadWrite);
                     }
                     catch (Exception ex)
                     {
@@ -287,7 +290,10 @@ namespace DrateVio.Virtual.WinServices.Apoio
                             {
                                 Generico.GravaLog(conexao, string.Format("A conexão com o servidor de e-mails foi perdida. Tentativa de reconexão {0}...", numeroTentativas));
                                 EventLogHelper.WriteLogUsingAppName(string.Format("A conexão com o servidor de e-mails foi perdida. Tentativa de reconexão {0}...", numeroTentativas), System.Diagnostics.EventLogEntryType.Warning);
+                                client.Dispose();
                                 client = GetConnectedIMAPClient();
+                                inbox = client.Inbox;
+                                inbox.Open(FolderAccess.ReadWrite);
 
                                 msgNum++;
                                 numeroTentativas++;
@@ -303,10 +309,9 @@ namespace DrateVio.Virtual.WinServices.Apoio
                             Generico.GravaLog(conexao, "ErrorCode: " + errorCode.ToString());
 
                             Generico.GravaLog(conexao, "Obtem o conteudo do Arquivo Mime");
-                            // Here the MIME text is fetched by sequence index msgNum, while the
-                            // message itself was fetched by UniqueId. The two refer to different
-                            // numbering schemes.
-                            byte[] conteudoMime = System.Text.Encoding.ASCII.GetBytes(inbox.GetMessage(msgNum).TextBody);
+                            // The MIME text is fetched by the message's UniqueId; a message without a
+                            // text body dumps an empty text.
+                            byte[] conteudoMime = System.Text.Encoding.ASCII.GetBytes(inbox.GetMessage(uId).TextBody ?? string.Empty);
                             string conteudoMimeToString = System.Text.Encoding.ASCII.GetString(conteudoMime);
 
                             GeraLogMIME(null, ex, null, conteudoMimeToString, message);
@@ -542,9 +547,9 @@ namespace DrateVio.Virtual.WinServices.Apoio
                             HtmlAgilityPack.HtmlDocument doc = new HtmlDocument();
                             doc.LoadHtml(item.Body);
                             string content = "";
-                            // SelectNodes returns null when there is no body element, and the
-                            // foreach would then throw inside this catch block.
-                            foreach (HtmlNode node in doc.DocumentNode.SelectNodes("//body"))
+                            // SelectNodes returns null when there is no body element (a plain-text
+                            // message); the whole document's text is taken then.
+                            foreach (HtmlNode node in (IEnumerable<HtmlNode>)doc.DocumentNode.SelectNodes("//body") ?? new[] { doc.DocumentNode })
                             {
                                 content = content + " " + node.InnerText;
                             }
@@ -613,9 +618,8 @@ namespace DrateVio.Virtual.WinServices.Apoio
                     {
                         try
                         {
-                            // AddFlags(Deleted) only marks the message. Disconnect(true) below
-                            // sends LOGOUT, and whether the server expunges on logout depends on
-                            // the server.
+                            // AddFlags(Deleted) only marks the message; the Expunge after the loop
+                            // removes the marked messages, as LOGOUT does not.
                             inbox.AddFlags(uid, MessageFlags.Deleted, true);
                             pNumeroPorVez--;
                         }
@@ -625,6 +629,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                             Generico.GravaLog(conexao, "Erro ao deletar E-mail: " + uid + "(" + ex.Message + ")");
                         }
                     }
+                    inbox.Expunge(cancel.Token);
                     client.Disconnect(true, cancel.Token);
                 }
             }
@@ -748,7 +753,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
         }
         /// <summary>
         /// This processes one IMAP message and queues it through ProcessaMsgBaixada. Any exception
-        /// is written to the event log and swallowed, so the caller's loop continues.
+        /// is written to the event log and rethrown, so the caller does not flag the message Seen.
         /// </summary>
         private void LerEmailImap(IMailFolder pInbox, UniqueId pUId, int pMsgNum, MimeKit.MimeMessage pMessage)
         {
@@ -761,7 +766,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
                 string messageId = pInbox.GetMessage(pUId, cancel.Token).MessageId;
                 // Strings are immutable and the result of Replace is discarded, so this line does
                 // not change the Message-ID.
-                pMessage.MessageId.Replace("\\", ".");
+                pMessage.MessageId?.Replace("\\", ".");
 
                 Generico.GravaLog(conexao, "Extrai e salva os XMLs anexados na mensagem \r\n Antes " + pMessage.Headers?.ToString() + "\r\n Depois " + messageId);
 
@@ -775,11 +780,12 @@ namespace DrateVio.Virtual.WinServices.Apoio
             catch (Exception ex)
             {
                 EventLogHelper.WriteLogUsingAppName(string.Format("Erro na Leitura dos e-amail IMAP:\r\n{0}\t{1}", ex.Message, ex.InnerException), System.Diagnostics.EventLogEntryType.Error);
+                throw;
             }
         }
         /// <summary>
-        /// This is the Exchange counterpart of LerEmailImap. Exceptions are logged and swallowed in
-        /// the same way.
+        /// This is the Exchange counterpart of LerEmailImap. Exceptions are logged and rethrown in
+        /// the same way, so the caller does not mark the item read.
         /// </summary>
         private void LerEmailExchange(int pMsgNum, Item pItem)
         {
@@ -804,6 +810,7 @@ namespace DrateVio.Virtual.WinServices.Apoio
             catch (Exception ex)
             {
                 EventLogHelper.WriteLogUsingAppName(string.Format("Erro na Leitura dos e-amail Exchange:\r\n{0}\t{1}", ex.Message, ex.InnerException), System.Diagnostics.EventLogEntryType.Error);
+                throw;
             }
         }
         /// <summary>
